@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace GalsaNia.UnityPlugins.Game.SceneObjects.Animation
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    class AnimationMixer
+    {
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Xml;
+
+using GalsaNia.Game.Core.Game;
+
+namespace GalsaNia.Game.Core.Assets.Sequence.Actions
+{
+	[ActionType("MoveCloseToPositionAction")]
+	[ActionCategory("MoveCloseTo")]
+	public class MoveCloseToPositionAction : MoveToPositionAction
+	{
+		public override string Type
+		{
+			get { return "MoveCloseToPositionAction"; }
+		}
+
+		/// <summary>
+		/// Defaults to 0.3 and is always written back, so saved files always carry it.
+		/// </summary>
+		public float DistanceTolerance = 0.3f;
+
+		public override void FromXml(XmlNode node)
+		{
+			base.FromXml(node);
+			// Parsed with the current culture, like the other float attributes.
+			if (node.Attributes["tolerance"] != null)
+				DistanceTolerance = float.Parse(node.Attributes["tolerance"].Value);
+		}
+
+
+		public override void ToXml(XmlElement node)
+		{
+			base.ToXml(node);
+			node.SetAttribute("tolerance", DistanceTolerance.ToString());
+		}
+	}
+}

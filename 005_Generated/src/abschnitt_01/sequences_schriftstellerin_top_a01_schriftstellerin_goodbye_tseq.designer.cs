@@ -1,0 +1,29 @@
+using GalsaNia.CSharpDataBinding;
+
+namespace Generated.abschnitt_01
+{
+	[System.Serializable]
+	public class sequences_schriftstellerin_top_a01_schriftstellerin_goodbye_tseq : LogicBase
+	{
+		private bool seqaction_3_cond(object eventdata)
+		{
+			return base.GetPreviousTopic() != "topics_schriftstellerin_top_a01_schriftstellerin_mitreisende";
+		}
+
+
+		public override ActionDelegate GetActionDelegate(string delegateName)
+		{
+			switch(delegateName) {
+				default: return null;
+			}
+		}
+
+		public override ConditionDelegate GetConditionDelegate(string delegateName)
+		{
+			switch(delegateName) {
+				case "seqaction_3_cond": return new ConditionDelegate(seqaction_3_cond);
+				default: return null;
+			}
+		}
+	}
+} // namespace Generated.abschnitt_01

@@ -1,0 +1,35 @@
+using GalsaNia.CSharpDataBinding;
+
+namespace Generated.abschnitt_01
+{
+	[System.Serializable]
+	public class sequences_schriftstellerin_top_a01_schriftstellerin_mitreisende_sonstige_tseq : LogicBase
+	{
+		private bool seqaction_0_cond(object eventdata)
+		{
+			return base.GetPreviousTopic() != "topics_schriftstellerin_top_a01_schriftstellerin_mitreisende_archaeologe" && base.GetPreviousTopic() != "topics_schriftstellerin_top_a01_schriftstellerin_mitreisende_geiger";
+		}
+
+		private bool seqaction_19_cond(object eventdata)
+		{
+			return base.AssetInState("items_a01_grossraumwagon_tuer_zur_kabine_baronin", "baronin_known");
+		}
+
+
+		public override ActionDelegate GetActionDelegate(string delegateName)
+		{
+			switch(delegateName) {
+				default: return null;
+			}
+		}
+
+		public override ConditionDelegate GetConditionDelegate(string delegateName)
+		{
+			switch(delegateName) {
+				case "seqaction_0_cond": return new ConditionDelegate(seqaction_0_cond);
+				case "seqaction_19_cond": return new ConditionDelegate(seqaction_19_cond);
+				default: return null;
+			}
+		}
+	}
+} // namespace Generated.abschnitt_01

@@ -1,0 +1,31 @@
+using GalsaNia.CSharpDataBinding;
+
+namespace Generated.abschnitt_03 {
+    [System.Serializable]
+    public class sequences_a03_grossraumwagon_tuer_zum_tender_used_mit_handtuch_1 : LogicBase
+    {
+        /// <summary>
+        /// Passes only while the character's axt property is true.
+        /// </summary>
+        private bool preseq_1_cond(object eventdata) {
+            return GetProperty<bool>("characters_ohi", "axt");
+        }
+                /// <summary>
+                /// This sequence has no actions, so every lookup yields null.
+                /// </summary>
+                public override ActionDelegate GetActionDelegate(string delegateName)
+        {
+            return null;
+        }
+        public override ConditionDelegate GetConditionDelegate(string delegateName)
+        {
+            switch(delegateName)
+            {
+                case "preseq_1_cond":
+                  return preseq_1_cond;
+                default:
+                  return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using GalsaNia.CSharpDataBinding;
+
+namespace Generated.abschnitt_07 
+{
+	[System.Serializable]
+	public class sequences_schriftstellerin_talk_mit_2 : LogicBase
+	{
+		/// <summary>
+		/// Same event to the writer as the first talk sequence.
+		/// </summary>
+		private void seqaction_5_action(object eventdata)
+		{
+			SendToAsset("characters_schriftstellerin", "dialog");
+		}
+	
+		public override ActionDelegate GetActionDelegate(string delegateName)
+		{
+			switch(delegateName)
+			{
+				case "seqaction_5_action":
+					return seqaction_5_action;
+			}
+			return null;
+		}
+	
+		public override ConditionDelegate GetConditionDelegate(string delegateName)
+		{
+			return null;
+		}
+	}
+}

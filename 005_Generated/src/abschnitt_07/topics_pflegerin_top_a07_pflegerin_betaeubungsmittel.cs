@@ -1,0 +1,63 @@
+using System;
+using GalsaNia.CSharpDataBinding;
+
+namespace Generated.abschnitt_07
+{
+    /// <summary>
+    /// Logic for the nurse's betaeubungsmittel topic. None of its steps write the active property.
+    /// </summary>
+    [Serializable]
+    public class topics_pflegerin_top_a07_pflegerin_betaeubungsmittel : LogicBase
+    {
+        /// <summary>
+        /// Switches the topic on with title01 and seq01.
+        /// </summary>
+        private void entry_active_action(System.Object eventdata)
+        {
+            SetTopicActive("topics_pflegerin_top_a07_pflegerin_betaeubungsmittel", true);
+            SetTopicTitle("topics_pflegerin_top_a07_pflegerin_betaeubungsmittel", "title01");
+            SetTopicSequence("topics_pflegerin_top_a07_pflegerin_betaeubungsmittel", "seq01");
+        }
+
+        /// <summary>
+        /// Speaking the topic only switches it off. No property or dialog group is changed.
+        /// </summary>
+        private void entry_spoken_action(System.Object eventdata)
+        {
+            SetTopicActive("topics_pflegerin_top_a07_pflegerin_betaeubungsmittel", false);
+        }
+
+        /// <summary>
+        /// Has the same effect as the spoken step: the topic is switched off.
+        /// </summary>
+        private void entry_inactive_action(System.Object eventdata)
+        {
+            SetTopicActive("topics_pflegerin_top_a07_pflegerin_betaeubungsmittel", false);
+        }
+
+        /// <summary>
+        /// Steps are matched by exact name. An unknown name returns null.
+        /// </summary>
+        public override GalsaNia.CSharpDataBinding.ActionDelegate GetActionDelegate(string delegateName)
+        {
+            switch (delegateName)
+            {
+            case "entry_active_action": return entry_active_action; 
+            case "entry_spoken_action": return entry_spoken_action; 
+            case "entry_inactive_action": return entry_inactive_action; 
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// No conditions are defined, so every lookup returns null.
+        /// </summary>
+        public override GalsaNia.CSharpDataBinding.ConditionDelegate GetConditionDelegate(string delegateName)
+        {
+            switch (delegateName)
+            {
+            }
+            return null;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+#pragma warning disable 169
+using System;
+using GalsaNia.CSharpDataBinding;
+
+namespace Generated.abschnitt_10
+{
+	/// <summary>
+	/// Logic for the main showcase. Unlike the other treasure chamber exhibits, it sends no
+	/// "schatz_betrachtet" message.
+	/// </summary>
+	[Serializable]
+	public class items_a10_schatzkammer_vitrine : LogicBase
+	{
+		private void entry_unexamined_action(object eventdata)
+		{
+			SetInteractionMode("items_a10_schatzkammer_vitrine", "examine");
+			SetInteractionSequence("items_a10_schatzkammer_vitrine", "examine", "examineSequence01");
+			SetCurrentMouseOverText("items_a10_schatzkammer_vitrine", "mouseOverText01");
+		}
+		/// <summary>
+		/// Clears only the interaction mode.
+		/// </summary>
+		private void entry_off_action(object eventdata)
+		{
+			SetInteractionMode("items_a10_schatzkammer_vitrine", "none");
+		}
+
+		public override ActionDelegate GetActionDelegate(string delegateName)
+		{
+			switch (delegateName) {
+				case "entry_unexamined_action":
+					return new ActionDelegate(entry_unexamined_action);
+				case "entry_off_action":
+					return new ActionDelegate(entry_off_action);
+				default:
+					return null;
+			}
+		}
+
+		public override ConditionDelegate GetConditionDelegate(string delegateName)
+		{
+			switch (delegateName) {
+				default:
+					return null;
+			}
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using GalsaNia.CSharpDataBinding;
+namespace Generated.abschnitt_10
+{
+	/// <summary>
+	/// Branches on whether this topic opened the conversation, meaning the previous topic is
+	/// "none".
+	/// </summary>
+	[System.Serializable]
+	public class sequences_direktor_top_a10_direktor_verabschieden_schatzkammer_erstmalig_tseq : LogicBase
+	{
+		private bool seqaction_0_cond(object eventdata)
+		{
+			return GetPreviousTopic() == "none";
+		}
+		private bool seqaction_2_cond(object eventdata)
+		{
+			return GetPreviousTopic() != "none";
+		}
+		public override ActionDelegate GetActionDelegate(string delegateName)
+		{
+			return null;
+		}
+		public override ConditionDelegate GetConditionDelegate(string delegateName)
+		{
+			switch (delegateName)
+			{
+			case "seqaction_0_cond": return seqaction_0_cond;
+			case "seqaction_2_cond": return seqaction_2_cond;
+			}
+			return null;
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using GalsaNia.CSharpDataBinding;
+namespace Generated.abschnitt_10
+{
+    [Serializable]
+    public class sequences_schriftstellerin_talk_mit_1 : LogicBase
+    {
+        /// <summary>
+        /// Starts the dialog with this character. No event data is passed.
+        /// </summary>
+        private void seqaction_15_action(object eventdata)
+        {
+            SendToAsset("characters_schriftstellerin","dialog",null);
+        }
+        
+        public override ActionDelegate GetActionDelegate (string delegateName)
+        {
+            switch (delegateName)
+            {
+            case "seqaction_15_action": return seqaction_15_action;
+            }
+            return null;
+        }
+        
+        /// <summary>
+        /// No conditions belong to this sequence, so every lookup returns null.
+        /// </summary>
+        public override ConditionDelegate GetConditionDelegate (string delegateName)
+        {
+            switch (delegateName)
+            {
+            }
+            return null;
+        }
+    }
+
+}

@@ -1,0 +1,20 @@
+using GalsaNia.CSharpDataBinding;
+
+namespace Generated.abschnitt_10
+{
+    /// <summary>
+    /// Task with no actions or conditions. Both lookups always return null.
+    /// </summary>
+    [System.Serializable()]
+    public class tasks_persistent_10 : LogicBase
+    {
+
+        public override ActionDelegate GetActionDelegate(string delegateName) {
+            return null;
+        }
+
+        public override ConditionDelegate GetConditionDelegate(string delegateName) {
+            return null;
+        }
+    }
+}

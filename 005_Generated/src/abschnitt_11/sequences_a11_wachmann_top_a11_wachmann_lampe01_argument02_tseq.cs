@@ -1,0 +1,30 @@
+using System;
+using GalsaNia.CSharpDataBinding;
+using GalsaNia.StateMachine;
+using GalsaNia.ExternalData;
+using GalsaNia.Actions;
+
+namespace Generated.abschnitt_11{
+	[Serializable()]
+	public class sequences_a11_wachmann_top_a11_wachmann_lampe01_argument02_tseq : LogicBase{
+		/// <summary>
+		/// Sends "ueberzeugung_2" to the persuasion task. The task decides the change to the score.
+		/// </summary>
+		private void seqaction_4_action(object eventdata)
+		{
+			SendToAsset("tasks_ueberzeugung", "ueberzeugung_2", null);
+		}
+		public override ActionDelegate GetActionDelegate(string delegateName)
+		{
+			switch(delegateName)
+			{
+				case "seqaction_4_action" : return new ActionDelegate(seqaction_4_action);
+			}
+			return null;
+		}
+		public override ConditionDelegate GetConditionDelegate(string delegateName)
+		{
+			return null;
+		}
+	}
+}

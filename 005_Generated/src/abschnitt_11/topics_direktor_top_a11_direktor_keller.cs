@@ -1,0 +1,54 @@
+using System;
+using GalsaNia.CSharpDataBinding;
+
+namespace Generated.abschnitt_11
+{
+    /// <summary>
+    /// Topic logic with only active and spoken actions.
+    /// </summary>
+    [Serializable]
+    public class topics_direktor_top_a11_direktor_keller : LogicBase
+    {
+        // public entry_active
+        private void entry_active_action(object eventdata)
+        {
+            // Turning on sets the flag, the title and the sequence, keyed by this class's topic
+            // name.
+            SetTopicActive("topics_direktor_top_a11_direktor_keller", true);
+            SetTopicTitle("topics_direktor_top_a11_direktor_keller", "title01");
+            SetTopicSequence("topics_direktor_top_a11_direktor_keller", "seq01");
+        }
+
+        // public entry_spoken
+        private void entry_spoken_action(object eventdata)
+        {
+            // Spoken clears the topic flag and writes the "active" property as "false".
+            SetTopicActive("topics_direktor_top_a11_direktor_keller", false);
+            SetProperty("topics_direktor_top_a11_direktor_keller", "active", "false");
+        }
+
+        /// <summary>
+        /// Action lookup by exact method name, and an unknown name gives null.
+        /// </summary>
+        public override ActionDelegate GetActionDelegate(string delegateName)
+        {
+            switch (delegateName)
+            {
+                case "entry_active_action":
+                    return new ActionDelegate(entry_active_action);
+                case "entry_spoken_action":
+                    return new ActionDelegate(entry_spoken_action);
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// This topic has no conditions, so every name gives null.
+        /// </summary>
+        public override ConditionDelegate GetConditionDelegate(string delegateName)
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using GalsaNia.CSharpDataBinding;
+
+namespace Generated.abschnitt_16
+{
+	/// <summary>
+	/// An examine-only object, built the same way as the hat box.
+	/// </summary>
+	[Serializable]
+	public class items_a16_kabine_junge_frau_spiegel : LogicBase
+	{
+		void entry_unexamined_action(object eventdata)
+		{
+			SetInteractionMode("items_a16_kabine_junge_frau_spiegel", "examine");
+			SetInteractionSequence("items_a16_kabine_junge_frau_spiegel", "examine", "examineSequence01");
+			SetCurrentMouseOverText("items_a16_kabine_junge_frau_spiegel", "mouseOverText01");
+		}
+		void entry_off_action(object eventdata)
+		{
+			SetInteractionMode("items_a16_kabine_junge_frau_spiegel", "none");
+		}
+		
+		/// <summary>
+		/// Only the entry actions of the unexamined and off states are bound.
+		/// </summary>
+		public override ActionDelegate GetActionDelegate(string delegateName) {
+			switch (delegateName) {
+				case "entry_unexamined_action": return entry_unexamined_action;
+				case "entry_off_action": return entry_off_action;
+				default: return null;
+			}
+		}
+
+		public override ConditionDelegate GetConditionDelegate(string delegateName) {
+			switch (delegateName) {
+				default: return null;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,47 @@
+using System;
+using GalsaNia.CSharpDataBinding;
+
+namespace Generated.abschnitt_16
+{
+	/// <summary>
+	/// Topic is hidden after being spoken; it has no inactive handler.
+	/// </summary>
+	[Serializable]
+	public class topics_arzt_top_a16_arzt_arzt : LogicBase
+	{
+		// entry section
+		private void entry_active_action( object eventdata )
+		{
+			SetTopicActive( "topics_arzt_top_a16_arzt_arzt", true );
+			SetTopicTitle( "topics_arzt_top_a16_arzt_arzt", "title01");
+			SetTopicSequence( "topics_arzt_top_a16_arzt_arzt", "seq01");
+		}
+
+		private void entry_spoken_action( object eventdata )
+		{
+			SetTopicActive( "topics_arzt_top_a16_arzt_arzt", false );
+		}
+	
+		//actions methodmap
+		public override ActionDelegate GetActionDelegate( string delegateName )
+		{
+			switch( delegateName )
+			{
+				case "entry_active_action":
+					return new ActionDelegate( entry_active_action );
+
+				case "entry_spoken_action":
+					return new ActionDelegate( entry_spoken_action );
+			}
+
+			return null;
+		}
+
+		// conditions methodmap
+		public override ConditionDelegate GetConditionDelegate( string delegateName )
+		{
+			// No conditions exist, so every lookup returns null.
+			return null;
+		}	
+	}
+}

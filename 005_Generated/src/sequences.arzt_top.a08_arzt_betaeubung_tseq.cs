@@ -1,0 +1,42 @@
+using System;
+using GalsaNia.CSharpDataBinding;
+
+namespace Generated
+{
+	namespace abschnitt_08
+	{
+		/// <summary>
+		/// Topic sequence for the anaesthesia dialog.
+		/// </summary>
+		[System.Serializable]
+		public class sequences_arzt_top_a08_arzt_betaeubung_tseq : LogicBase
+		{
+			private void seqaction_10_action( object eventdata )
+			{
+				// The dialog closes before the background sequence starts, so the two do not
+				// overlap.
+				this.ExitDialog();
+				this.SendToAsset(
+					"tasks_bg_seq_player",
+					"play_01",
+					null );
+			}
+
+			public override ActionDelegate GetActionDelegate( string delegateName )
+			{
+				switch( delegateName )
+				{
+				case "seqaction_10_action":
+					return this.seqaction_10_action;
+				}
+				return null;
+			}
+
+			public override ConditionDelegate GetConditionDelegate( string delegateName )
+			{
+				return null;
+			}
+		}
+
+}
+}

@@ -1,0 +1,39 @@
+using System;
+using GalsaNia.CSharpDataBinding;
+using UnityEngine;
+
+namespace Generated
+{
+namespace abschnitt_09
+{
+	[Serializable]
+	public class topics_ermittler_top_a09_ermittler_schuss_antwort2: LogicBase {
+		/// <summary>
+		/// Offers the second shot answer with its first title and sequence.
+		/// </summary>
+		private void entry_active_action(System.Object eventdata) {
+			 SetTopicActive("topics_ermittler_top_a09_ermittler_schuss_antwort2", true);
+			 SetTopicTitle("topics_ermittler_top_a09_ermittler_schuss_antwort2", "title01");
+			 SetTopicSequence("topics_ermittler_top_a09_ermittler_schuss_antwort2", "seq01");
+		}
+		/// <summary>
+		/// Disables the answer once spoken and stores "active" as "false", making it a one-time
+		/// choice.
+		/// </summary>
+		private void entry_spoken_action(System.Object eventdata) {
+			 SetTopicActive("topics_ermittler_top_a09_ermittler_schuss_antwort2", false);
+			 SetProperty("topics_ermittler_top_a09_ermittler_schuss_antwort2", "active", "false");
+		}
+		public override ActionDelegate GetActionDelegate(string delegateName) {
+			switch(delegateName) {
+			case "entry_active_action": return entry_active_action;
+			case "entry_spoken_action": return entry_spoken_action;
+			}
+			return null;
+		}
+		public override ConditionDelegate GetConditionDelegate(string delegateName) {
+			return null;
+		}
+	}
+}
+}

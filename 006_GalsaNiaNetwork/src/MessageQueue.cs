@@ -1,0 +1,353 @@
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Collections;
+using System;
+using System.Collections.Generic;
+
+using ProtoBuf;
+
+namespace GalsaNia.Network {
+
+  /// This is the primary class used for inter-application communication. This
+  /// connects two applications via TCP/IP and allows you to send and
+  /// receive any Messages derived from ProtoMessage. The underlying network
+  /// actions all occur off the main calling thread, so the Send and
+  /// Receive calls are non-blocking.
+  public class MessageQueue {
+
+    /// <summary>
+    /// This is incoming message queue. Receive will read this queue
+    /// </summary>
+    Queue<GalsaNia.Network.Messages.ProtoMessage> incoming = 
+      new Queue<GalsaNia.Network.Messages.ProtoMessage> ();
+
+    /// <summary>
+    /// Set while outgoing holds messages; the write thread blocks on it and only dequeues once it
+    /// is signalled.
+    /// </summary>
+    AutoResetEvent _OutgoingPendingSignal = new AutoResetEvent (false);
+
+    /// <summary>
+    /// This is outgoing message queue. The write Operation will read this queue
+    /// </summary>
+    Queue<GalsaNia.Network.Messages.ProtoMessage> outgoing = 
+      new Queue<GalsaNia.Network.Messages.ProtoMessage> ();
+   
+    /// <summary>
+    /// This is used to communicate status and set logging
+    /// callback functions for output.
+    /// </summary>
+    public delegate void LogHandler (string msg);
+    public LogHandler Logger;
+
+    public virtual void Log(string logMessage) {
+      if (Logger != null)
+        Logger (logMessage);
+    }
+
+    /// <summary>
+    /// Port to listen / connect to
+    /// </summary>
+    public int Port = 11737;
+
+    /// <summary>
+    /// Valid IP to listen / connect to
+    /// </summary>
+    public IPAddress IP = IPAddress.Any;
+
+    /// <summary>
+    /// A queue that accepted a connection still counts as a server, because listener stays set
+    /// after the accept.
+    /// </summary>
+    public bool IsServer {
+      get { return listener != null; }
+    }
+
+    public bool IsClient {
+      get { return connection != null && listener == null; }
+    }
+
+    public bool IsConnected {
+      get { return connection != null; }
+    }
+
+    /// <summary>
+    /// Called when a new message arrives - this event can be passed off to the recieving thread
+    /// </summary>
+    public delegate void NewMessageHandler();
+    /// <summary>
+    /// Optional. When assigned, it is set after every received message so another thread can wait
+    /// for input instead of polling.
+    /// </summary>
+    public AutoResetEvent NewMessageSignal;
+
+    /// <summary>
+    /// If set to true on a server, this will automatically create a new listen after reset.
+    /// </summary>
+    public bool AutoRelisten = false;
+
+    #region Initialization
+
+    /// <summary>
+    /// Creates a listen socket that waits on the given IP and Port for a client to connect.
+    /// </summary>
+    public void Listen() {
+      Log ("Listening at " + IP.ToString () + " at " + Port);
+      IPEndPoint ep = new IPEndPoint (IP, Port);
+      // Only IPv4 is supported, so IP must be an IPv4 address or IPAddress.Any.
+      listener = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp );
+
+      try {
+          listener.Bind(ep);
+          // The backlog is 1, and after the first accept BeginAccept is not called again, so there
+          // is only ever one peer per Listen.
+          listener.Listen(1);
+          listener.BeginAccept(new AsyncCallback(AcceptCallback), this);
+      } catch ( Exception x ) {
+          Log(x.ToString());
+          Reset();
+      }
+    }
+
+    /// <summary>
+    /// Creates a connection socket that connects to the given IP and Port of the listener.
+    /// </summary>
+    public void Connect() {
+      // Clears any earlier socket and threads first, so Connect can be called again to retry after
+      // a failure.
+      Reset ();
+      Log("Connect at " + IP.ToString () + " at " + Port);
+      IPEndPoint ep = new IPEndPoint(IP, Port);
+      connection = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp );
+
+      connection.BeginConnect(ep, new AsyncCallback(ConnectCallback), this);
+    }
+        
+    /// <summary>
+    /// Tasks for releasing internal resources - should be called before quitting
+    /// </summary>
+    public void Kill () {
+      if (connection != null)
+        connection.Close ();
+      if (listener != null)
+        listener.Close ();
+    }
+
+    /// <summary>
+    /// Runs on a thread-pool thread. A failed connect resets the queue and does not retry.
+    /// </summary>
+    static void ConnectCallback (IAsyncResult ar) {
+        MessageQueue context = (MessageQueue) ar.AsyncState;
+
+      try {
+        context.connection.EndConnect(ar);
+        context.stream = new NetworkStream(context.connection);
+        SpawnThreads(context);
+      } catch( Exception x ) {
+        context.Log(x.ToString());
+        context.Reset ();
+      }
+    }
+
+    static void AcceptCallback (IAsyncResult ar) {
+      MessageQueue context = (MessageQueue) ar.AsyncState;
+
+      // Reset closes and nulls the listener, which still completes the pending accept; this check
+      // stops that late callback from touching freed state.
+      if (context.listener == null)
+        return;
+
+      try {
+        context.connection = context.listener.EndAccept (ar);
+        context.stream = new NetworkStream(context.connection);
+        SpawnThreads(context);
+      } catch (Exception x) {
+        context.Log(x.ToString());
+        context.Reset();
+      }      
+    }
+
+    /// <summary>
+    /// The thread fields are swapped relative to their delegates: writeThread runs ReadOperation
+    /// and readThread runs WriteOperation. Reset aborts both, so shutdown is unaffected.
+    /// </summary>
+    static void SpawnThreads (MessageQueue context) {
+      // Spawn the operation read and write threads
+      context.writeThread = new Thread (ReadOperation);
+      context.writeThread.IsBackground = true;      
+      context.writeThread.Start (context);
+
+      context.readThread = new Thread (WriteOperation);                        
+      context.readThread.IsBackground = true;
+      context.readThread.Start (context);
+    }
+
+    #endregion
+
+    #region Reading / Writing
+
+    /// <summary>
+    /// This is the read thread, run from SpawnThreads
+    /// </summary>
+    /// <param name="param">passed in as callback param from the thread</param>
+    static void ReadOperation(object param) {
+      MessageQueue context = (MessageQueue)param;
+
+      try {
+        while (true) {
+          // Each message is a varint length prefix followed by a ProtoMessage body. The subtype is
+          // restored from the ProtoInclude tags, so both sides need the same tag table.
+          var msg = Serializer.DeserializeWithLengthPrefix<Messages.ProtoMessage>(context.stream, PrefixStyle.Base128);
+          context.ProcessIncoming (msg);
+        }
+      } catch ( System.IO.IOException x ) {
+        // Only IOException is logged, but the finally still resets on any exit, including a
+        // ThreadAbortException raised by Reset.
+        context.Log(x.ToString());
+      } finally {
+        context.Reset();
+      }
+    }
+
+    /// <summary>
+    /// This is the write thread, run from SpawnThreads
+    /// </summary>
+    /// <param name="param">passed in as callback param from the thread</param>
+    static void WriteOperation(object param) {
+      MessageQueue context = (MessageQueue)param;
+
+      try {
+        while (true) {
+          var msg = context.ProcessOutgoing ();
+          Serializer.SerializeWithLengthPrefix (context.stream, msg, PrefixStyle.Base128);
+        }
+      } catch (System.IO.IOException x) {
+        context.Log(x.ToString());
+      } finally {
+        context.Reset();        
+      }
+    }
+
+    /// <summary>
+    /// Blocks until something has been sent. The event is set again only if messages remain, so one
+    /// Set is enough to drain the queue.
+    /// </summary>
+    Messages.ProtoMessage ProcessOutgoing () {
+      Messages.ProtoMessage msg = null;
+      _OutgoingPendingSignal.WaitOne ();
+      lock (outgoing) {
+        msg = outgoing.Dequeue ();
+        if (outgoing.Count > 0)
+          _OutgoingPendingSignal.Set ();
+        else
+          _OutgoingPendingSignal.Reset ();
+      }
+      return msg;
+    }
+
+    void ProcessIncoming (Messages.ProtoMessage msg) {
+      lock (incoming) {
+        incoming.Enqueue(msg);
+      } 
+
+      if (NewMessageSignal != null)
+        NewMessageSignal.Set ();
+    }
+
+    /// <summary>
+    /// Receive throws on an empty queue, so callers should check this first.
+    /// </summary>
+    public bool HasNewMessages () {
+      lock (incoming) {
+        return incoming.Count > 0;
+      }
+    }
+
+    #endregion
+
+    #region Public Interface
+
+    /// <summary>
+    /// Returns the next message in the queue and removes it from the queue. The
+    /// returned value can be just cast or reinterpreted depending on the
+    /// type of message.
+    /// </summary>
+    public GalsaNia.Network.Messages.ProtoMessage Receive () {
+      // Throws InvalidOperationException when nothing has arrived.
+      lock (incoming) {
+        return (incoming.Dequeue());
+      }
+    }
+
+
+    /// <summary>
+    /// Adds the given message to the outgoing queue
+    /// </summary>
+    /// <param name="msg">the message to send</param>
+    public void Send(GalsaNia.Network.Messages.ProtoMessage msg) {
+      lock (outgoing) {
+        outgoing.Enqueue(msg);
+        // Signalling inside the lock keeps the event in step with ProcessOutgoing, which sets or
+        // clears it under the same lock.
+        _OutgoingPendingSignal.Set ();
+      }
+    }
+
+    #endregion
+
+    #region Shutdown
+
+    Socket listener = null;
+    Socket connection = null;
+
+    NetworkStream stream = null;
+
+    Thread writeThread = null;
+    Thread readThread = null;
+
+    /// <summary>
+    /// This function will abort and null the socket and read/write threads
+    /// </summary>
+    Mutex mutex = new Mutex ();
+    /// <summary>
+    /// The read and write threads can both fail and call Reset together; this flag, checked under
+    /// the mutex, lets only the first caller tear things down.
+    /// </summary>
+    bool resetting = false;
+    public void Reset() {
+      mutex.WaitOne ();
+
+      if (resetting) {
+        mutex.ReleaseMutex ();
+        return;
+      } 
+
+      resetting = true;
+      mutex.ReleaseMutex ();
+
+      if ( listener != null ) { lock(listener) { if ( listener != null ) { listener.Close(); listener = null; } } }
+
+      if( stream != null ) { lock( stream ) { if( stream != null ) { 
+        // Reset is normally reached from one of these threads' own finally blocks, so aborting the
+        // current thread ends it here. The catches ignore a missing thread when no connection was
+        // made.
+        try { writeThread.Abort(); } catch( Exception ) {}
+        try { readThread.Abort(); } catch( Exception ) {}
+
+        stream.Close(); stream = null; writeThread = null; readThread = null; } } }
+            
+      if( connection != null ) { lock( connection) { if( connection != null ) { 
+        connection.Close(); connection = null; 
+      } } }
+
+      resetting = false;
+      // Re-listens even when Reset came from Listen's own failure, so a port that cannot be bound
+      // is retried over and over.
+      if (AutoRelisten)
+        Listen ();
+    }
+
+    #endregion
+  }
+}
