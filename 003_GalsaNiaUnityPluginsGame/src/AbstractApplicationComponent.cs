@@ -6,7 +6,7 @@ using GalsaNia.Game.Core.Game;
 using GalsaNia.UnityPlugins.Game.SceneChange;
 using GalsaNia.UnityPlugins.Game.SceneObjects;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
+using static GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
 
 namespace GalsaNia.UnityPlugins.Game
 {

@@ -1,12 +1,9 @@
 using GalsaNia.Game.Core.Assets;
-using GalsaNia.Game.Core.Serialization;
 using GalsaNia.UnityPlugins.Game.Behaviours;
 using GalsaNia.UnityPlugins.Game.SceneObjects;
 using UnityEngine;
 using GalsaNia.CSharpDataBinding;
 using UnityEngine.SceneManagement;
-using GalsaNia.UnityPlugins.Game.SceneObjects.Camera;
-using GalsaNia.Game.Core.Math;
 using GalsaNia.UnityPlugins.Game.SceneChange;
 
 namespace GalsaNia.UnityPlugins.Game

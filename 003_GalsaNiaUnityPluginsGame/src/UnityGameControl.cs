@@ -1,7 +1,5 @@
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Game;
-using GalsaNia.Game.Core.Math;
-using GalsaNia.VectorMath;
 using GalsaNia.UnityPlugins.Game.SceneObjects;
 using UnityEngine;
 using GalsaNia.Game.Core.Events;

@@ -162,9 +162,9 @@ namespace GalsaNia.StateChart.Engine
             {
                 if (child != null && IsActive(child))
                 {
-                    // A leaf is recorded only if it is flagged Atomic and typed ATOMIC or FINAL;
+                    // A leaf is recorded only if it is flagged Atomic and typed DEFAULT or FINAL;
                     // any other active child is searched further.
-                    if (child.Atomic && (child.StateType == StateType.ATOMIC || child.StateType == StateType.FINAL))
+                    if (child.Atomic && (child.StateType == StateType.DEFAULT || child.StateType == StateType.FINAL))
                     {
                         snap.Add(child);
                     }
@@ -597,7 +597,7 @@ namespace GalsaNia.StateChart.Engine
                 {
                     if (IsActive(e))
                     {
-                        if (e.Atomic && (e.StateType == StateType.ATOMIC || e.StateType == StateType.FINAL))
+                        if (e.Atomic && (e.StateType == StateType.DEFAULT || e.StateType == StateType.FINAL))
                             states.Add(e);
 						else
 							CollectActiveAtomicSubstateIds(e, ref states);

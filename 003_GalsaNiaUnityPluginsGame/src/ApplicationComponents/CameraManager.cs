@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Linq;
-using DataBinding;
 
 using GalsaNia.UnityPlugins.Game.Behaviours;
 using GalsaNia.UnityPlugins.Game.Behaviours.Cameras;
-using GalsaNia.UnityPlugins.Game.Behaviours.Components;
 using GalsaNia.UnityPlugins.Game.SceneChange;
 using GalsaNia.UnityPlugins.Game.SceneObjects;
 

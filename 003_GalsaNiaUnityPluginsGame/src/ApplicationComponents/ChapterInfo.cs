@@ -2,7 +2,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using GalsaNia.Game.Core.Assets;
 using UnityEngine;
-using GalsaNia.Game.Core.Collections;
 
 namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
 {

@@ -15,12 +15,10 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
 	using GalsaNia.Game;
 	using GalsaNia.Game.Core;
 	using GalsaNia.Game.Core.Assets;
-	using GalsaNia.Game.Core.Assets.Components;
 	using GalsaNia.Game.Core.Assets.Pools;
 	using GalsaNia.Game.Core.Assets.Sequence;
 	using GalsaNia.Game.Core.Assets.Sequence.Actions;
 	using GalsaNia.Game.Core.Game;
-	using GalsaNia.UnityPlugins.Game.Core.Assets;
 	using GalsaNia.UnityPlugins.Game.Sequence;
 	using GalsaNia.UnityPlugins.Game.Util;
 

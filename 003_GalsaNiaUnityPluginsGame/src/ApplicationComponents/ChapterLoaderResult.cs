@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using GalsaNia.StateChart.Engine;
-using GalsaNia.Game.Core.Assets.Loader;
 using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.Game.Core.Game;
 using System.Xml;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GalsaNia.Game.Core.Math;
 using GalsaNia.UnityPlugins.Game.Behaviours;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
 

@@ -1,22 +1,16 @@
 using UnityEngine;
 
-using GalsaNia.Mathematic.Geometry2D;
-using GalsaNia.Mathematic;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Game;
 using GalsaNia.Game.Core.Util;
 using GalsaNia.Game.Core.Events;
-using GalsaNia.Game.Core.Assets.State;
-using GalsaNia.Game.Core.Items.Logic;
 using GalsaNia.Game.Core.Assets.Pools;
-using GalsaNia.Game.Core.Assets.Encyclopedia;
 
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
 using GalsaNia.UnityPlugins.Game.GUI;
-using GalsaNia.UnityPlugins.Game.GUI.Screen;
 using GalsaNia.UnityPlugins.Game.GUI.Properties;
 using GalsaNia.UnityPlugins.Game.View;
-using GalsaNia.UnityPlugins.Game.Util.EaseUtil;
+using static GalsaNia.UnityPlugins.Game.Util.EaseUtil;
 using GalsaNia.UnityPlugins.Game.Util;
 
 namespace GalsaNia.UnityPlugins.Game.ApplicationComponents

@@ -5,7 +5,6 @@ using GalsaNia.Game.Core.Assets;
 using GalsaNia.UnityPlugins.Game.SceneObjects;
 using GalsaNia.UnityPlugins.Game.InputProvider;
 
-using GalsaNia.UnityPlugins.Game.SceneObjects.Camera;
 namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
 {
 

@@ -6,11 +6,10 @@ using GalsaNia.Game.Core.Events;
 using GalsaNia.Game.Core.Assets.Pools;
 
 using GalsaNia.UnityPlugins.Game.GUI;
-using GalsaNia.UnityPlugins.Game.Util.EaseUtil;
+using static GalsaNia.UnityPlugins.Game.Util.EaseUtil;
 using GalsaNia.UnityPlugins.Game.GUI.Properties;
 using GalsaNia.UnityPlugins.Game.Util;
 
-using Config;
 using System.Collections.Generic;
 
 namespace GalsaNia.UnityPlugins.Game.ApplicationComponents

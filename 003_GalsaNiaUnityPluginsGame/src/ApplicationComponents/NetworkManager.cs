@@ -3,10 +3,8 @@ using UnityEngine;
 using GalsaNia.Network;
 using GalsaNia.Network.Messages;
 using GalsaNia.Game.Core.Game;
-using GalsaNia.Game.Core.Items.Logic;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Events;
-using GalsaNia.Network.Messages.Handler;
 
 using GalsaNia.UnityPlugins.Game.Network;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;

@@ -1,5 +1,4 @@
 using GalsaNia.Game.Core.Game;
-using GalsaNia.VectorMath;
 using GalsaNia.UnityPlugins.Game.PickingProvider;
 using UnityEngine;
 

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using GalsaNia.Game.Core.Assets;
-using GalsaNia.UnityPlugins.Game.ApplicationComponent;
 using GalsaNia.UnityPlugins.Game.Image;
 using GalsaNia.UnityPlugins.Game.InputProvider;
 using GalsaNia.UnityPlugins.Game.ResourceData;

@@ -6,7 +6,6 @@ using System.Linq;
 
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
-using GalsaNia.Game.Core.LogicComponents;
 using GalsaNia.UnityPlugins.Game.Behaviours;
 using GalsaNia.UnityPlugins.Game.Behaviours.AutoAnimation;
 using GalsaNia.UnityPlugins.Game.SceneChange;

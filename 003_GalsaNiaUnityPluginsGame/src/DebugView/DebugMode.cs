@@ -54,15 +54,15 @@ namespace GalsaNia.UnityPlugins.Game.DebugView
 		{
 			// Only the first call saves the colour, so nested sets still restore the original.
 			if (!color.HasValue)
-				color = GUI.backgroundColor;
+				color = UnityEngine.GUI.backgroundColor;
 
-			GUI.backgroundColor = c;
+			UnityEngine.GUI.backgroundColor = c;
 		}
 
 		protected void	RestoreGuiBackgroundColor	()
 		{
 			if (color.HasValue) {
-				GUI.backgroundColor	= color.Value;
+				UnityEngine.GUI.backgroundColor	= color.Value;
 				color = null;
 			}
 		}

@@ -1,16 +1,11 @@
 using System.Collections.Generic;
 using UnityEngine;
-using GalsaNia.Game.Core.Assets.Builder;
-using GalsaNia.Game.Core.Assets.Context;
-using GalsaNia.Game.Core.Assets.EffectScript;
-using GalsaNia.Game.Core.StateChart;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
 using GalsaNia.UnityPlugins.Game.Behaviours;
 using GalsaNia.UnityPlugins.Game.SceneChange;
 using GalsaNia.UnityPlugins.Game.SceneObjects;
-using GalsaNia.UnityPlugins.Game.Subtitles;
 
 namespace GalsaNia.UnityPlugins.Game.DebugView
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using GalsaNia.Game.Core.Assets.Builder;
 
 namespace GalsaNia.UnityPlugins.Game.DebugView
 {

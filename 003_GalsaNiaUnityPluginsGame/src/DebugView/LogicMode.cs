@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using GalsaNia.Game.Core.Assets;
-using GalsaNia.Game.Core.Assets.Builder;
-using GalsaNia.Game.Core.Assets.EffectScript;
 using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
 using GalsaNia.UnityPlugins.Game.SceneChange;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using GalsaNia.UnityPlugins.Game.Behaviours.Cameras.PostFX;
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
+using static GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
 using UnityEngine;
 
 namespace GalsaNia.UnityPlugins.Game.DebugView

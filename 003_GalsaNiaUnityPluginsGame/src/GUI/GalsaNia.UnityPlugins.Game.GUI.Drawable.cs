@@ -31,7 +31,7 @@ namespace GalsaNia.UnityPlugins.Game.GUI
         /// <summary>
         /// Used as the element's width in every origin calculation.
         /// </summary>
-        protected int ii;
+        protected int _width;
         protected int _height;
         private VerticalAlignment _vOrigin;
         private HorizontalAlignment _hOrigin;
@@ -185,10 +185,10 @@ namespace GalsaNia.UnityPlugins.Game.GUI
                     result.x = X;
                     break;
                 case HorizontalAlignment.Center:
-                    result.x = X - 0.5f * ii;
+                    result.x = X - 0.5f * _width;
                     break;
                 case HorizontalAlignment.Right:
-                    result.x = X - ii;
+                    result.x = X - _width;
                     break;
             }
 
@@ -249,10 +249,10 @@ namespace GalsaNia.UnityPlugins.Game.GUI
             switch (_hOrigin)
             {
                 case HorizontalAlignment.Left:
-                    result.x = X + ii;
+                    result.x = X + _width;
                     break;
                 case HorizontalAlignment.Center:
-                    result.x = X + 0.5f * ii;
+                    result.x = X + 0.5f * _width;
                     break;
                 case HorizontalAlignment.Right:
                     result.x = X;

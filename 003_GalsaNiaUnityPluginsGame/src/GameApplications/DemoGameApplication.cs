@@ -1,5 +1,4 @@
 using UnityEngine;
-using GalsaNia.UnityPlugins.Game.Scripting;
 using GalsaNia.UnityPlugins.Game.View;
 using GalsaNia.UnityPlugins.Game.View.Demo;
 

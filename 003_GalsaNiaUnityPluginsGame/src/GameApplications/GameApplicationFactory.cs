@@ -1,4 +1,3 @@
-using GalsaNia.UnityPlugins.Game.Scripting;
 using GalsaNia.UnityPlugins.Game.View;
 
 namespace GalsaNia.UnityPlugins.Game.GameApplications {

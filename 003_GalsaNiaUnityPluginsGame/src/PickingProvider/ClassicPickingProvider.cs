@@ -2,12 +2,8 @@ using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
 using GalsaNia.UnityPlugins.Game.Behaviours;
-using GalsaNia.UnityPlugins.Game.StateMachines.Game;
 using GalsaNia.UnityPlugins.Game.SceneObjects;
-using GalsaNia.UnityPlugins.Game.ViewController;
 using UnityEngine;
-using GalsaNia.UnityPlugins.Game.StateMachines.Cursors;
-using GalsaNia.Game.Core.Scene;
 
 namespace GalsaNia.UnityPlugins.Game.PickingProvider
 {

@@ -4,10 +4,8 @@ using System.Linq;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Util;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.DataBinding;
 using GalsaNia.UnityPlugins.Game.Behaviours;
 using GalsaNia.UnityPlugins.Game.SceneObjects;
-using GalsaNia.UnityPlugins.Game.StateMachines.Game;
 using GalsaNia.UnityPlugins.Game.View;
 using UnityEngine;
 

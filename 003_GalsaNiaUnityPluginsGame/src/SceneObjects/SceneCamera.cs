@@ -90,7 +90,7 @@ namespace GalsaNia.UnityPlugins.Game.SceneObjects
         internal IEnumerator PlayDefaultAnimation(ApplicationActionCompleteCallback onComplete)
         {
             AnimationClip defaultAnimation = Identifier.GetDefaultAnimation();
-            Animation cameraAnimationComponent = Identifier.GetCameraAnimationComponent();
+            UnityEngine.Animation cameraAnimationComponent = Identifier.GetCameraAnimationComponent();
             if (defaultAnimation != null && cameraAnimationComponent != null)
             {
                 cameraAnimationComponent.Play(defaultAnimation.name);
@@ -129,7 +129,7 @@ namespace GalsaNia.UnityPlugins.Game.SceneObjects
             }
 
             // Play animation!
-            Animation anim = _gameObject.GetComponent<Animation>();
+            UnityEngine.Animation anim = _gameObject.GetComponent<UnityEngine.Animation>();
             if (anim != null && anim[name] != null)
             {
                 // StopAll makes sure no other clip on this camera blends into the requested one.

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using GalsaNia.Util;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.UnityPlugins.Game.Behaviours;
 using GalsaNia.UnityPlugins.Game.Behaviours.Motion;

@@ -5,8 +5,6 @@ using GalsaNia.UnityPlugins.Game.ApplicationComponents;
 using GalsaNia.UnityPlugins.Game.Behaviours;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
-using GalsaNia.Game.Core.Assets.Sequence.EventActions;
-using GalsaNia.UnityPlugins.Game.GUI.Hotspots;
 
 namespace GalsaNia.UnityPlugins.Game.SceneObjects
 {

@@ -1,10 +1,7 @@
 using GalsaNia.Game.Core.Assets.Sequence.Actions;
 using UnityEngine;
-using GUIEngine;
 using GalsaNia.Game.Core.Assets;
-using GalsaNia.UnityPlugins.Game.GUI.Hotspots;
 using GalsaNia.UnityPlugins.Game.SceneObjects;
-using GalsaNia.Game.Core.Assets.Quests;
 
 
 namespace GalsaNia.UnityPlugins.Game.Sequence

@@ -7,7 +7,7 @@ using GalsaNia.UnityPlugins.Game;
 using GalsaNia.Game.Core.Game;
 using UnityEngine;
 using GalsaNia.UnityPlugins.Game.Util;
-using GalsaNia.UnityPlugins.Game.Util.EaseUtil;
+using static GalsaNia.UnityPlugins.Game.Util.EaseUtil;
 using GalsaNia.Game.Core.Events;
 
 namespace GalsaNia.UnityPlugins.Game.View

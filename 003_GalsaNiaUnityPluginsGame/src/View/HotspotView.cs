@@ -8,7 +8,7 @@ using GalsaNia.UnityPlugins.Game.GUI;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.UnityPlugins.Game.Util;
-using GalsaNia.UnityPlugins.Game.Util.EaseUtil;
+using static GalsaNia.UnityPlugins.Game.Util.EaseUtil;
 
 namespace GalsaNia.UnityPlugins.Game.View
 {

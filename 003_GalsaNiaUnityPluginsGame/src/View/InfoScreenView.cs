@@ -6,9 +6,8 @@ using GalsaNia.UnityPlugins.Game.GUI;
 using GalsaNia.UnityPlugins.Game;
 using GalsaNia.Game.Core.Game;
 using UnityEngine;
-using GalsaNia.UnityPlugins.Game.Util.EaseUtil;
+using static GalsaNia.UnityPlugins.Game.Util.EaseUtil;
 using GalsaNia.UnityPlugins.Game.Util;
-using GalsaNia.UnityPlugins.Game.Tools;
 
 namespace GalsaNia.UnityPlugins.Game.View
 {

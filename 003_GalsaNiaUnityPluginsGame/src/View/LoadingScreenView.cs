@@ -7,8 +7,7 @@ using GalsaNia.UnityPlugins.Game.Util;
 using GalsaNia.UnityPlugins.Game.GUI;
 using GalsaNia.UnityPlugins.Game.GUI.Properties;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
-using GalsaNia.UnityPlugins.Input;
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
+using static GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
 using GalsaNia.UnityPlugins.Game.InputProvider;
 
 namespace GalsaNia.UnityPlugins.Game.View

@@ -9,7 +9,6 @@ using GalsaNia.UnityPlugins;
 using GalsaNia.UnityPlugins.Game;
 using GalsaNia.UnityPlugins.Game.GUI;
 using GalsaNia.UnityPlugins.Game.GUI.Properties;
-using GalsaNia.UnityPlugins.Game.Script;
 using GalsaNia.UnityPlugins.Game.Media;
 using GalsaNia.UnityPlugins.Game.Util;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;

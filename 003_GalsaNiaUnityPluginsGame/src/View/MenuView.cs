@@ -3,19 +3,11 @@ using System.Collections.Generic;
 
 using UnityEngine;
 
-using GalsaNia.UnityPlugins.Game.Interface;
 using GalsaNia.UnityPlugins.Game.GUI;
-using GalsaNia.UnityPlugins.Game.GUI.Layouting;
 using GalsaNia.UnityPlugins.Game.View.Properties;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.Player;
 using GalsaNia.UnityPlugins.Game.GUI.Interaction;
-using GalsaNia.UnityPlugins.Game.Utilities;
 using GalsaNia.UnityPlugins.Game;
-using GalsaNia.UnityPlugins.Game.GUI.Drawing;
-using GalsaNia.UnityPlugins.Game.GUI.Items;
-using GalsaNia.UnityPlugins.Game.Plot;
-using GalsaNia.UnityPlugins.Game.FSM;
 using GalsaNia.UnityPlugins.Game.InputProvider;
 using GalsaNia.UnityPlugins.Game.View.MenuContent;
 

@@ -5,7 +5,7 @@ using UnityEngine;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
 using GalsaNia.UnityPlugins.Game.GUI;
 using GalsaNia.UnityPlugins.Game.Util;
-using GalsaNia.UnityPlugins.Game.Util.EaseUtil;
+using static GalsaNia.UnityPlugins.Game.Util.EaseUtil;
 using Sprite = GalsaNia.UnityPlugins.Game.GUI.Sprite;
 
 namespace GalsaNia.UnityPlugins.Game.View

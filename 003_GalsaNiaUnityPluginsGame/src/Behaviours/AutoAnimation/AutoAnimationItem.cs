@@ -1,7 +1,6 @@
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
 using System;
 using UnityEngine;
-using GalsaNia.UnityPlugins.Game.Localization;
 
 namespace GalsaNia.UnityPlugins.Game.Behaviours.AutoAnimation
 {

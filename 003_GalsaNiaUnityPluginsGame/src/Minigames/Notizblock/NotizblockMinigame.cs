@@ -5,8 +5,6 @@ using GalsaNia.UnityPlugins.Game.Audio;
 using GalsaNia.UnityPlugins.Game.Behaviours;
 using GalsaNia.UnityPlugins.Game.InputProvider;
 using GalsaNia.UnityPlugins.Game.SceneChange;
-using GalsaNia.UnityPlugins.Game.Scripting;
-using GalsaNia.UnityPlugins.Game.Widgets;
 using UnityEngine;
 using InputManager = GalsaNia.UnityPlugins.Game.ApplicationComponents.InputManager;
 

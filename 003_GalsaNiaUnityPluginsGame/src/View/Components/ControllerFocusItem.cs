@@ -1,7 +1,7 @@
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.UnityPlugins.Game.GUI;
 using GalsaNia.UnityPlugins.Game.Util;
-using GalsaNia.UnityPlugins.Game.Util.EaseUtil;
+using static GalsaNia.UnityPlugins.Game.Util.EaseUtil;
 using GalsaNia.UnityPlugins.Game.SceneObjects;
 using UnityEngine;
 

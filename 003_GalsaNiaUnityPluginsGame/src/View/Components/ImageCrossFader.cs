@@ -4,10 +4,8 @@ using GalsaNia.Game.Core.Assets;
 using System;
 using UnityEngine;
 using GalsaNia.UnityPlugins.Game.Util;
-using GalsaNia.UnityPlugins.Game.GUI.Components;
-using GalsaNia.UnityPlugins.Game.Util.EaseUtil;
+using static GalsaNia.UnityPlugins.Game.Util.EaseUtil;
 using GalsaNia.UnityPlugins.Game.SceneObjects;
-using geom2d;
 
 namespace GalsaNia.UnityPlugins.Game.View.Components
 {

@@ -1,4 +1,3 @@
-using GalsaNia.UnityPlugins.Game.GUI.Items;
 using GalsaNia.UnityPlugins.Game.View.MenuContent;
 using System;
 using GalsaNia.UnityPlugins.Game.GUI.Interaction;

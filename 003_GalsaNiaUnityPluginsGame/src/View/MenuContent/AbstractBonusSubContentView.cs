@@ -1,9 +1,9 @@
 using GalsaNia.UnityPlugins.Game.GUI;
 using GalsaNia.UnityPlugins.Game.GUI.Interaction;
 using GalsaNia.UnityPlugins.Game.GUI.Properties;
-using GalsaNia.UnityPlugins.Game.Util.EaseUtil;
+using static GalsaNia.UnityPlugins.Game.Util.EaseUtil;
 using GalsaNia.UnityPlugins.Game.View.Components;
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
+using static GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
 using UnityEngine;
 using GalsaNia.UnityPlugins.Game.Util;
 using GalsaNia.UnityPlugins.Game.View.Components.Properties;

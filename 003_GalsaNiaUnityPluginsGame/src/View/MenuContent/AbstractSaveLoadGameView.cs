@@ -4,22 +4,14 @@ using System.Collections.Generic;
 using System.Linq;
 using GalsaNia.UnityPlugins.Game;
 using GalsaNia.UnityPlugins.Game.GUI;
-using GalsaNia.UnityPlugins.Game.GUI.Text;
 using GalsaNia.UnityPlugins.Game.View.Components;
 using GalsaNia.UnityPlugins.Game.View.Components.Properties;
 using GalsaNia.UnityPlugins.Game.GUI.Interaction;
-using GalsaNia.UnityPlugins.Game.Config;
-using GalsaNia.UnityPlugins.Game.Config.Data;
-using GalsaNia.UnityPlugins.Game.Config.Util;
 using GalsaNia.UnityPlugins.Game.Savegame;
 using GalsaNia.UnityPlugins.Game.InputProvider;
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.InputManager;
-using GalsaNia.UnityPlugins.Game.Tutorial;
-using GalsaNia.UnityPlugins.Game.Room;
+using static GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
 using GalsaNia.UnityPlugins.Game.GUI.Properties;
 using GalsaNia.UnityPlugins.Game.Util;
-using GalsaNia.UnityPlugins.Game.Interaction;
 
 namespace GalsaNia.UnityPlugins.Game.View.MenuContent
 {

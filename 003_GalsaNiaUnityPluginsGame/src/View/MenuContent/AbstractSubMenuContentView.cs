@@ -3,9 +3,8 @@ using UnityEngine;
 using GalsaNia;
 using GalsaNia.UnityPlugins.Game.GUI;
 using GalsaNia.UnityPlugins.Game.GUI.Interaction;
-using GalsaNia.UnityPlugins.Game.GUI.Events;
 using GalsaNia.UnityPlugins.Game.View.Components;
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
+using static GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
 using GalsaNia.UnityPlugins.Game.InputProvider;
 
 namespace GalsaNia.UnityPlugins.Game.View.MenuContent

@@ -10,7 +10,6 @@ using GalsaNia.UnityPlugins.Game.View.Components.Properties;
 using GalsaNia.UnityPlugins.Game.Util;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
 using GalsaNia.UnityPlugins.Game.InputProvider;
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.Sound.Music;
 
 namespace GalsaNia.UnityPlugins.Game.View.MenuContent
 {

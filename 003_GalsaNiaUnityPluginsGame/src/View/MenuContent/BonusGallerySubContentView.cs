@@ -6,14 +6,13 @@ using UnityEngine;
 using GalsaNia.UnityPlugins.Game;
 using GalsaNia.UnityPlugins.Game.View;
 using GalsaNia.UnityPlugins.Game.View.Components;
-using GalsaNia.UnityPlugins.Game.View.Screen;
 using GalsaNia.UnityPlugins.Game.GUI;
 using GalsaNia.UnityPlugins.Game.GUI.Interaction;
 using GalsaNia.UnityPlugins.Game.Util;
 using GalsaNia.UnityPlugins.Game.GUI.Properties;
 using GalsaNia.UnityPlugins.Game.View.Components.Properties;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
+using static GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
 using GalsaNia.UnityPlugins.Game.InputProvider;
 
 

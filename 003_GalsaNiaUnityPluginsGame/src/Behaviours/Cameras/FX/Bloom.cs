@@ -1,4 +1,4 @@
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
+using static GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
 using UnityEngine;
 
 namespace GalsaNia.UnityPlugins.Game.Behaviours.Cameras.FX

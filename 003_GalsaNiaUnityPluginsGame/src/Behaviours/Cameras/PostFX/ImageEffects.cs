@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
+using static GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
 using GalsaNia.UnityPlugins.Game.Behaviours.Cameras.FX;
-using GalsaNia.UnityPlugins.Game.Extensions;
 using UnityEngine;
 
 namespace GalsaNia.UnityPlugins.Game.Behaviours.Cameras.PostFX

@@ -3,9 +3,8 @@ using System.Collections.Generic;
 using UnityEngine;
 
 using GalsaNia;
-using GalsaNia.ArgumentChecking;
 using GalsaNia.UnityPlugins.Game.Behaviours.Cameras.FX;
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
+using static GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
 
 namespace GalsaNia.UnityPlugins.Game.Behaviours.Cameras.PostFX
 {

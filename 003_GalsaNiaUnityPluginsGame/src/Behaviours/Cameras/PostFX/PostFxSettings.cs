@@ -1,5 +1,5 @@
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
-using GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
+using static GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
 using UnityEngine;
 
 namespace GalsaNia.UnityPlugins.Game.Behaviours.Cameras.PostFX

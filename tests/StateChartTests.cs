@@ -1,0 +1,121 @@
+using System.Collections.Generic;
+using System.Xml;
+using GalsaNia.StateChart.Engine;
+using Xunit;
+
+namespace GalsaNia.Tests
+{
+    /// <summary>
+    /// The state chart engine as its callers use it: a chart imported from SCXML text, run as an
+    /// instance of StateChartPool, with guards and actions handed to a data binding of the caller's.
+    /// </summary>
+    public class StateChartTests
+    {
+        class Script : ICondition, IAction
+        {
+            public string Text;
+            public string ExportToString() { return Text; }
+            public string GetIdentifierString() { return Text; }
+            public void Update(string text) { Text = text; }
+            public void ExportToXml(XmlNode parentNode) { }
+        }
+
+        class Factory : IDataBindingFactory
+        {
+            public ICondition createCondition(string condition) { return new Script { Text = condition }; }
+            public IAction createActionFromScript(string script) { return new Script { Text = script }; }
+            public IAction createActionFromXml(XmlNode parentNode)
+            {
+                XmlNode script = parentNode.SelectSingleNode("script");
+                return script == null ? null : new Script { Text = script.InnerText };
+            }
+        }
+
+        class Binding : IDataBinding
+        {
+            public HashSet<string> TrueConditions = new HashSet<string>();
+            public List<string> Executed = new List<string>();
+            public bool EvaluateCondition(ICondition condition, object eventdata) { return TrueConditions.Contains(condition.ExportToString()); }
+            public void ExecuteAction(IAction action, object eventdata) { Executed.Add(action.ExportToString()); }
+            public void FromXml(XmlNode databinding) { }
+            public void ToXml(XmlElement databinding) { }
+            public bool Start() { return true; }
+            public void Stop() { }
+            public void StartInstance(InstanceId instanceId) { }
+            public void StopInstance(InstanceId instanceId) { }
+        }
+
+        const string Door =
+            "<scxml initialstate='door'>" +
+            "<state id='door'>" +
+            "  <initial id='door_init'><transition target='closed'/></initial>" +
+            "  <history id='door_hist' type='shallow'/>" +
+            "  <state id='closed'><onentry><script>entry_closed</script></onentry>" +
+            "    <transition id='t_open' event='open' cond='unlocked' target='opened'/></state>" +
+            "  <state id='opened'><transition event='close' target='closed'/></state>" +
+            "  <transition event='leave' target='away'/>" +
+            "</state>" +
+            "<state id='away'><transition event='back' target='door_hist'/></state>" +
+            "</scxml>";
+
+        static StateChartInterpreter Start(Binding binding, string id)
+        {
+            StateChartPool.SetDefaultDataModel(binding);
+            StateChartPool.DataBindingFactory = new Factory();
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(Door);
+            StateChartTemplate sc = StateChartPool.CreateStateChartFromDoc(id, doc);
+            InstanceId instance = new DataInstanceId<string>(id);
+            StateChartPool.AddInstance(instance, sc);
+            StateChartPool.StartInstance(instance);
+            return StateChartPool.GetInterpreterByInstanceId(instance);
+        }
+
+        [Fact]
+        public void EventsMoveTheChartGuardedByTheBindingAndHistoryRestoresTheLastSubstate()
+        {
+            Binding binding = new Binding();
+            StateChartInterpreter chart = Start(binding, "door_a");
+            Assert.True(chart.IsInState("closed"));
+            Assert.Contains("entry_closed", binding.Executed);
+
+            chart.SendEvent("open", null);
+            Assert.True(chart.IsInState("closed"));
+
+            binding.TrueConditions.Add("unlocked");
+            chart.SendEvent("open", null);
+            Assert.True(chart.IsInState("opened"));
+
+            chart.SendEvent("leave", null);
+            Assert.True(chart.IsInState("away"));
+            Assert.False(chart.IsInState("door"));
+
+            chart.SendEvent("back", null);
+            Assert.True(chart.IsInState("opened"));
+            Assert.False(chart.IsInState("closed"));
+        }
+
+        [Fact]
+        public void AStartedInstanceSnapsItsStatesAndHistoriesAndRestartsFromThem()
+        {
+            StateChartInterpreter chart = Start(new Binding(), "door_b");
+            chart.SendEvent("leave", null);
+            List<string> states = chart.SnapStateIds();
+            Dictionary<string, List<string>> histories = chart.SnapHistoryIds();
+            Assert.Equal(new[] { "away" }, states);
+
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(Door);
+            StateChartTemplate sc = StateChartPool.CreateStateChartFromDoc("door_c", doc);
+            InstanceId id = new DataInstanceId<string>("door_c");
+            StateChartPool.AddInstance(id, sc);
+            StateChartPool.StartInstance(id, states, histories);
+            Assert.True(StateChartPool.IsInState("away", id));
+            StateChartPool.SendEvent("back", null, id);
+            Assert.True(StateChartPool.IsInState("closed", id));
+
+            Assert.Throws<StateUnknownException>(() =>
+                StateChartPool.GetInterpreterByStateChartTemplate(StateChartPool.CreateStateChartFromDoc("door_d", doc)).StartInstance(new DataInstanceId<string>("door_d"), new List<string> { "nowhere" }, histories));
+        }
+    }
+}
