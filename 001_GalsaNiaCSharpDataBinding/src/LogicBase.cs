@@ -387,7 +387,7 @@ namespace GalsaNia.CSharpDataBinding
 		/// <summary>
 		/// Data is passed through as object with no copy or check here.
 		/// </summary>
-		public void SendToAsset (string assetId, string eventString, object data)
+		public void SendToAsset (string assetId, string eventString, object data = null)
 		{
 			impl.SendToAsset (assetId, eventString, data);
 		}
@@ -431,7 +431,7 @@ namespace GalsaNia.CSharpDataBinding
 		}
 
 		
-		public void SetCurrentMouseOverTextConditioned (string assetId, string textparamname, string itemparamname, string condition)
+		public void SetCurrentMouseOverTextConditioned (string assetId, string textparamname, string itemparamname, string condition = null)
 		{
 			impl.SetCurrentMouseOverTextConditioned (assetId, textparamname, itemparamname, condition);
 		}

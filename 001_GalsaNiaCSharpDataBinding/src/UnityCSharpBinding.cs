@@ -45,6 +45,8 @@ namespace GalsaNia.CSharpDataBinding
       string type_ = "Generated." + projectName + "." + dllFilePath_;
       object logic_ = AppDomain.CurrentDomain.CreateInstanceFromAndUnwrap (dllFilePath_, type_);
       assemblyBase = logic_ as LogicAssemblyBase;
+      if (assemblyBase != null)
+        assemblyBase.Start (exportedFunctions);
 
       // Returns false instead of throwing when the created object is not a LogicAssemblyBase.
       return (assemblyBase != null);
