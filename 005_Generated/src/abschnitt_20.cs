@@ -1,4 +1,3 @@
-using Generated.abschnitt_19;
 using GalsaNia.CSharpDataBinding;
 
 namespace Generated

@@ -1,6 +1,5 @@
 using System;
 using Lang = System.Object;
-using UnityEngine;
 namespace Generated
 {
 namespace abschnitt_07

@@ -1,6 +1,5 @@
 using System;
 using GalsaNia.CSharpDataBinding;
-using UnityEngine;
 
 namespace Generated
 {

@@ -1,6 +1,5 @@
 using System;
 using GalsaNia.CSharpDataBinding;
-using GameLogic;
 
 namespace Generated.abschnitt_00
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using UnityEngine;
 using GalsaNia.CSharpDataBinding;
 
 namespace Generated.abschnitt_01

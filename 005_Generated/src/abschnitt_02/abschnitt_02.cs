@@ -1,5 +1,4 @@
 using GalsaNia.CSharpDataBinding;
-using GalsaNia.CSharpDataBinding.Type;
 
 namespace Generated.abschnitt_02
 {

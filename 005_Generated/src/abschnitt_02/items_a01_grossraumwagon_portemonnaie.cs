@@ -1,6 +1,5 @@
 using System;
 using GalsaNia.CSharpDataBinding;
-using GalsaNia.CSharpDataBinding.Type;
 
 namespace Generated.abschnitt_02
 {

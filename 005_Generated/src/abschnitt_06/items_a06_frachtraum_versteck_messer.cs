@@ -3,14 +3,6 @@ using GalsaNia.CSharpDataBinding;
 
 namespace Generated.abschnitt_06
 {
-  using GalsaNia.RUA.Actions;
-  using GalsaNia.SharedTypes.Events;
-  using GalsaNia.SharedTypes.Events.Types;
-  using GalsaNia.SharedTypes.Storyline;
-  using GalsaNia.SharedTypes.Storyline.Conditions;
-  using GalsaNia.SharedTypes.Storyline.Conditions.Types;
-  using GalsaNia.SharedTypes.Storyline.Variables;
-  using sharedtypes_v2.events;
 
   /// <summary>
   /// Logic for the knife; it only has a take state and an off state.

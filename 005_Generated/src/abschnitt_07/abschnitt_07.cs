@@ -2,25 +2,7 @@ using System;
 
 using GalsaNia;
 using GalsaNia.CSharpDataBinding;
-using GalsaNia.ResourceSystem;
-using GalsaNia.Helpers;
-using GalsaNia.InputManager;
-using GalsaNia.SceneObjects;
-using GalsaNia.SceneObjectsScripting;
-using GalsaNia.WindowManager;
 
-using GalsaNia.UserInterface.Interface;
-using GalsaNia.UserInterface.Controls;
-using GalsaNia.UserInterface.Controls.Brushes;
-using GalsaNia.UserInterface.Controls.Drawables;
-using GalsaNia.UserInterface.Controls.Widgets;
-using GalsaNia.UserInterface.Controls.Widgets.Buttons;
-using GalsaNia.UserInterface.Controls.Widgets.Containers;
-using GalsaNia.UserInterface.Controls.Widgets.Decorators;
-using GalsaNia.UserInterface.Controls.Widgets.Layout;
-using GalsaNia.UserInterface.Controls.Widgets.TextControls;
-using GalsaNia.UserInterface.Menus;
-using GalsaNia.UserInterface.Utils;
 
 namespace Generated.abschnitt_07
 {

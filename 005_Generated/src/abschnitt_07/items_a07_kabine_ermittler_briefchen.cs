@@ -1,8 +1,5 @@
 using System;
 using GalsaNia.CSharpDataBinding;
-using Merlin;
-using UnityEngine;
-using Ink.Runtime;
 
 namespace Generated.abschnitt_07
 {

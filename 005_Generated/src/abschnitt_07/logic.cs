@@ -1,6 +1,5 @@
 using System;
 using GalsaNia.CSharpDataBinding;
-using GalsaNia.CSharpDataBinding.Expressions;
 
 namespace Generated.abschnitt_07
 {

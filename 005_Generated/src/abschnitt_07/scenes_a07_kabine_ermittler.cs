@@ -1,6 +1,4 @@
 using System;
-using GalsaNia.QScript;
-using GalsaNia.QScript.Execution;
 using GalsaNia.CSharpDataBinding;
 
 namespace Generated.abschnitt_07

@@ -1,6 +1,5 @@
 using System;
 using GalsaNia.CSharpDataBinding;
-using Nucleus;
 
 namespace Generated.abschnitt_07
 {

@@ -1,8 +1,5 @@
 using System;
 using GalsaNia.CSharpDataBinding;
-using GalsaNia.StateMachine;
-using GalsaNia.ExternalData;
-using GalsaNia.Actions;
 
 namespace Generated.abschnitt_11{
 	[Serializable()]

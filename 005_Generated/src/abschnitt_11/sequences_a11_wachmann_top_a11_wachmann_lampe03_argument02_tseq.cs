@@ -1,7 +1,6 @@
 using System;
 
 using GalsaNia.CSharpDataBinding;
-using GalsaNia.CSharpDataBinding.PropertyTypes;
 
 namespace Generated.abschnitt_11
 {

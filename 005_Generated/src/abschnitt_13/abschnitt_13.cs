@@ -48,6 +48,9 @@ namespace Generated.abschnitt_13
 				case "items_a13_kabine_briefumschlag_nachricht": return new items_a13_kabine_briefumschlag_nachricht();
 				case "items_a13_kabine_briefumschlag_reiseunterlagen": return new items_a13_kabine_briefumschlag_reiseunterlagen();
 				case "items_a13_salonwagen_antenne": return new items_a13_salonwagen_antenne();
+				// No file holds the logic classes of these 16 items, so their cases stay out of the
+				// build; their ids get no logic (null), like any id this factory does not know.
+#if false
 				case "items_a13_salonwagen_bonbonschale": return new items_a13_salonwagen_bonbonschale();
 				case "items_a13_salonwagen_kaffeekanne": return new items_a13_salonwagen_kaffeekanne();
 				case "items_a13_salonwagen_kaffeetasse": return new items_a13_salonwagen_kaffeetasse();
@@ -64,6 +67,7 @@ namespace Generated.abschnitt_13
 				case "items_a13_uebergang_leiter": return new items_a13_uebergang_leiter();
 				case "items_a13_uebergang_schraubenschluessel": return new items_a13_uebergang_schraubenschluessel();
 				case "items_a13_uebergang_tuer_zum_salonwagen": return new items_a13_uebergang_tuer_zum_salonwagen();
+#endif
 				case "items_a13_uebergang_tuer_zum_transportwagon": return new items_a13_uebergang_tuer_zum_transportwagon();
 				case "items_a13_uebergang_werkzeugkasten": return new items_a13_uebergang_werkzeugkasten();
 				// These three item ids lack the a13 prefix, so a lookup that filters on the

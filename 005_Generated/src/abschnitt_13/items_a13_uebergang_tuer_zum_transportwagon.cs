@@ -1,15 +1,5 @@
 using System;
 using GalsaNia.CSharpDataBinding;
-using MemoryData;
-using Functions;
-using Identifiers;
-using ValueType;
-using Variables;
-using Exceptions;
-using MemoryManipulation;
-using View.Item;
-using XPathCondition;
-using Actions;
 
 namespace Generated.abschnitt_13
 {

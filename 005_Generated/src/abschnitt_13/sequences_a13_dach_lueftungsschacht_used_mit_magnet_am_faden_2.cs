@@ -1,6 +1,5 @@
 using System;
 using GalsaNia.CSharpDataBinding;
-using Assets.CSharpDataBinding;
 
 namespace Generated.abschnitt_13
 {

@@ -1,6 +1,5 @@
 #pragma warning disable
 using GalsaNia.CSharpDataBinding;
-using Utility;
 
 namespace Generated.abschnitt_16
 {

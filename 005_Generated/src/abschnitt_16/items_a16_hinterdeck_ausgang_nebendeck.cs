@@ -1,7 +1,6 @@
 #pragma warning disable
 using System;
 using GalsaNia.CSharpDataBinding;
-using Utility;
 
 namespace Generated.abschnitt_16
 {

@@ -13,14 +13,14 @@ namespace Generated.abschnitt_19
 		{
 		    // Value 1 holds only inside auf_transporter. The exit action writes 0 again, so
 		    // leaving the state always restores it.
-		    SetInteractionFlags("characters_araber",1u);
+		    SetInteractionFlags("characters_araber",1);
 		    SetNotAllowedInteractionSequence("characters_araber","seq01");
 		}
 		
 		// exit action of state auf_transporter
 		private void exit_auf_transporter_action(object eventdata)
 		{
-		    SetInteractionFlags("characters_araber",0u);
+		    SetInteractionFlags("characters_araber",0);
 		}
 		
 

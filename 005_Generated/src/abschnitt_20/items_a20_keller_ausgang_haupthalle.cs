@@ -1,10 +1,6 @@
 using System;
 
 using GalsaNia.CSharpDataBinding;
-using GalsaNia.CSharpDataBinding.LogicInfo;
-using GalsaNia.CSharpDataBinding.LogicInfo.Conditions;
-using GalsaNia.CSharpDataBinding.LogicInfo.Variables;
-using GalsaNia.CSharpDataBinding.LogicInfo.Actions;
 
 
 namespace Generated.abschnitt_20

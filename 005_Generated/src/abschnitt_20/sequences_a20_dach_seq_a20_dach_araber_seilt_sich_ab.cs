@@ -1,8 +1,4 @@
 using System;
-using GalsaNia.Core.Utils;
-using GalsaNia.Core.Value;
-using GalsaNia.Core.Value.Filter;
-using GalsaNia.Core.Value.Representation;
 using GalsaNia.CSharpDataBinding;
 
 namespace Generated.abschnitt_20
