@@ -122,7 +122,7 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
 				
 				// create databinding
 				BindingFactory bindingFactory = new BindingFactory();
-				UnityDataBinding dataBinding = new UnityDataBinding(functions);
+				UnityCSharpBinding dataBinding = new UnityCSharpBinding(functions);
 				dataBinding.SetProject(chapter);
 				// The state chart pool is configured globally, so the chapter's data binding must
 				// be set before statecharts and sequences are created in CreatePools.
