@@ -500,7 +500,7 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
             return label;
         }
 
-        internal Sprite CreateSprite(string name, bool includeProps)
+        internal Sprite CreateSprite(string name, bool includeProps = true)
         {
             return this.CreateSprite(name, _guiScreen, includeProps);
         }
