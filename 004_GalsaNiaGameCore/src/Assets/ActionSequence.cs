@@ -1,4 +1,3 @@
-using Geometry;
 using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.Game.Core.Assets.Sequence;
 using GalsaNia.Game.Core.Assets.Sequence.Actions;

@@ -115,5 +115,10 @@ namespace GalsaNia.Game.Core.Assets
         /// Don't respond to mouse-events at all and hide the object from pick tests
         /// </summary>
         public const int IF_OFF = IF_NO_MOUSEOVER | IF_NO_INTERACTION;
+
+        /// <summary>
+        /// Keep the object interactive but show no mouseover text for it
+        /// </summary>
+        public const int MouseoverTextHidden = 0x00040000;
     }
 }

@@ -1,8 +1,6 @@
 using System;
-using GalsaNia.Game.Core.Logic;
 using System.Xml;
 using GalsaNia.Game.Core.Game;
-using GalsaNia.Game.Core.Assets.Properties;
 using GalsaNia.Game.Core.Assets.Pools;
 
 namespace GalsaNia.Game.Core.Assets

@@ -1,8 +1,6 @@
 using GalsaNia.Game.Core.Assets.Pools;
-using GalsaNia.Game.Core.Logic;
 using GalsaNia.Game.Core.Assets.Sequence;
 using GalsaNia.Game.Core.Assets.Sequence.Actions;
-using GalsaNia.Game.Core.Logic.Api;
 using GalsaNia.Game.Core.Game;
 
 namespace GalsaNia.Game.Core.Assets

@@ -1,6 +1,5 @@
 using System;
 
-using Geom = Geometry2D;
 
 namespace GalsaNia.Game.Core.Assets
 {

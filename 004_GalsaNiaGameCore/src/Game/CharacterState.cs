@@ -1,4 +1,3 @@
-using GalsaNia.Game.Core.GameStates;
 using System.Xml;
 
 namespace GalsaNia.Game.Core.Game

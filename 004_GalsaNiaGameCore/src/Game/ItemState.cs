@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using GalsaNia.Game.Core.Assets;
-using GalsaNia.Game.Core.GameStates;
 using System.Xml;
 
 namespace GalsaNia.Game.Core.Game

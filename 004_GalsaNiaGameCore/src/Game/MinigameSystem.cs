@@ -1,5 +1,4 @@
 using GalsaNia.Game.Core.Assets;
-using GalsaNia.Game.Core.Gui;
 using GalsaNia.Game.Core.Assets.Pools;
 using System.Xml.XPath;
 using GalsaNia.StateChart.Engine;

@@ -5,7 +5,6 @@ using System.Xml;
 using GalsaNia.StateChart.Engine;
 using System.IO;
 using GalsaNia.Game.Core.Assets.Sequence.Actions;
-using GalsaNia.Game.Core.Assets.Sequence.Conditions;
 using System.Xml.Serialization;
 
 namespace GalsaNia.Game.Core.Assets.Pools

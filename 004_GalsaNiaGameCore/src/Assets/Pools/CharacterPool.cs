@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Pixelpracht.Geometry2D;
 using GalsaNia.Game.Core.Assets.Sequence;
-using GalsaNia.Game.Core.IO;
 
 namespace GalsaNia.Game.Core.Assets.Pools
 {

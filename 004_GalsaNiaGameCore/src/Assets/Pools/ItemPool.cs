@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Pixelpracht.Geometry2D;
 using GalsaNia.Game.Core.Assets.Sequence;
 using System.Collections.Generic;
-using GalsaNia.Game.Core.IO;
 
 namespace GalsaNia.Game.Core.Assets.Pools
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using GalsaNia.Game.Core.Game;
-using GalsaNia.Game.Core.Assets.Properties;
-using GalsaNia.Game.Core.Assets.Logics;
 using System.Xml;
 
 namespace GalsaNia.Game.Core.Assets.Pools

@@ -1,0 +1,79 @@
+using System;
+using System.Xml;
+
+namespace GalsaNia.Game.Core.Assets.Sequence.Actions
+{
+    /// <summary>
+    /// Sets the visual state of a scene object. The state is written to the object's
+    /// persistence data in the game state, where the scene object reads it ("visualState").
+    /// A forced change is applied without transition.
+    /// </summary>
+    [ActionType("VisualStateAction")]
+    public class VisualStateAction : InstantAction, IVisualStateUser
+    {
+        string sceneObjectId;
+        public string SceneObjectId
+        {
+            get { return sceneObjectId; }
+            set { sceneObjectId = value; }
+        }
+
+        string visualState;
+        public string VisualState
+        {
+            get { return visualState; }
+            set { visualState = value; }
+        }
+
+        public bool Force = false;
+
+        public override string Type
+        {
+            get { return "VisualStateAction"; }
+        }
+
+        public VisualStateAction()
+        {
+
+        }
+
+        protected override void Start()
+        {
+            context.GameState.GetPersistenceState(SceneObjectId).SetData("visualState", "value", VisualState);
+        }
+
+        public override void FromXml(XmlNode node)
+        {
+            base.FromXml(node);
+            if (node.Attributes["sceneObjectId"] != null)
+                this.SceneObjectId = node.Attributes["sceneObjectId"].Value;
+            if (node.Attributes["visualState"] != null)
+                this.VisualState = node.Attributes["visualState"].Value;
+            Force = false;
+            if (node.Attributes["force"] != null)
+                Force = bool.Parse(node.Attributes["force"].Value);
+        }
+
+        public override void ToXml(XmlElement node)
+        {
+            base.ToXml(node);
+            node.SetAttribute("sceneObjectId", this.SceneObjectId);
+            node.SetAttribute("visualState", this.VisualState);
+            if (Force) node.SetAttribute("force", Force.ToString());
+        }
+
+        #region IVisualStateUser Members
+
+        public string GetSceneObjectId()
+        {
+            return SceneObjectId;
+        }
+
+        public string GetVisualState()
+        {
+            return VisualState;
+        }
+
+        #endregion
+    }
+}
