@@ -17,6 +17,7 @@ namespace GalsaNia.UnityPlugins.Game.Media
         /// </summary>
         private const int SKIP_PRIORITY = 100;
 
+        private bool _autoPlaying = false;
         private ApplicationActionCompleteCallback _onComplete = null;
 
         public AbstractVideoPlayer(AbstractGameApplication application) : base(application)
@@ -28,7 +29,7 @@ namespace GalsaNia.UnityPlugins.Game.Media
         /// </summary>
         public bool IsAutoPlaying
         {
-            get { return _onComplete != null; }
+            get { return _autoPlaying; }
         }
 
         #region player
@@ -94,7 +95,8 @@ namespace GalsaNia.UnityPlugins.Game.Media
                 return;
             }
 
-            _onComplete = onComplete ?? (result => { });
+            _autoPlaying = true;
+            _onComplete = onComplete;
             Application.InputManager.RegisterActionActivated(InputAction.EscapeAction, OnSkip, SKIP_PRIORITY);
             Play();
         }
@@ -129,15 +131,17 @@ namespace GalsaNia.UnityPlugins.Game.Media
 
         private void Finish(ApplicationActionResult result)
         {
-            if (_onComplete == null)
+            if (!_autoPlaying)
                 return;
 
             Application.InputManager.UnRegisterActionActivated(InputAction.EscapeAction, OnSkip, SKIP_PRIORITY);
 
             // Cleared first, so the callback may start the next video.
             ApplicationActionCompleteCallback callback = _onComplete;
+            _autoPlaying = false;
             _onComplete = null;
-            callback(result);
+            if (callback != null)
+                callback(result);
         }
     }
 }
