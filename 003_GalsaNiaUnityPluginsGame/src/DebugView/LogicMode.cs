@@ -217,7 +217,7 @@ namespace GalsaNia.UnityPlugins.Game.DebugView
 
 				if (GUILayout.Button("L", GUILayout.Width(22))) {
 
-					_sceneManager.Control.UseUtem(item);
+					_sceneManager.Control.UseItem(item);
 				}
 			}
 

@@ -1,3 +1,4 @@
+using System;
 using GalsaNia.Game.Core.Assets;
 
 namespace GalsaNia.Game.Core.Game
@@ -6,11 +7,6 @@ namespace GalsaNia.Game.Core.Game
     /// Handler of the avatar view's MovementComplete event
     /// </summary>
     public delegate void MoveCompleteHandler(MovementResult result);
-
-    /// <summary>
-    /// Handler of the avatar view's MovementProgress event: the distance still to go
-    /// </summary>
-    public delegate void MovementProgressHandler(float distanceToTarget);
 
     /// <summary>
     /// Handler of the logger's asset messages
@@ -34,7 +30,10 @@ namespace GalsaNia.Game.Core.Game
     {
         event MoveCompleteHandler MovementComplete;
 
-        event MovementProgressHandler MovementProgress;
+        /// <summary>
+        /// Raised while moving with the distance still to go
+        /// </summary>
+        event Action<float> MovementProgress;
 
         void SetCharacter(Character character);
 
