@@ -1,0 +1,93 @@
+// Stand-in for the engine's immediate-mode GUI (UnityEngine: GUI, GUILayout, GUIStyle), written for
+// this project. Nothing is drawn. GUI controls placed in a rectangle react to the host's mouse
+// (a press of the left button inside the rectangle clicks); layout controls have no place and
+// so are never clicked.
+using System;
+
+namespace UnityEngine
+{
+    public enum FontStyle { Normal = 0, Bold = 1, Italic = 2, BoldAndItalic = 3 }
+
+    public enum TextAnchor
+    {
+        UpperLeft = 0, UpperCenter = 1, UpperRight = 2, MiddleLeft = 3, MiddleCenter = 4, MiddleRight = 5,
+        LowerLeft = 6, LowerCenter = 7, LowerRight = 8
+    }
+
+    public class GUIStyleState
+    {
+        public Texture2D background { get; set; }
+        public Color textColor { get; set; } = Color.black;
+    }
+
+    public class GUIStyle
+    {
+        public GUIStyleState normal { get; set; } = new GUIStyleState();
+        public TextAnchor alignment { get; set; }
+        public int fontSize { get; set; }
+        public FontStyle fontStyle { get; set; }
+    }
+
+    public sealed class GUILayoutOption
+    {
+        internal readonly string kind;
+        internal readonly float value;
+
+        internal GUILayoutOption(string kind, float value) { this.kind = kind; this.value = value; }
+    }
+
+    public static class GUI
+    {
+        public static Color color { get; set; } = Color.white;
+        public static Color backgroundColor { get; set; } = Color.white;
+        public static Color contentColor { get; set; } = Color.white;
+        public static int depth { get; set; }
+
+        /// <summary>True when the left mouse button went down this frame inside the rectangle (GUI
+        /// coordinates: origin top left).</summary>
+        internal static bool Clicked(Rect position)
+        {
+            if (!Input.GetMouseButtonDown(0)) return false;
+            Vector3 m = Input.mousePosition;
+            return position.Contains(new Vector2(m.x, Screen.height - m.y));
+        }
+
+        public static void Label(Rect position, string text) { }
+        public static void Label(Rect position, string text, GUIStyle style) { }
+        public static void Box(Rect position, string text) { }
+        public static void Box(Rect position, string text, GUIStyle style) { }
+        public static bool Button(Rect position, string text) { return Clicked(position); }
+        public static bool Button(Rect position, string text, GUIStyle style) { return Clicked(position); }
+        public static bool Toggle(Rect position, bool value, string text) { return Clicked(position) ? !value : value; }
+        public static float HorizontalSlider(Rect position, float value, float leftValue, float rightValue) { return value; }
+        public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect) { return scrollPosition; }
+        public static void EndScrollView() { }
+    }
+
+    public static class GUILayout
+    {
+        public static GUILayoutOption Width(float width) { return new GUILayoutOption("width", width); }
+        public static GUILayoutOption MinWidth(float minWidth) { return new GUILayoutOption("minWidth", minWidth); }
+        public static GUILayoutOption Height(float height) { return new GUILayoutOption("height", height); }
+
+        public static void Label(string text, params GUILayoutOption[] options) { }
+        public static void Label(string text, GUIStyle style, params GUILayoutOption[] options) { }
+        public static void Label(Texture image, params GUILayoutOption[] options) { }
+        public static bool Button(string text, params GUILayoutOption[] options) { return false; }
+        public static bool Button(string text, GUIStyle style, params GUILayoutOption[] options) { return false; }
+        public static string TextField(string text, params GUILayoutOption[] options) { return text; }
+        public static bool Toggle(bool value, string text, params GUILayoutOption[] options) { return value; }
+        public static void FlexibleSpace() { }
+        public static void Space(float pixels) { }
+        public static void BeginArea(Rect screenRect) { }
+        public static void EndArea() { }
+        public static void BeginHorizontal(params GUILayoutOption[] options) { }
+        public static void BeginHorizontal(GUIStyle style, params GUILayoutOption[] options) { }
+        public static void EndHorizontal() { }
+        public static void BeginVertical(params GUILayoutOption[] options) { }
+        public static void BeginVertical(GUIStyle style, params GUILayoutOption[] options) { }
+        public static void EndVertical() { }
+        public static Vector2 BeginScrollView(Vector2 scrollPosition, params GUILayoutOption[] options) { return scrollPosition; }
+        public static void EndScrollView() { }
+    }
+}

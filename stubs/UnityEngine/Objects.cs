@@ -1,0 +1,758 @@
+// Stand-in for the engine's object model (UnityEngine: Object, GameObject, Component, Transform,
+// Behaviour, MonoBehaviour, ScriptableObject and the component attributes), written for this
+// project. Objects live in the scene that EngineHost drives frame by frame.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public class Object
+    {
+        private string _name = "";
+        internal bool destroyed;
+        private static int _nextId;
+        private readonly int _id = ++_nextId;
+
+        public virtual string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+
+        public int GetInstanceID() { return _id; }
+
+        internal static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed; }
+
+        /// <summary>A destroyed object compares equal to null.</summary>
+        public static bool operator ==(Object x, Object y)
+        {
+            bool xNull = IsNull(x), yNull = IsNull(y);
+            if (xNull || yNull) return xNull && yNull;
+            return ReferenceEquals(x, y);
+        }
+
+        public static bool operator !=(Object x, Object y) { return !(x == y); }
+
+        public static implicit operator bool(Object o) { return !IsNull(o); }
+
+        public override bool Equals(object other)
+        {
+            if (other is Object) return this == (Object)other;
+            return other == null && IsNull(this);
+        }
+
+        public override int GetHashCode() { return _id; }
+
+        public override string ToString() { return name + " (" + GetType().FullName + ")"; }
+
+        /// <summary>Destroys the object at the end of the current frame.</summary>
+        public static void Destroy(Object obj) { Destroy(obj, 0f); }
+
+        public static void Destroy(Object obj, float t)
+        {
+            if (IsNull(obj)) return;
+            EngineHost.ScheduleDestroy(obj, t);
+        }
+
+        public static void DestroyImmediate(Object obj)
+        {
+            if (IsNull(obj)) return;
+            obj.DestroyNow();
+        }
+
+        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) { DestroyImmediate(obj); }
+
+        internal virtual void DestroyNow() { destroyed = true; }
+
+        /// <summary>Keeps the object's root game object alive across level loads.</summary>
+        public static void DontDestroyOnLoad(Object target)
+        {
+            GameObject go = target as GameObject;
+            if (go == null && target is Component) go = ((Component)target).gameObject;
+            if (go != null) go.transform.root.gameObject.keepOnLoad = true;
+        }
+
+        public static Object Instantiate(Object original)
+        {
+            if (IsNull(original)) throw new ArgumentException("The thing you want to instantiate is null.");
+            return original.CloneObject();
+        }
+
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+        {
+            Object clone = Instantiate(original);
+            GameObject go = clone as GameObject ?? (clone is Component ? ((Component)clone).gameObject : null);
+            if (go != null)
+            {
+                go.transform.position = position;
+                go.transform.rotation = rotation;
+            }
+            return clone;
+        }
+
+        public static T Instantiate<T>(T original) where T : Object { return (T)Instantiate((Object)original); }
+
+        /// <summary>A copy of a plain asset; game objects and components override this with a deep copy.</summary>
+        internal virtual Object CloneObject()
+        {
+            Object clone = (Object)MemberwiseClone();
+            clone.destroyed = false;
+            clone.name = name + "(Clone)";
+            return clone;
+        }
+
+        internal Object ShallowCopy() { return (Object)MemberwiseClone(); }
+
+        public static Object FindObjectOfType(Type type)
+        {
+            Object[] all = FindObjectsOfType(type);
+            return all.Length > 0 ? all[0] : null;
+        }
+
+        /// <summary>Live objects of the type: components of active game objects, active game objects, or
+        /// loaded scriptable objects. The array's element type is the requested type.</summary>
+        public static Object[] FindObjectsOfType(Type type)
+        {
+            List<Object> found = EngineHost.FindObjects(type);
+            Array result = Array.CreateInstance(typeof(Object).IsAssignableFrom(type) ? type : typeof(Object), found.Count);
+            for (int i = 0; i < found.Count; i++) result.SetValue(found[i], i);
+            return (Object[])result;
+        }
+
+        public static Object[] FindSceneObjectsOfType(Type type) { return FindObjectsOfType(type); }
+    }
+
+    public sealed class GameObject : Object
+    {
+        internal readonly List<Component> components = new List<Component>();
+        internal bool activeSelfValue = true;
+        internal bool keepOnLoad;
+        /// <summary>True for prefabs loaded as assets: they are not part of the scene.</summary>
+        internal bool isAsset;
+        private string _tag = "Untagged";
+        private int _layer;
+
+        public GameObject() : this("New Game Object") { }
+
+        public GameObject(string name) : this(name, false) { }
+
+        public GameObject(string name, params Type[] components) : this(name, false)
+        {
+            foreach (Type t in components) AddComponent(t);
+        }
+
+        internal GameObject(string name, bool asAsset)
+        {
+            this.name = name;
+            isAsset = asAsset;
+            Transform t = new Transform();
+            t.owner = this;
+            components.Add(t);
+            if (!asAsset) EngineHost.Register(this);
+        }
+
+        public GameObject gameObject { get { return this; } }
+        public Transform transform { get { return (Transform)components[0]; } }
+
+        public string tag { get { return _tag; } set { _tag = value; } }
+        public int layer { get { return _layer; } set { _layer = value; } }
+        public bool CompareTag(string tag) { return _tag == tag; }
+
+        public bool activeSelf { get { return activeSelfValue; } }
+
+        public bool activeInHierarchy
+        {
+            get
+            {
+                if (isAsset || destroyed) return false;
+                Transform p = transform.parent;
+                return activeSelfValue && (p == null || p.gameObject.activeInHierarchy);
+            }
+        }
+
+        /// <summary>The old name for activeSelf; setting it calls SetActive.</summary>
+        public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
+
+        public void SetActive(bool value)
+        {
+            if (activeSelfValue == value) return;
+            bool wasActive = activeInHierarchy;
+            activeSelfValue = value;
+            bool isActive = activeInHierarchy;
+            if (!wasActive && isActive) EngineHost.OnActivated(this);
+            else if (wasActive && !isActive) EngineHost.OnDeactivated(this);
+        }
+
+        public Animation animation { get { return GetComponent<Animation>(); } }
+        public AudioSource audio { get { return GetComponent<AudioSource>(); } }
+        public Camera camera { get { return GetComponent<Camera>(); } }
+        public Collider collider { get { return GetComponent<Collider>(); } }
+        public Renderer renderer { get { return GetComponent<Renderer>(); } }
+        public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
+        public ParticleSystem particleSystem { get { return GetComponent<ParticleSystem>(); } }
+
+        public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
+
+        public Component AddComponent(Type componentType)
+        {
+            if (componentType == typeof(Transform)) return transform;
+            foreach (RequireComponent req in componentType.GetCustomAttributes(typeof(RequireComponent), true))
+                foreach (Type t in new[] { req.m_Type0, req.m_Type1, req.m_Type2 })
+                    if (t != null && GetComponent(t) == null) AddComponent(t);
+            Component c = (Component)Activator.CreateInstance(componentType, true);
+            c.owner = this;
+            components.Add(c);
+            if (activeInHierarchy) EngineHost.Awaken(c);
+            return c;
+        }
+
+        public Component GetComponent(Type type)
+        {
+            foreach (Component c in components)
+                if (!c.destroyed && type.IsInstanceOfType(c)) return c;
+            return null;
+        }
+
+        public T GetComponent<T>() where T : class { return GetComponent(typeof(T)) as T; }
+
+        public Component GetComponent(string type)
+        {
+            foreach (Component c in components)
+                if (!c.destroyed && (c.GetType().Name == type || c.GetType().FullName == type)) return c;
+            return null;
+        }
+
+        public T[] GetComponents<T>() where T : class
+        {
+            List<T> list = new List<T>();
+            foreach (Component c in components)
+                if (!c.destroyed && c is T) list.Add(c as T);
+            return list.ToArray();
+        }
+
+        public Component[] GetComponents(Type type)
+        {
+            List<Component> list = new List<Component>();
+            foreach (Component c in components)
+                if (!c.destroyed && type.IsInstanceOfType(c)) list.Add(c);
+            return list.ToArray();
+        }
+
+        public T GetComponentInChildren<T>() where T : class
+        {
+            T[] all = GetComponentsInChildren<T>();
+            return all.Length > 0 ? all[0] : null;
+        }
+
+        public Component GetComponentInChildren(Type type)
+        {
+            foreach (Component c in CollectInChildren(type, false)) return c;
+            return null;
+        }
+
+        public T[] GetComponentsInChildren<T>() where T : class { return GetComponentsInChildren<T>(false); }
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive) where T : class
+        {
+            List<T> list = new List<T>();
+            foreach (Component c in CollectInChildren(typeof(T), includeInactive)) list.Add(c as T);
+            return list.ToArray();
+        }
+
+        public Component[] GetComponentsInChildren(Type type) { return CollectInChildren(type, false).ToArray(); }
+
+        internal List<Component> CollectInChildren(Type type, bool includeInactive)
+        {
+            List<Component> list = new List<Component>();
+            Collect(this, type, includeInactive, list, true);
+            return list;
+        }
+
+        private static void Collect(GameObject go, Type type, bool includeInactive, List<Component> list, bool first)
+        {
+            // The object it is called on is searched even when inactive, its children only when active.
+            if (!first && !includeInactive && !go.activeSelfValue) return;
+            foreach (Component c in go.components)
+                if (!c.destroyed && type.IsInstanceOfType(c)) list.Add(c);
+            foreach (Transform child in go.transform.children.ToArray()) Collect(child.gameObject, type, includeInactive, list, false);
+        }
+
+        /// <summary>Animation clips carry no curves here, so sampling one leaves the object as it is.</summary>
+        public void SampleAnimation(AnimationClip clip, float time) { }
+
+        public void SendMessage(string methodName) { EngineHost.SendMessage(this, methodName, null); }
+        public void SendMessage(string methodName, object value) { EngineHost.SendMessage(this, methodName, value); }
+
+        public static GameObject Find(string name) { return EngineHost.FindGameObject(name); }
+
+        public static GameObject[] FindGameObjectsWithTag(string tag) { return EngineHost.FindWithTag(tag).ToArray(); }
+
+        public static GameObject FindWithTag(string tag)
+        {
+            List<GameObject> all = EngineHost.FindWithTag(tag);
+            return all.Count > 0 ? all[0] : null;
+        }
+
+        internal override void DestroyNow()
+        {
+            if (destroyed) return;
+            foreach (Transform child in transform.children.ToArray()) child.gameObject.DestroyNow();
+            for (int i = components.Count - 1; i >= 0; i--) components[i].DestroyNow();
+            Transform p = transform.parent;
+            if (p != null) p.children.Remove(transform);
+            destroyed = true;
+            EngineHost.Unregister(this);
+        }
+
+        internal override Object CloneObject() { return CloneHierarchy(null, this); }
+
+        /// <summary>Copies the hierarchy; references between the copied objects point at the copies.</summary>
+        private static GameObject CloneHierarchy(Transform parent, GameObject original)
+        {
+            Dictionary<Object, Object> map = new Dictionary<Object, Object>();
+            GameObject root = CopyNode(original, map);
+            root.name = original.name + "(Clone)";
+            if (parent != null) root.transform.SetParent(parent, false);
+            foreach (Object copy in map.Values)
+                if (copy is Component && !(copy is Transform)) Remap(copy, map);
+            if (!root.isAsset && root.activeInHierarchy) EngineHost.OnActivated(root);
+            return root;
+        }
+
+        private static GameObject CopyNode(GameObject original, Dictionary<Object, Object> map)
+        {
+            GameObject go = new GameObject(original.name, false);
+            go._tag = original._tag;
+            go._layer = original._layer;
+            go.activeSelfValue = original.activeSelfValue;
+            map[original] = go;
+            Transform src = original.transform, dst = go.transform;
+            dst.localPositionValue = src.localPositionValue;
+            dst.localRotationValue = src.localRotationValue;
+            dst.localScaleValue = src.localScaleValue;
+            map[src] = dst;
+            foreach (Component c in original.components)
+            {
+                if (c is Transform || c.destroyed) continue;
+                Component copy = (Component)c.ShallowCopy();
+                copy.ResetForClone(go);
+                go.components.Add(copy);
+                map[c] = copy;
+            }
+            foreach (Transform child in src.children)
+            {
+                GameObject childCopy = CopyNode(child.gameObject, map);
+                childCopy.transform.parentValue = dst;
+                dst.children.Add(childCopy.transform);
+            }
+            return go;
+        }
+
+        private static void Remap(Object copy, Dictionary<Object, Object> map)
+        {
+            for (Type t = copy.GetType(); t != null && t != typeof(Component); t = t.BaseType)
+            {
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (f.IsInitOnly) continue;
+                    object value = f.GetValue(copy);
+                    Object o = value as Object;
+                    Object mapped;
+                    if (!ReferenceEquals(o, null) && map.TryGetValue(o, out mapped)) f.SetValue(copy, mapped);
+                    else if (value is Array && typeof(Object).IsAssignableFrom(f.FieldType.GetElementType()))
+                    {
+                        Array arr = (Array)((Array)value).Clone();
+                        for (int i = 0; i < arr.Length; i++)
+                        {
+                            Object e = arr.GetValue(i) as Object;
+                            if (!ReferenceEquals(e, null) && map.TryGetValue(e, out mapped)) arr.SetValue(mapped, i);
+                        }
+                        f.SetValue(copy, arr);
+                    }
+                    else if (value is IList && f.FieldType.IsGenericType && !(value is Array))
+                    {
+                        // Each copy gets a list of its own, as the engine's serialised copy would.
+                        IList list = (IList)Activator.CreateInstance(value.GetType());
+                        foreach (object e in (IList)value)
+                            list.Add(e is Object && map.TryGetValue((Object)e, out mapped) ? mapped : e);
+                        f.SetValue(copy, list);
+                    }
+                }
+            }
+        }
+    }
+
+    public class Component : Object
+    {
+        internal GameObject owner;
+
+        public GameObject gameObject { get { return owner; } }
+        public Transform transform { get { return owner == null ? null : owner.transform; } }
+
+        public override string name
+        {
+            get { return owner == null ? base.name : owner.name; }
+            set { if (owner == null) base.name = value; else owner.name = value; }
+        }
+
+        public string tag { get { return owner.tag; } set { owner.tag = value; } }
+        public bool CompareTag(string tag) { return owner.CompareTag(tag); }
+
+        public Animation animation { get { return owner.animation; } }
+        public AudioSource audio { get { return owner.audio; } }
+        public Camera camera { get { return owner.camera; } }
+        public Collider collider { get { return owner.collider; } }
+        public Renderer renderer { get { return owner.renderer; } }
+        public Rigidbody rigidbody { get { return owner.rigidbody; } }
+        public ParticleSystem particleSystem { get { return owner.particleSystem; } }
+
+        public Component GetComponent(Type type) { return owner.GetComponent(type); }
+        public T GetComponent<T>() where T : class { return owner.GetComponent<T>(); }
+        public Component GetComponent(string type) { return owner.GetComponent(type); }
+        public T[] GetComponents<T>() where T : class { return owner.GetComponents<T>(); }
+        public Component[] GetComponents(Type type) { return owner.GetComponents(type); }
+        public T GetComponentInChildren<T>() where T : class { return owner.GetComponentInChildren<T>(); }
+        public Component GetComponentInChildren(Type type) { return owner.GetComponentInChildren(type); }
+        public T[] GetComponentsInChildren<T>() where T : class { return owner.GetComponentsInChildren<T>(); }
+        public T[] GetComponentsInChildren<T>(bool includeInactive) where T : class { return owner.GetComponentsInChildren<T>(includeInactive); }
+        public Component[] GetComponentsInChildren(Type type) { return owner.GetComponentsInChildren(type); }
+
+        public void SendMessage(string methodName) { owner.SendMessage(methodName); }
+        public void SendMessage(string methodName, object value) { owner.SendMessage(methodName, value); }
+
+        internal virtual void ResetForClone(GameObject newOwner)
+        {
+            owner = newOwner;
+            destroyed = false;
+        }
+
+        internal override void DestroyNow()
+        {
+            if (destroyed) return;
+            if (this is Transform && owner != null && !owner.destroyed)
+            {
+                owner.DestroyNow();
+                return;
+            }
+            destroyed = true;
+            if (owner != null) owner.components.Remove(this);
+        }
+
+        internal override Object CloneObject() { return ((GameObject)owner.CloneObject()).GetComponent(GetType()); }
+    }
+
+    public class Behaviour : Component
+    {
+        private bool _enabled = true;
+
+        public bool enabled
+        {
+            get { return _enabled; }
+            set
+            {
+                if (_enabled == value) return;
+                _enabled = value;
+                EngineHost.OnEnabledChanged(this);
+            }
+        }
+
+        public bool isActiveAndEnabled { get { return _enabled && owner != null && owner.activeInHierarchy; } }
+    }
+
+    public class MonoBehaviour : Behaviour
+    {
+        internal bool awoken, started;
+        internal List<Coroutine> coroutines = new List<Coroutine>();
+
+        public bool useGUILayout { get; set; }
+
+        public Coroutine StartCoroutine(IEnumerator routine) { return EngineHost.StartCoroutine(this, routine, null); }
+
+        /// <summary>Starts the coroutine method of that name on this behaviour.</summary>
+        public Coroutine StartCoroutine(string methodName) { return StartCoroutine(methodName, null); }
+
+        public Coroutine StartCoroutine(string methodName, object value)
+        {
+            MethodInfo m = EngineHost.FindMethod(GetType(), methodName, value == null ? 0 : 1);
+            if (m == null) throw new MissingMethodException(GetType().Name, methodName);
+            IEnumerator routine = (IEnumerator)m.Invoke(this, value == null ? null : new[] { value });
+            return EngineHost.StartCoroutine(this, routine, methodName);
+        }
+
+        public void StopCoroutine(string methodName)
+        {
+            foreach (Coroutine c in coroutines.ToArray())
+                if (c.methodName == methodName) c.Stop();
+        }
+
+        public void StopCoroutine(IEnumerator routine)
+        {
+            foreach (Coroutine c in coroutines.ToArray())
+                if (c.routine == routine) c.Stop();
+        }
+
+        public void StopCoroutine(Coroutine routine)
+        {
+            if (routine != null) routine.Stop();
+        }
+
+        public void StopAllCoroutines()
+        {
+            foreach (Coroutine c in coroutines.ToArray()) c.Stop();
+        }
+
+        public static void print(object message) { Debug.Log(message); }
+
+        internal override void ResetForClone(GameObject newOwner)
+        {
+            base.ResetForClone(newOwner);
+            awoken = false;
+            started = false;
+            coroutines = new List<Coroutine>();
+        }
+
+        internal override void DestroyNow()
+        {
+            if (destroyed) return;
+            if (awoken) EngineHost.SendOnDestroy(this);
+            StopAllCoroutines();
+            base.DestroyNow();
+        }
+    }
+
+    public class ScriptableObject : Object
+    {
+        public ScriptableObject()
+        {
+            EngineHost.RegisterAsset(this);
+        }
+
+        public static T CreateInstance<T>() where T : ScriptableObject { return (T)CreateInstance(typeof(T)); }
+
+        public static ScriptableObject CreateInstance(Type type)
+        {
+            ScriptableObject so = (ScriptableObject)Activator.CreateInstance(type, true);
+            EngineHost.CallMessage(so, "Awake");
+            EngineHost.CallMessage(so, "OnEnable");
+            return so;
+        }
+
+        internal override Object CloneObject()
+        {
+            Object clone = base.CloneObject();
+            EngineHost.RegisterAsset((ScriptableObject)clone);
+            return clone;
+        }
+
+        internal override void DestroyNow()
+        {
+            if (destroyed) return;
+            EngineHost.CallMessage(this, "OnDestroy");
+            base.DestroyNow();
+            EngineHost.UnregisterAsset(this);
+        }
+    }
+
+    public enum Space { World = 0, Self = 1 }
+
+    public sealed class Transform : Component, IEnumerable
+    {
+        internal Transform parentValue;
+        internal readonly List<Transform> children = new List<Transform>();
+        internal Vector3 localPositionValue = Vector3.zero;
+        internal Quaternion localRotationValue = Quaternion.identity;
+        internal Vector3 localScaleValue = Vector3.one;
+
+        internal Transform() { }
+
+        public Vector3 localPosition { get { return localPositionValue; } set { localPositionValue = value; } }
+        public Quaternion localRotation { get { return localRotationValue; } set { localRotationValue = value; } }
+        public Vector3 localScale { get { return localScaleValue; } set { localScaleValue = value; } }
+        public Vector3 localEulerAngles { get { return localRotationValue.eulerAngles; } set { localRotationValue = Quaternion.Euler(value); } }
+
+        public Matrix4x4 localToWorldMatrix
+        {
+            get
+            {
+                Matrix4x4 local = Matrix4x4.TRS(localPositionValue, localRotationValue, localScaleValue);
+                return parentValue == null ? local : parentValue.localToWorldMatrix * local;
+            }
+        }
+
+        public Matrix4x4 worldToLocalMatrix { get { return localToWorldMatrix.inverse; } }
+
+        public Vector3 position
+        {
+            get { return parentValue == null ? localPositionValue : parentValue.localToWorldMatrix.MultiplyPoint3x4(localPositionValue); }
+            set { localPositionValue = parentValue == null ? value : parentValue.worldToLocalMatrix.MultiplyPoint3x4(value); }
+        }
+
+        public Quaternion rotation
+        {
+            get { return parentValue == null ? localRotationValue : parentValue.rotation * localRotationValue; }
+            set { localRotationValue = parentValue == null ? value : Quaternion.Inverse(parentValue.rotation) * value; }
+        }
+
+        public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
+
+        public Vector3 lossyScale
+        {
+            get { return parentValue == null ? localScaleValue : Vector3.Scale(parentValue.lossyScale, localScaleValue); }
+        }
+
+        public Vector3 forward { get { return rotation * Vector3.forward; } set { rotation = Quaternion.LookRotation(value); } }
+        public Vector3 right { get { return rotation * Vector3.right; } }
+        public Vector3 up { get { return rotation * Vector3.up; } }
+
+        /// <summary>Setting the parent keeps the world position and rotation.</summary>
+        public Transform parent
+        {
+            get { return parentValue; }
+            set { SetParent(value, true); }
+        }
+
+        public void SetParent(Transform newParent) { SetParent(newParent, true); }
+
+        public void SetParent(Transform newParent, bool worldPositionStays)
+        {
+            if (newParent == parentValue) return;
+            Vector3 pos = position;
+            Quaternion rot = rotation;
+            bool wasActive = owner.activeInHierarchy;
+            if (parentValue != null) parentValue.children.Remove(this);
+            parentValue = newParent;
+            if (newParent != null) newParent.children.Add(this);
+            if (worldPositionStays)
+            {
+                position = pos;
+                rotation = rot;
+            }
+            bool isActive = owner.activeInHierarchy;
+            if (!wasActive && isActive) EngineHost.OnActivated(owner);
+            else if (wasActive && !isActive) EngineHost.OnDeactivated(owner);
+        }
+
+        public Transform root
+        {
+            get
+            {
+                Transform t = this;
+                while (t.parentValue != null) t = t.parentValue;
+                return t;
+            }
+        }
+
+        public int childCount { get { return children.Count; } }
+        public int GetChildCount() { return children.Count; }
+        public Transform GetChild(int index) { return children[index]; }
+
+        public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
+
+        public bool IsChildOf(Transform parent)
+        {
+            for (Transform t = this; t != null; t = t.parentValue)
+                if (t == parent) return true;
+            return false;
+        }
+
+        /// <summary>Finds a descendant by a path of child names separated by '/'.</summary>
+        public Transform Find(string name)
+        {
+            Transform t = this;
+            foreach (string part in name.Split('/'))
+            {
+                Transform next = null;
+                foreach (Transform c in t.children)
+                    if (c.name == part) { next = c; break; }
+                if (next == null) return null;
+                t = next;
+            }
+            return t;
+        }
+
+        public Transform FindChild(string name) { return Find(name); }
+
+        public Vector3 TransformPoint(Vector3 p) { return localToWorldMatrix.MultiplyPoint3x4(p); }
+        public Vector3 InverseTransformPoint(Vector3 p) { return worldToLocalMatrix.MultiplyPoint3x4(p); }
+        public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
+        public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
+
+        public void Translate(Vector3 translation) { Translate(translation, Space.Self); }
+
+        public void Translate(Vector3 translation, Space relativeTo)
+        {
+            position += relativeTo == Space.World ? translation : TransformDirection(translation);
+        }
+
+        public void Translate(float x, float y, float z) { Translate(new Vector3(x, y, z), Space.Self); }
+        public void Translate(float x, float y, float z, Space relativeTo) { Translate(new Vector3(x, y, z), relativeTo); }
+
+        public void Translate(Vector3 translation, Transform relativeTo)
+        {
+            position += relativeTo == null ? translation : relativeTo.TransformDirection(translation);
+        }
+
+        public void Rotate(Vector3 eulerAngles) { Rotate(eulerAngles, Space.Self); }
+
+        public void Rotate(Vector3 eulerAngles, Space relativeTo)
+        {
+            Quaternion q = Quaternion.Euler(eulerAngles);
+            if (relativeTo == Space.Self) localRotationValue = localRotationValue * q;
+            else rotation = q * rotation;
+        }
+
+        public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z), Space.Self); }
+        public void Rotate(float x, float y, float z, Space relativeTo) { Rotate(new Vector3(x, y, z), relativeTo); }
+
+        public void Rotate(Vector3 axis, float angle) { Rotate(axis, angle, Space.Self); }
+
+        public void Rotate(Vector3 axis, float angle, Space relativeTo)
+        {
+            if (relativeTo == Space.Self) localRotationValue = localRotationValue * Quaternion.AngleAxis(angle, axis);
+            else rotation = Quaternion.AngleAxis(angle, axis) * rotation;
+        }
+
+        public void LookAt(Transform target) { LookAt(target.position, Vector3.up); }
+        public void LookAt(Transform target, Vector3 worldUp) { LookAt(target.position, worldUp); }
+        public void LookAt(Vector3 worldPosition) { LookAt(worldPosition, Vector3.up); }
+
+        public void LookAt(Vector3 worldPosition, Vector3 worldUp)
+        {
+            Vector3 dir = worldPosition - position;
+            if (dir.sqrMagnitude > 1E-10f) rotation = Quaternion.LookRotation(dir, worldUp);
+        }
+
+        internal override void ResetForClone(GameObject newOwner) { }
+    }
+
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class RequireComponent : Attribute
+    {
+        public Type m_Type0, m_Type1, m_Type2;
+
+        public RequireComponent(Type requiredComponent) { m_Type0 = requiredComponent; }
+        public RequireComponent(Type requiredComponent, Type requiredComponent2) { m_Type0 = requiredComponent; m_Type1 = requiredComponent2; }
+        public RequireComponent(Type requiredComponent, Type requiredComponent2, Type requiredComponent3)
+        {
+            m_Type0 = requiredComponent; m_Type1 = requiredComponent2; m_Type2 = requiredComponent3;
+        }
+    }
+
+    /// <summary>Editor menu placement; kept for the attribute only.</summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class AddComponentMenu : Attribute
+    {
+        public AddComponentMenu(string menuName) { componentMenu = menuName; }
+        public string componentMenu { get; private set; }
+    }
+
+    /// <summary>Editor-mode execution; there is no editor here, so it only marks the class.</summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ExecuteInEditMode : Attribute { }
+
+    /// <summary>Marks an image effect as running before transparent geometry; marks only.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class ImageEffectOpaque : Attribute { }
+}
