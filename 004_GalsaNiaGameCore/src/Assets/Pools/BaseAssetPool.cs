@@ -393,17 +393,13 @@ namespace GalsaNia.Game.Core.Assets.Pools {
 			suggestedName = suggestedName.Replace('´', '_');
 			suggestedName = suggestedName.Replace('`', '_');
 
-			// Only the lowercase umlauts are expanded here, before ToLower runs. 'Ä', 'Ö' and 'Ü'
-			// become lowercase afterwards and are then turned into '_' by the check for characters
-			// above 'z'. For example, "Äklig" becomes "<pool>_äklig" and then "<pool>_\_klig", not
-			// "aeklig".
+			// to lower
+			suggestedName = suggestedName.ToLower();
+
 			suggestedName = suggestedName.Replace("ä", "ae");
 			suggestedName = suggestedName.Replace("ö", "oe");
 			suggestedName = suggestedName.Replace("ü", "ue");
 			suggestedName = suggestedName.Replace("ß", "ss");
-
-			// to lower
-			suggestedName = suggestedName.ToLower();
 
 			// Characters above 'z' are replaced rather than removed, so the id keeps its length.
 			// This runs after ToLower, which means any uppercase letter outside ASCII that
