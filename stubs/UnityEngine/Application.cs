@@ -30,6 +30,15 @@ namespace UnityEngine
 
         public static string streamingAssetsPath { get { return Path.Combine(_dataPath, "StreamingAssets"); } }
 
+        /// <summary>Where the game may write: the folder the host named, else "Persistent" in the data folder.</summary>
+        public static string persistentDataPath
+        {
+            get { return _persistentDataPath ?? Path.Combine(_dataPath, "Persistent"); }
+            internal set { _persistentDataPath = value; }
+        }
+
+        private static string _persistentDataPath;
+
         internal static string resourcesPath { get { return Path.Combine(_dataPath, "Resources"); } }
 
         public static RuntimePlatform platform { get; internal set; } = DefaultPlatform();

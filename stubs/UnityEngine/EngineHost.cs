@@ -25,10 +25,12 @@ namespace UnityEngine
         /// <summary>True once Application.Quit has ended the loop.</summary>
         public static bool HasQuit { get; private set; }
 
-        /// <summary>The folder the game's data is read from: Resources/ and StreamingAssets/ lie in it.</summary>
-        public static void SetDataPath(string dataPath)
+        /// <summary>The folder the game's data is read from (Resources/ and StreamingAssets/ lie in it),
+        /// and optionally the folder it may write to.</summary>
+        public static void SetDataPath(string dataPath, string persistentDataPath = null)
         {
             Application.dataPath = Path.GetFullPath(dataPath);
+            Application.persistentDataPath = persistentDataPath == null ? null : Path.GetFullPath(persistentDataPath);
         }
 
         public static void SetPlatform(RuntimePlatform platform, bool isEditor)
@@ -136,12 +138,16 @@ namespace UnityEngine
         internal static void RegisterAsset(ScriptableObject so) { _assets.Add(so); }
         internal static void UnregisterAsset(ScriptableObject so) { _assets.Remove(so); }
 
-        internal static List<Object> FindObjects(Type type)
+        internal static List<Object> FindObjects(Type type) { return FindObjects(type, false); }
+
+        /// <summary>Scene objects of the type (with includeInactive also those of inactive game
+        /// objects) and scriptable objects.</summary>
+        internal static List<Object> FindObjects(Type type, bool includeInactive)
         {
             List<Object> found = new List<Object>();
             foreach (GameObject go in _scene)
             {
-                if (!go.activeInHierarchy) continue;
+                if (!includeInactive && !go.activeInHierarchy) continue;
                 if (type.IsInstanceOfType(go)) found.Add(go);
                 foreach (Component c in go.components)
                     if (!c.destroyed && type.IsInstanceOfType(c)) found.Add(c);

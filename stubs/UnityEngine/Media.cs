@@ -1,5 +1,5 @@
-// Stand-in for the engine's audio, animation, physics and navigation (UnityEngine: AudioSource,
-// AudioClip, Animation, AnimationClip, Animator, AnimationCurve, Collider, Rigidbody, Physics,
+// Stand-in for the engine's audio, movies, animation, physics and navigation (UnityEngine: AudioSource,
+// AudioClip, MovieTexture, Animation, AnimationClip, Animator, AnimationCurve, Collider, Rigidbody, Physics,
 // NavMesh, NavMeshAgent), written for this project. All of them are inert but report done:
 // nothing is ever playing, raycasts hit nothing, a NavMeshAgent is at its destination at once.
 using System;
@@ -50,6 +50,17 @@ namespace UnityEngine
     }
 
     public class AudioListener : Behaviour { }
+
+    /// <summary>A movie is not decoded: playing it ends it at once.</summary>
+    public class MovieTexture : Texture
+    {
+        public AudioClip audioClip { get; internal set; }
+        public bool isPlaying { get { return false; } }
+
+        public void Play() { }
+        public void Pause() { }
+        public void Stop() { }
+    }
 
     public static class AudioSettings
     {

@@ -503,9 +503,15 @@ namespace UnityEngine
         public static void SetQualityLevel(int index, bool applyExpensiveChanges) { _level = Mathf.Clamp(index, 0, names.Length - 1); }
     }
 
+    public enum FogMode { Linear = 1, Exponential = 2, ExponentialSquared = 3 }
+
     public static class RenderSettings
     {
         public static bool fog { get; set; }
+        public static Color fogColor { get; set; } = Color.gray;
+        public static FogMode fogMode { get; set; } = FogMode.ExponentialSquared;
+        public static float fogStartDistance { get; set; }
+        public static float fogEndDistance { get; set; } = 300f;
         public static Color ambientLight { get; set; } = new Color(0.2f, 0.2f, 0.2f, 1f);
     }
 
