@@ -94,7 +94,7 @@ namespace GalsaNia.Tests
 </gamestate>";
 
         const string Notebook = @"<notebook>
-  <quest id='escape' title='Escape'><slot id='door'><text>Find a way out</text><hint id='h1'>Try the key</hint></slot></quest>
+  <quest id='escape' title='Escape'><slot id='door'><text>texts_hammer</text><hint id='h1'>Try the key</hint></slot></quest>
   <note id='diary' title='Diary'><text>Day one</text></note>
 </notebook>";
         #endregion
@@ -315,7 +315,7 @@ namespace GalsaNia.Tests
 
             context.GameState = loaded;
             context.QuestSystem.Start(context);
-            Assert.Equal(new[] { "<h1>Escape</h1>", "<p id=door>Find a way out</p>" }, context.QuestSystem.GetQuestSlots(0));
+            Assert.Equal(new[] { "<h1>Escape</h1>", "<p id=door>A hammer</p>" }, context.QuestSystem.GetQuestSlots(0));
             Assert.Equal(saved.OuterXml, loaded.SaveToXml().OuterXml);
         }
 

@@ -96,12 +96,6 @@ namespace GalsaNia.Game.Core.Assets
         public string Tags
         {
             get { return string.Join(",", tagList.ToArray()); }
-            set
-            {
-                tagList.Clear();
-                if (value != null)
-                    tagList.AddRange(value.Split(new char[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries));
-            }
         }
 
         /// <summary>

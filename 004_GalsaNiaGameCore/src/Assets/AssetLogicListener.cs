@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 using GalsaNia.Game.Core.Assets.Pools;
@@ -42,11 +41,6 @@ namespace GalsaNia.Game.Core.Assets
             get { return eventName; }
         }
 
-        public AssetLogic Owner
-        {
-            get { return owner; }
-        }
-
         public void PropertyChanged(object value)
         {
             owner.Send(eventName, value);
@@ -58,7 +52,7 @@ namespace GalsaNia.Game.Core.Assets
     /// &lt;listener assetid=".." property=".." event=".."/&gt;. Loaded listeners are registered
     /// with the pool manager.
     /// </summary>
-    public class AssetLogicListenersCollection : IEnumerable<AssetLogicListener>
+    public class AssetLogicListenersCollection
     {
         private List<AssetLogicListener> listeners;
 
@@ -67,21 +61,10 @@ namespace GalsaNia.Game.Core.Assets
             listeners = new List<AssetLogicListener>();
         }
 
-        public int Count
-        {
-            get { return listeners.Count; }
-        }
-
-        public void Add(AssetLogicListener listener)
+        private void Add(AssetLogicListener listener)
         {
             listeners.Add(listener);
             PoolManager.Instance.RegisterAssetPropertyListener(listener);
-        }
-
-        public void Remove(AssetLogicListener listener)
-        {
-            listeners.Remove(listener);
-            PoolManager.Instance.RemoveAssetPropertyListener(listener);
         }
 
         public void FromXml(XmlElement logicnode, AssetLogic owner)
@@ -112,16 +95,6 @@ namespace GalsaNia.Game.Core.Assets
                 element.SetAttribute("event", l.Event);
                 logicnode.AppendChild(element);
             }
-        }
-
-        public IEnumerator<AssetLogicListener> GetEnumerator()
-        {
-            return listeners.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return listeners.GetEnumerator();
         }
     }
 }

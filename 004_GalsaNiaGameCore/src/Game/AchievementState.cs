@@ -16,11 +16,6 @@ namespace GalsaNia.Game.Core.Game
             dataNode = node;
         }
 
-        public string Id
-        {
-            get { return dataNode.GetAttribute("id"); }
-        }
-
         public bool Granted
         {
             get { return dataNode.GetAttribute("granted") == true.ToString(); }
@@ -58,7 +53,7 @@ namespace GalsaNia.Game.Core.Game
             return true;
         }
 
-        public List<string> GetFlags()
+        private List<string> GetFlags()
         {
             List<string> result = new List<string>();
             foreach (XmlNode node in dataNode.SelectNodes("flag"))

@@ -27,11 +27,6 @@ namespace GalsaNia.Game.Core.Game
             Write(CoreLogLevel.INFO, msg);
         }
 
-        public static void LogWarning(string msg)
-        {
-            Write(CoreLogLevel.WARN, msg);
-        }
-
         public static void LogError(string msg)
         {
             Write(CoreLogLevel.ERROR, msg);

@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-
 namespace GalsaNia.Game.Core.Game
 {
     /// <summary>
@@ -9,8 +6,6 @@ namespace GalsaNia.Game.Core.Game
     /// </summary>
     public class Party : GameComponent
     {
-        public event EventHandler MembersChanged;
-
         private PartyState state;
 
         public Party(GameContext context)
@@ -28,38 +23,14 @@ namespace GalsaNia.Game.Core.Game
             state = null;
         }
 
-        public List<string> Members
-        {
-            get { return state.GetMemberIds(); }
-        }
-
-        public bool Contains(string characterId)
-        {
-            return state.Contains(characterId);
-        }
-
         public void AddCharacter(string characterId)
         {
-            if (state.Contains(characterId))
-                return;
-
             state.AddMember(characterId);
-            RaiseMembersChanged();
         }
 
         public void RemoveCharacter(string characterId)
         {
-            if (!state.Contains(characterId))
-                return;
-
             state.RemoveMember(characterId);
-            RaiseMembersChanged();
-        }
-
-        private void RaiseMembersChanged()
-        {
-            if (MembersChanged != null)
-                MembersChanged(this, EventArgs.Empty);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Xml;
 
 namespace GalsaNia.Game.Core.Game
@@ -35,14 +34,6 @@ namespace GalsaNia.Game.Core.Game
             XmlElement member = FindMember(characterId);
             if (member != null)
                 dataNode.RemoveChild(member);
-        }
-
-        public List<string> GetMemberIds()
-        {
-            List<string> result = new List<string>();
-            foreach (XmlNode node in dataNode.SelectNodes("member"))
-                result.Add((node as XmlElement).GetAttribute("characterref"));
-            return result;
         }
 
         private XmlElement FindMember(string characterId)

@@ -60,12 +60,5 @@ namespace GalsaNia.Game.Core.Game
         {
             SetData(name, attribute, Convert.ToString(value, CultureInfo.InvariantCulture));
         }
-
-        public void RemoveData(string name)
-        {
-            XmlNode element = dataNode.SelectSingleNode(name);
-            if (element != null)
-                dataNode.RemoveChild(element);
-        }
     }
 }

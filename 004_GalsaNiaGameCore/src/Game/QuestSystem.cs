@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
+using GalsaNia.Game.Core.Assets;
+using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.Game.Core.Events;
 
 namespace GalsaNia.Game.Core.Game
@@ -24,11 +26,6 @@ namespace GalsaNia.Game.Core.Game
         public QuestSystem(GameContext context)
             : base(context)
         {
-        }
-
-        public bool IsStarted
-        {
-            get { return state != null; }
         }
 
         public void Start(GameContext gameContext)
@@ -209,9 +206,9 @@ namespace GalsaNia.Game.Core.Game
                 return new string[0];
 
             List<string> lines = new List<string>();
-            lines.Add(string.Format("<h1>{0}</h1>", QuestlogState.GetTitle(notes[index])));
+            lines.Add(string.Format("<h1>{0}</h1>", Resolve(QuestlogState.GetTitle(notes[index]))));
             foreach (string text in QuestlogState.GetTexts(notes[index]))
-                lines.Add(string.Format("<p>{0}</p>", text));
+                lines.Add(string.Format("<p>{0}</p>", Resolve(text)));
 
             return lines.ToArray();
         }
@@ -227,17 +224,17 @@ namespace GalsaNia.Game.Core.Game
                 return new string[0];
 
             List<string> lines = new List<string>();
-            lines.Add(string.Format("<h1>{0}</h1>", QuestlogState.GetTitle(quests[index])));
+            lines.Add(string.Format("<h1>{0}</h1>", Resolve(QuestlogState.GetTitle(quests[index]))));
 
             foreach (XmlElement slot in GetShownSlots(quests[index]))
             {
-                lines.Add(string.Format("<p id={0}>{1}</p>", slot.GetAttribute("id"), string.Join(" ", QuestlogState.GetTexts(slot).ToArray())));
+                lines.Add(string.Format("<p id={0}>{1}</p>", slot.GetAttribute("id"), string.Join(" ", QuestlogState.GetTexts(slot).ConvertAll(Resolve).ToArray())));
 
                 foreach (XmlNode node in slot.SelectNodes("hint"))
                 {
                     XmlElement hint = node as XmlElement;
                     if (QuestlogState.GetFlag(hint, "visible", false))
-                        lines.Add(string.Format("<p>{0}</p>", hint.InnerText));
+                        lines.Add(string.Format("<p>{0}</p>", Resolve(hint.InnerText)));
                 }
             }
 
@@ -262,13 +259,22 @@ namespace GalsaNia.Game.Core.Game
 
             List<XmlElement> notes = state.GetVisibleNotes();
             for (int i = 0; i < notes.Count; i++)
-                entries.Add(new QuestlogState.Index(QuestlogState.GetTitle(notes[i]), "notes", i));
+                entries.Add(new QuestlogState.Index(Resolve(QuestlogState.GetTitle(notes[i])), "notes", i));
 
             List<XmlElement> quests = state.GetActiveQuests();
             for (int i = 0; i < quests.Count; i++)
-                entries.Add(new QuestlogState.Index(QuestlogState.GetTitle(quests[i]), "secrets", i));
+                entries.Add(new QuestlogState.Index(Resolve(QuestlogState.GetTitle(quests[i])), "secrets", i));
 
             return entries;
+        }
+
+        /// <summary>
+        /// Notebook texts are given directly or as the id of a text asset, which gives its content
+        /// </summary>
+        private static string Resolve(string text)
+        {
+            TextAsset asset = PoolManager.Instance.GetAssetById(text) as TextAsset;
+            return asset != null ? asset.Content : text;
         }
 
         private void RaiseContentChanged(string content)

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Xml;
 
 namespace GalsaNia.Game.Core.Game
@@ -14,11 +13,6 @@ namespace GalsaNia.Game.Core.Game
         public SceneState(XmlElement node)
         {
             dataNode = node;
-        }
-
-        public string SceneId
-        {
-            get { return dataNode.GetAttribute("idref"); }
         }
 
         /// <summary>
@@ -43,17 +37,6 @@ namespace GalsaNia.Game.Core.Game
             dataNode.AppendChild(puppetNode);
 
             return new Puppet(puppetNode);
-        }
-
-        /// <summary>
-        /// All puppets of the scene in document order
-        /// </summary>
-        public List<Puppet> GetPuppets()
-        {
-            List<Puppet> result = new List<Puppet>();
-            foreach (XmlNode node in dataNode.SelectNodes("puppet"))
-                result.Add(new Puppet(node as XmlElement));
-            return result;
         }
 
         /// <summary>
@@ -84,11 +67,6 @@ namespace GalsaNia.Game.Core.Game
         internal XmlElement Node
         {
             get { return dataNode; }
-        }
-
-        public string ItemId
-        {
-            get { return dataNode.GetAttribute("characterref"); }
         }
 
         public string LocationId

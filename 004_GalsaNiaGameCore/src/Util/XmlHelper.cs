@@ -17,11 +17,6 @@ namespace GalsaNia.Game.Core.Util
             this.element = element;
         }
 
-        public XmlElement Element
-        {
-            get { return element; }
-        }
-
         public XmlDocument Document
         {
             get { return element.OwnerDocument; }

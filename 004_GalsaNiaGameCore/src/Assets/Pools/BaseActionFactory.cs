@@ -36,19 +36,6 @@ namespace GalsaNia.Game.Core.Assets.Pools
             this.bindingFactory = bindingFactory;
         }
 
-        public IDataBindingFactory BindingFactory
-        {
-            get { return bindingFactory; }
-        }
-
-        /// <summary>
-        /// The type names the factory knows
-        /// </summary>
-        public IEnumerable<string> ActionTypeNames
-        {
-            get { return actionTypes.Keys; }
-        }
-
         /// <summary>
         /// Registers every non-abstract action class of the assembly that carries [ActionType]
         /// </summary>

@@ -34,8 +34,6 @@ namespace GalsaNia.Game.Core.Assets.Sequence
     /// </summary>
     public interface IActionSequenceMeta
     {
-        string SequenceId { get; }
-
         /// <summary>
         /// The data of the action with the given id, created if missing
         /// </summary>
