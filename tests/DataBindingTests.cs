@@ -130,5 +130,23 @@ namespace GalsaNia.Tests
                 pools.Unload();
             }
         }
+
+        [Fact]
+        public void EmptyScriptsOfSequencesRunWithoutGeneratedMethod()
+        {
+            UnityCSharpBinding dataBinding = new UnityCSharpBinding(new Functions());
+            dataBinding.SetProject("abschnitt_06");
+            Assert.True(dataBinding.Start());
+            BindingFactory bindingFactory = new BindingFactory();
+
+            // A pre-sequence without condition and a script action without text, as the sequence
+            // pool makes them: the preparator names no method for them.
+            ConditionedActionSequence preSequence = new ConditionedActionSequence(bindingFactory);
+            Assert.True(dataBinding.EvaluateCondition(preSequence.Condition, null));
+            GalsaNia.Game.Core.Assets.Sequence.Actions.ScriptAction scriptAction = new GalsaNia.Game.Core.Assets.Sequence.Actions.ScriptAction();
+            scriptAction.SetBinding(bindingFactory);
+            dataBinding.ExecuteAction(scriptAction.Script, null);
+            dataBinding.Stop();
+        }
     }
 }

@@ -763,13 +763,12 @@ namespace GalsaNia.CSharpDataBinding
 		}
 
 		/// <summary>
-		/// The id of the quest shown on the page, set by SetQuestPage.
+		/// The id of the quest shown on the page, set (and activated) by SetQuestPage.
 		/// </summary>
 		private string QuestIdOfPage (int page)
 		{
-			foreach (XmlNode node in Questlog.Node.SelectNodes ("quest"))
+			foreach (XmlElement quest in Questlog.GetActiveQuests ())
 			{
-				XmlElement quest = node as XmlElement;
 				if (quest.GetAttribute ("page") == page.ToString (CultureInfo.InvariantCulture))
 					return quest.GetAttribute ("id");
 			}

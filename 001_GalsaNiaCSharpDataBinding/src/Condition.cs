@@ -23,13 +23,13 @@ namespace GalsaNia.CSharpDataBinding
 		public string DelegateName { get; set; }
 
 		/// <summary>
-		/// Resolved by LogicAssemblyBase on the first evaluation.
+		/// Resolved by LogicAssemblyBase on the first evaluation; an empty condition has its own.
 		/// </summary>
 		public ConditionDelegate Delegate { get; set; }
 
 		public Condition (string script)
 		{
-			this.script = script;
+			Update (script);
 		}
 
 		public string ExportToString ()
@@ -42,9 +42,18 @@ namespace GalsaNia.CSharpDataBinding
 			return DelegateName;
 		}
 
+		/// <summary>
+		/// An empty condition has no generated method: like a missing guard, it holds.
+		/// </summary>
 		public void Update (string newCondition)
 		{
 			script = newCondition;
+			Delegate = string.IsNullOrEmpty (script) ? Holds : null;
+		}
+
+		private static bool Holds (object eventdata)
+		{
+			return true;
 		}
 
 		public override string ToString ()

@@ -29,13 +29,13 @@ namespace GalsaNia.CSharpDataBinding
 		public string DelegateName { get; set; }
 
 		/// <summary>
-		/// Resolved by LogicAssemblyBase on the first execution.
+		/// Resolved by LogicAssemblyBase on the first execution; an empty script has its own.
 		/// </summary>
 		public ActionDelegate Delegate { get; set; }
 
 		public ScriptAction (string script)
 		{
-			this.script = script;
+			Update (script);
 		}
 
 		public void ExportToXml (XmlNode parentNode)
@@ -57,9 +57,17 @@ namespace GalsaNia.CSharpDataBinding
 			return DelegateName;
 		}
 
+		/// <summary>
+		/// An empty script has no generated method: running it does nothing.
+		/// </summary>
 		public void Update (string newScript)
 		{
 			script = newScript;
+			Delegate = string.IsNullOrEmpty (script) ? DoNothing : null;
+		}
+
+		private static void DoNothing (object eventdata)
+		{
 		}
 
 		public override string ToString ()

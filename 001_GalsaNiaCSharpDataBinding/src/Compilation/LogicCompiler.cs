@@ -21,7 +21,9 @@ namespace GalsaNia.CSharpDataBinding.Compilation
 				return;
 			scriptAction.OwnerId = ownerId;
 			scriptAction.DelegateName = methodName;
-			scriptAction.Delegate = null;
+			// An empty script has no generated method and keeps its own delegate.
+			if (!string.IsNullOrEmpty (scriptAction.ExportToString ()))
+				scriptAction.Delegate = null;
 		}
 
 		/// <summary>
@@ -34,7 +36,8 @@ namespace GalsaNia.CSharpDataBinding.Compilation
 				return;
 			scriptCondition.OwnerId = ownerId;
 			scriptCondition.DelegateName = methodName;
-			scriptCondition.Delegate = null;
+			if (!string.IsNullOrEmpty (scriptCondition.ExportToString ()))
+				scriptCondition.Delegate = null;
 		}
 	}
 }
