@@ -126,8 +126,8 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
             if (achievement.Flags.Length == 0 || Context == null)
                 return;
 
-            List<string> flags = Context.GameState.GetAchievementState(id).GetFlags();
-            if (achievement.Flags.All(required => flags.Contains(required)))
+            AchievementState state = Context.GameState.GetAchievementState(id);
+            if (achievement.Flags.All(required => state.HasFlag(required)))
                 Unlock(achievement);
         }
 

@@ -10,6 +10,7 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
 	
 	using UnityEngine;
 	using Debug = UnityEngine.Debug;
+	using TextAsset = UnityEngine.TextAsset;
 	
 	using GalsaNia.CSharpDataBinding;
 	using GalsaNia.Game;

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 using GalsaNia.Game.Core.Assets;
+using TextAsset = GalsaNia.Game.Core.Assets.TextAsset;
 using GalsaNia.Game.Core.Game;
 using GalsaNia.Game.Core.Util;
 using GalsaNia.Game.Core.Events;

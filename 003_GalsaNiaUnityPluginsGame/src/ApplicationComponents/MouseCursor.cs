@@ -10,7 +10,9 @@ using static GalsaNia.UnityPlugins.Game.Util.EaseUtil;
 using GalsaNia.UnityPlugins.Game.GUI.Properties;
 using GalsaNia.UnityPlugins.Game.Util;
 
+using static GalsaNia.UnityPlugins.Game.ApplicationComponents.Config;
 using System.Collections.Generic;
+using Screen = UnityEngine.Screen;
 
 namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
 {

@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Diagnostics;
+using Debug = UnityEngine.Debug;
 using GalsaNia.UnityPlugins.Game.Savegame;
 using GalsaNia.UnityPlugins.Game.GameApplications;
 using GalsaNia.StateChart.Engine;

@@ -92,7 +92,10 @@ namespace GalsaNia.UnityPlugins.Game.Util
             /// </summary>
             public float Current { get; private set; }
 
-            public float Target
+            /// <summary>
+            /// The value the current (or last) ease runs to.
+            /// </summary>
+            public float To
             {
                 get { return _to; }
             }

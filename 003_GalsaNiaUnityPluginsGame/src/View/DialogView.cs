@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GalsaNia.Game.Core.Assets;
+using TextAsset = GalsaNia.Game.Core.Assets.TextAsset;
 using GalsaNia.Game.Core.Events;
 using GalsaNia.Game.Core.Game;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;

@@ -32,7 +32,7 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent
         protected Sprite _background = null;
         protected ImageCrossFader _canves = null;
         protected Table _buttonLayer = null;
-        protected Screen _guiScreen = null;
+        protected GUI.Screen _guiScreen = null;
         protected InteractableSprite _buttonBack = null;
         
         private bool _buttonsVisible = false;

@@ -87,7 +87,7 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent
     private void InitMessage( string name )
     {
       _msg = new BorderedLabel( name + "/Massage", Application.MenuView.Settings.DefaultTextFont, Application.MenuView.Settings.DefaultTextMaterial);
-      Application.GuiSystem.CreateOrLoadProperties<Properties.LabelProperties>( _msg );
+      Application.GuiSystem.CreateOrLoadProperties<GUI.Properties.LabelProperties>( _msg );
       _msg.ZDepth = _content.ZDepth - 1;
       _msg.Parent = _content;
     }
@@ -95,7 +95,7 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent
     private void InitContent( string name )
     {
       _content = new GalsaNia.UnityPlugins.Game.GUI.Sprite( name + "/Content" );
-      Application.GuiSystem.CreateOrLoadProperties<Properties.SpriteProperties>( _content );
+      Application.GuiSystem.CreateOrLoadProperties<GUI.Properties.SpriteProperties>( _content );
       // Each child sits one step below its parent in ZDepth, so the stack is no-click layer 90,
       // content 89, labels and message 88.
       _content.ZDepth = _noclicklayer.ZDepth - 1;

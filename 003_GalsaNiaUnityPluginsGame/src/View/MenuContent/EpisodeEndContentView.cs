@@ -43,19 +43,19 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent
     private void InitLayer()
     {
       _mainLayer = new Sprite( Name + "/MainLayer" );
-      Application.GuiSystem.CreateOrLoadProperties<Properties.SpriteProperties>( _mainLayer );
+      Application.GuiSystem.CreateOrLoadProperties<GUI.Properties.SpriteProperties>( _mainLayer );
       _leftLayer = new Sprite( Name + "/LeftLayer" );
-      Application.GuiSystem.CreateOrLoadProperties<Properties.SpriteProperties>( _leftLayer );
+      Application.GuiSystem.CreateOrLoadProperties<GUI.Properties.SpriteProperties>( _leftLayer );
       _leftLayer.ZDepth = _mainLayer.ZDepth - 1;
       _rightLayer = new Sprite( Name + "/RightLayer" );
-      Application.GuiSystem.CreateOrLoadProperties<Properties.SpriteProperties>( _rightLayer );
+      Application.GuiSystem.CreateOrLoadProperties<GUI.Properties.SpriteProperties>( _rightLayer );
       _rightLayer.ZDepth = _mainLayer.ZDepth - 1;
     }
 
     private void InitTitle()
     {
       _title = new BorderedLabel( Name + "/TitleLabel", Application.MenuView.Settings.DefaultTextFont, Application.MenuView.Settings.DefaultTextMaterial );
-      Application.GuiSystem.CreateOrLoadProperties<Properties.LabelProperties>( _title );
+      Application.GuiSystem.CreateOrLoadProperties<GUI.Properties.LabelProperties>( _title );
       _title.ZDepth = _mainLayer.ZDepth - 1;
     }
 
@@ -70,11 +70,11 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent
       _statsTable.Rows = 3;
 
       _statsSum = new BorderedLabel( Name + "/SumLabel", Application.MenuView.Settings.DefaultTextFont, Application.MenuView.Settings.DefaultTextMaterial );
-      Application.GuiSystem.CreateOrLoadProperties<Properties.LabelProperties>( _statsSum );
+      Application.GuiSystem.CreateOrLoadProperties<GUI.Properties.LabelProperties>( _statsSum );
       _statsSum.ZDepth = _leftLayer.ZDepth - 1;
 
       _award = new BorderedLabel( Name + "/AwardLabel", Application.MenuView.Settings.DefaultTextFont, Application.MenuView.Settings.DefaultTextMaterial );
-      Application.GuiSystem.CreateOrLoadProperties<Properties.LabelProperties>( _award );
+      Application.GuiSystem.CreateOrLoadProperties<GUI.Properties.LabelProperties>( _award );
       _award.FontSize = Application.MenuView.Settings.SubFontSize;
       _award.ZDepth = _leftLayer.ZDepth - 1;
     }
