@@ -335,7 +335,10 @@ namespace UnityEngine
             if (c.done) return;
             if (!more)
             {
+                // Whatever waits on this coroutine goes on at once, as in the engine.
                 c.Stop();
+                foreach (Coroutine waiting in _coroutines.ToArray())
+                    if (waiting.waitFor == c && !waiting.done) Step(waiting);
                 return;
             }
             object wait = c.routine.Current;

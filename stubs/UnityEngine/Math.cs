@@ -475,14 +475,11 @@ namespace UnityEngine
         {
             get
             {
-                float[] a = new float[16];
-                for (int i = 0; i < 16; i++) a[i] = this[i % 4, i / 4];
-                float[] inv = new float[16];
-                // Gauss-Jordan elimination with partial pivoting on [a | I], row-major.
+                // Gauss-Jordan elimination with partial pivoting on [this | I].
                 float[,] w = new float[4, 8];
                 for (int r = 0; r < 4; r++)
                 {
-                    for (int c = 0; c < 4; c++) w[r, c] = a[r * 4 + c];
+                    for (int c = 0; c < 4; c++) w[r, c] = this[r, c];
                     w[r, r + 4] = 1f;
                 }
                 for (int c = 0; c < 4; c++)

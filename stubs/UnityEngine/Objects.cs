@@ -129,6 +129,7 @@ namespace UnityEngine
         internal readonly List<Component> components = new List<Component>();
         internal bool activeSelfValue = true;
         internal bool keepOnLoad;
+        private bool destroying;
         /// <summary>True for prefabs loaded as assets: they are not part of the scene.</summary>
         internal bool isAsset;
         private string _tag = "Untagged";
@@ -297,11 +298,13 @@ namespace UnityEngine
 
         internal override void DestroyNow()
         {
-            if (destroyed) return;
+            if (destroyed || destroying) return;
+            destroying = true;
             foreach (Transform child in transform.children.ToArray()) child.gameObject.DestroyNow();
-            for (int i = components.Count - 1; i >= 0; i--) components[i].DestroyNow();
+            for (int i = components.Count - 1; i > 0; i--) components[i].DestroyNow();
             Transform p = transform.parent;
             if (p != null) p.children.Remove(transform);
+            transform.destroyed = true;
             destroyed = true;
             EngineHost.Unregister(this);
         }
@@ -431,9 +434,10 @@ namespace UnityEngine
         internal override void DestroyNow()
         {
             if (destroyed) return;
-            if (this is Transform && owner != null && !owner.destroyed)
+            if (this is Transform)
             {
-                owner.DestroyNow();
+                // A transform goes only with its game object.
+                if (owner != null) owner.DestroyNow();
                 return;
             }
             destroyed = true;
