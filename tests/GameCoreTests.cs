@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Xml;
 using GalsaNia.CSharpDataBinding;
@@ -84,6 +85,10 @@ namespace GalsaNia.Tests
     <action type='ConditionAction' id='c' condition='has_key'/>
     <action type='AchievementGrantAction' id='d' achievementId='door_opened'/>
     <action type='AchievementGrantAction' id='e' achievementId='went_on'/>
+  </asset>
+  <asset id='sequences_old' name='Old'>
+    <action type='WaitAction' id='x' duration='1'/>
+    <action type='AchievementGrantAction' id='y' achievementId='old'/>
   </asset>
 </assetpool>";
 
@@ -260,6 +265,11 @@ namespace GalsaNia.Tests
             Assert.Equal(TriggerType.Delayed, delayed.Type);
             Assert.Equal(0.5f, delayed.Delay);
             Assert.Equal(new[] { "b" }, delayed.Outputs);
+
+            // Older data without a structure keeps its actions in document order, chained.
+            ActionSequence old = pools.GetPool<ActionSequencePool>().GetTypedAssetById("sequences_old");
+            Assert.Equal(new[] { "x", "y" }, System.Array.ConvertAll(old.GetKapeStructureActions(), a => a.Id));
+            Assert.Equal("y", Assert.Single(old.GetTrigger()).Outputs.Single());
         }
 
         [Fact]

@@ -137,7 +137,6 @@ namespace GalsaNia.Game.Core.Assets.Pools
 
                 // load the action structure
                 // if a structure has been loaded, we will take this as the right order, other else we will insert the new found elements as we load them (needed for compatibility)
-                if (hasKapeStructure)
                 {
                     foreach (XmlNode actionNode in assetnode.ChildNodes)
                     {
@@ -151,9 +150,9 @@ namespace GalsaNia.Game.Core.Assets.Pools
 
                                     if (action != null)
                                     {
-                                        // Actions listed in the structure go into the ordered
-                                        // list, all others are kept as additional actions.
-                                        if (slist.Contains(actionNode.Attributes["id"].Value))
+                                        // Actions listed in the structure (all, without one) go
+                                        // into the ordered list, others are kept as additional actions.
+                                        if (!hasKapeStructure || slist.Contains(actionNode.Attributes["id"].Value))
                                             sequence.Add(action);
                                         else
                                             sequence.AddAdditionalAction(action);
@@ -166,7 +165,7 @@ namespace GalsaNia.Game.Core.Assets.Pools
                     }
 
                     // Reorders the added actions to match the id order read from kapestructure.
-                    sequence.SortByStructure(slist);
+                    if (hasKapeStructure) sequence.SortByStructure(slist);
                 }
 
                 // parse the kage structure
