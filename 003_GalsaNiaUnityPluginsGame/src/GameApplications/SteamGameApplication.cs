@@ -1,6 +1,7 @@
 using System;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents.Steam;
+using GalsaNia.UnityPlugins.Game.Media;
 
 namespace GalsaNia.UnityPlugins.Game.GameApplications
 {
@@ -38,6 +39,9 @@ namespace GalsaNia.UnityPlugins.Game.GameApplications
 
             if (typeof(T) == typeof(SavegameManager))
                 return new SteamSavegameManager(this) as T;
+
+            if (typeof(T) == typeof(AbstractVideoPlayer))
+                return new MovieVideoPlayer(this) as T;
 
             return base.InstantiateComponent<T>();
         }
