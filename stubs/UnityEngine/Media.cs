@@ -105,7 +105,7 @@ namespace UnityEngine
     /// nothing is ever playing.</summary>
     public class Animation : Behaviour, IEnumerable
     {
-        private readonly List<AnimationState> _states = new List<AnimationState>();
+        private List<AnimationState> _states = new List<AnimationState>();
 
         public AnimationClip clip { get; set; }
         public WrapMode wrapMode { get; set; }
@@ -168,6 +168,12 @@ namespace UnityEngine
         }
 
         public IEnumerator GetEnumerator() { return _states.ToArray().GetEnumerator(); }
+
+        internal override void ResetForClone(GameObject newOwner)
+        {
+            base.ResetForClone(newOwner);
+            _states = _states.ConvertAll(s => new AnimationState(s.clip, s.name));
+        }
     }
 
     public class RuntimeAnimatorController : Object { }
@@ -200,9 +206,17 @@ namespace UnityEngine
     /// state machine and moves nothing: matching a target puts the object there at once.</summary>
     public class Animator : Behaviour
     {
-        private readonly Dictionary<string, float> _floats = new Dictionary<string, float>();
-        private readonly Dictionary<string, bool> _bools = new Dictionary<string, bool>();
-        private readonly Dictionary<int, float> _layerWeights = new Dictionary<int, float>();
+        private Dictionary<string, float> _floats = new Dictionary<string, float>();
+        private Dictionary<string, bool> _bools = new Dictionary<string, bool>();
+        private Dictionary<int, float> _layerWeights = new Dictionary<int, float>();
+
+        internal override void ResetForClone(GameObject newOwner)
+        {
+            base.ResetForClone(newOwner);
+            _floats = new Dictionary<string, float>(_floats);
+            _bools = new Dictionary<string, bool>(_bools);
+            _layerWeights = new Dictionary<int, float>(_layerWeights);
+        }
 
         public RuntimeAnimatorController runtimeAnimatorController { get; set; }
         public Vector3 deltaPosition { get { return Vector3.zero; } }

@@ -311,18 +311,22 @@ namespace UnityEngine
 
         internal override Object CloneObject() { return CloneHierarchy(null, this); }
 
-        /// <summary>Copies the hierarchy; references between the copied objects point at the copies.</summary>
+        /// <summary>Copies the hierarchy as the engine does: each component of the project's own types is
+        /// made new and gets the serialised fields (public ones) of the original, with references to
+        /// objects of the copied hierarchy pointing at their copies.</summary>
         private static GameObject CloneHierarchy(Transform parent, GameObject original)
         {
             Dictionary<Object, Object> map = new Dictionary<Object, Object>();
             GameObject root = CopyNode(original, map);
             root.name = original.name + "(Clone)";
             if (parent != null) root.transform.SetParent(parent, false);
-            foreach (Object copy in map.Values)
-                if (copy is Component && !(copy is Transform)) Remap(copy, map);
+            foreach (KeyValuePair<Object, Object> pair in map)
+                if (pair.Key is Component && !IsEngineType(pair.Key.GetType())) CopyFields(pair.Key, pair.Value, map);
             if (!root.isAsset && root.activeInHierarchy) EngineHost.OnActivated(root);
             return root;
         }
+
+        private static bool IsEngineType(Type t) { return t.Assembly == typeof(Object).Assembly; }
 
         private static GameObject CopyNode(GameObject original, Dictionary<Object, Object> map)
         {
@@ -339,8 +343,11 @@ namespace UnityEngine
             foreach (Component c in original.components)
             {
                 if (c is Transform || c.destroyed) continue;
-                Component copy = (Component)c.ShallowCopy();
+                Component copy = IsEngineType(c.GetType())
+                    ? (Component)c.ShallowCopy()
+                    : (Component)Activator.CreateInstance(c.GetType(), true);
                 copy.ResetForClone(go);
+                if (c is Behaviour) ((Behaviour)copy).enabledValue = ((Behaviour)c).enabledValue;
                 go.components.Add(copy);
                 map[c] = copy;
             }
@@ -353,37 +360,57 @@ namespace UnityEngine
             return go;
         }
 
-        private static void Remap(Object copy, Dictionary<Object, Object> map)
+        private static void CopyFields(object from, object to, Dictionary<Object, Object> map)
         {
-            for (Type t = copy.GetType(); t != null && t != typeof(Component); t = t.BaseType)
+            for (Type t = from.GetType(); t != null && !IsEngineType(t); t = t.BaseType)
             {
-                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
                 {
-                    if (f.IsInitOnly) continue;
-                    object value = f.GetValue(copy);
-                    Object o = value as Object;
-                    Object mapped;
-                    if (!ReferenceEquals(o, null) && map.TryGetValue(o, out mapped)) f.SetValue(copy, mapped);
-                    else if (value is Array && typeof(Object).IsAssignableFrom(f.FieldType.GetElementType()))
-                    {
-                        Array arr = (Array)((Array)value).Clone();
-                        for (int i = 0; i < arr.Length; i++)
-                        {
-                            Object e = arr.GetValue(i) as Object;
-                            if (!ReferenceEquals(e, null) && map.TryGetValue(e, out mapped)) arr.SetValue(mapped, i);
-                        }
-                        f.SetValue(copy, arr);
-                    }
-                    else if (value is IList && f.FieldType.IsGenericType && !(value is Array))
-                    {
-                        // Each copy gets a list of its own, as the engine's serialised copy would.
-                        IList list = (IList)Activator.CreateInstance(value.GetType());
-                        foreach (object e in (IList)value)
-                            list.Add(e is Object && map.TryGetValue((Object)e, out mapped) ? mapped : e);
-                        f.SetValue(copy, list);
-                    }
+                    if (f.IsInitOnly || f.IsNotSerialized || !IsSerializable(f.FieldType)) continue;
+                    f.SetValue(to, CopyValue(f.GetValue(from), map, 0));
                 }
             }
+        }
+
+        /// <summary>Types the engine serialises: simple values, engine objects and structs, arrays and
+        /// lists of them, and [Serializable] classes.</summary>
+        private static bool IsSerializable(Type t)
+        {
+            if (t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t)) return true;
+            if (t.IsArray) return t.GetArrayRank() == 1 && IsSerializable(t.GetElementType());
+            if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return IsSerializable(t.GetGenericArguments()[0]);
+            if (t.IsValueType && IsEngineType(t)) return true;
+            return !t.IsAbstract && !t.IsInterface && !t.IsGenericType && t.IsDefined(typeof(SerializableAttribute), false);
+        }
+
+        private static readonly MethodInfo _memberwiseClone = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        private static object CopyValue(object value, Dictionary<Object, Object> map, int depth)
+        {
+            if (value == null) return null;
+            Object o = value as Object;
+            Object mapped;
+            if (!ReferenceEquals(o, null)) return map.TryGetValue(o, out mapped) ? mapped : o;
+            Type t = value.GetType();
+            if (t.IsValueType || value is string || depth > 7) return value;
+            if (value is Array)
+            {
+                Array src = (Array)value;
+                Array arr = Array.CreateInstance(t.GetElementType(), src.Length);
+                for (int i = 0; i < src.Length; i++) arr.SetValue(CopyValue(src.GetValue(i), map, depth + 1), i);
+                return arr;
+            }
+            if (value is IList)
+            {
+                IList list = (IList)Activator.CreateInstance(t);
+                foreach (object e in (IList)value) list.Add(CopyValue(e, map, depth + 1));
+                return list;
+            }
+            object copy = _memberwiseClone.Invoke(value, null);
+            foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public))
+                if (!f.IsInitOnly && !f.IsNotSerialized && IsSerializable(f.FieldType))
+                    f.SetValue(copy, CopyValue(f.GetValue(value), map, depth + 1));
+            return copy;
         }
     }
 
@@ -449,20 +476,20 @@ namespace UnityEngine
 
     public class Behaviour : Component
     {
-        private bool _enabled = true;
+        internal bool enabledValue = true;
 
         public bool enabled
         {
-            get { return _enabled; }
+            get { return enabledValue; }
             set
             {
-                if (_enabled == value) return;
-                _enabled = value;
+                if (enabledValue == value) return;
+                enabledValue = value;
                 EngineHost.OnEnabledChanged(this);
             }
         }
 
-        public bool isActiveAndEnabled { get { return _enabled && owner != null && owner.activeInHierarchy; } }
+        public bool isActiveAndEnabled { get { return enabledValue && owner != null && owner.activeInHierarchy; } }
     }
 
     public class MonoBehaviour : Behaviour

@@ -153,6 +153,12 @@ namespace UnityEngine
         internal float startWidth, endWidth;
 
         public void SetVertexCount(int count) { Array.Resize(ref _positions, count); }
+
+        internal override void ResetForClone(GameObject newOwner)
+        {
+            base.ResetForClone(newOwner);
+            _positions = (Vector3[])_positions.Clone();
+        }
         public void SetPosition(int index, Vector3 position) { _positions[index] = position; }
         public void SetWidth(float start, float end) { startWidth = start; endWidth = end; }
     }
