@@ -283,6 +283,10 @@ namespace UnityEngine
         /// <summary>Animation clips carry no curves here, so sampling one leaves the object as it is.</summary>
         public void SampleAnimation(AnimationClip clip, float time) { }
 
+        /// <summary>Refreshes the colliders after a pose change. Colliders here take their box from the
+        /// transform each time they are asked, so there is nothing cached to refresh.</summary>
+        public void UpdateColliders() { }
+
         public void SendMessage(string methodName) { EngineHost.SendMessage(this, methodName, null); }
         public void SendMessage(string methodName, object value) { EngineHost.SendMessage(this, methodName, value); }
 
