@@ -463,7 +463,7 @@ namespace UnityEngine
         internal float progressValue;
         internal bool done;
 
-        public AsyncOperation() { allowSceneActivation = true; }
+        internal AsyncOperation() { allowSceneActivation = true; }
 
         internal static AsyncOperation Completed()
         {

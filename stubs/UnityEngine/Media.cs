@@ -178,16 +178,12 @@ namespace UnityEngine
 
     public class RuntimeAnimatorController : Object { }
 
+    /// <summary>There is no state machine: no state is current, and its time is 0.</summary>
     public struct AnimatorStateInfo
     {
-        private int _nameHash;
-
-        internal AnimatorStateInfo(int nameHash) { _nameHash = nameHash; }
-
         public float normalizedTime { get { return 0f; } }
 
-        /// <summary>There is no state machine, so no state is current.</summary>
-        public bool IsName(string name) { return _nameHash != 0 && _nameHash == name.GetHashCode(); }
+        public bool IsName(string name) { return false; }
     }
 
     public struct MatchTargetWeightMask
@@ -240,7 +236,7 @@ namespace UnityEngine
         public void SetLayerWeight(int layerIndex, float weight) { _layerWeights[layerIndex] = weight; }
         public float GetLayerWeight(int layerIndex) { float v; return _layerWeights.TryGetValue(layerIndex, out v) ? v : 0f; }
 
-        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { return new AnimatorStateInfo(0); }
+        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { return new AnimatorStateInfo(); }
 
         public void ForceStateNormalizedTime(float normalizedTime) { }
 
