@@ -257,7 +257,9 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
 
         private string GetLangChapterPath(string episode, string chapter, string lang)
         {
-            return Path.Combine(Path.Combine(Path.Combine(Path.Combine(_dataFolder, LANG_FOLDER), lang), episode), chapter);
+            // Before a chapter is set episode and chapter are null (common texts at start) and the
+            // path leaves them out.
+            return Path.Combine(Path.Combine(Path.Combine(Path.Combine(_dataFolder, LANG_FOLDER), lang), episode ?? ""), chapter ?? "");
         }
 
         /// <summary>
