@@ -44,9 +44,13 @@ namespace GalsaNia.UnityPlugins.Game
             ReleaseSequence(seq);
         }
 
+        /// <summary>
+        /// The controllers keep what they load under the sequence's id, so sequences built on the
+        /// fly without an id (auto visualisations) load nothing ahead.
+        /// </summary>
         private void PreloadSequence(ActionSequence seq, bool force)
         {
-            if (seq == null || _application.SceneManager == null)
+            if (seq == null || string.IsNullOrEmpty(seq.Id) || _application.SceneManager == null)
                 return;
 
             foreach (SeqAction action in seq.GetActions())
@@ -71,7 +75,7 @@ namespace GalsaNia.UnityPlugins.Game
 
         private void ReleaseSequence(ActionSequence seq)
         {
-            if (seq == null || _application.SceneManager == null)
+            if (seq == null || string.IsNullOrEmpty(seq.Id) || _application.SceneManager == null)
                 return;
 
             foreach (SeqAction action in seq.GetActions())
