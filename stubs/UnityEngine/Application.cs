@@ -43,7 +43,6 @@ namespace UnityEngine
 
         public static RuntimePlatform platform { get; internal set; } = DefaultPlatform();
         public static bool isEditor { get; internal set; }
-        public static bool isPlaying { get { return true; } }
         public static bool runInBackground { get; set; }
         public static ThreadPriority backgroundLoadingPriority { get; set; } = ThreadPriority.Normal;
 
@@ -61,11 +60,10 @@ namespace UnityEngine
         /// <summary>Switches level at the end of the current frame.</summary>
         public static void LoadLevel(string name) { EngineHost.RequestLevel(name); }
 
+        /// <summary>The level of that index in the order the host added them.</summary>
         public static void LoadLevel(int index) { EngineHost.RequestLevel(EngineHost.LevelName(index)); }
 
         public static AsyncOperation LoadLevelAsync(string levelName) { return EngineHost.RequestLevelAsync(levelName); }
-
-        public static AsyncOperation LoadLevelAsync(int index) { return EngineHost.RequestLevelAsync(EngineHost.LevelName(index)); }
 
         /// <summary>Ends the loop at the end of the current frame, after OnApplicationQuit.</summary>
         public static void Quit() { EngineHost.RequestQuit(); }
@@ -76,7 +74,6 @@ namespace UnityEngine
         private static float _timeScale = 1f;
 
         public static float deltaTime { get; private set; }
-        public static float unscaledDeltaTime { get; private set; }
         public static float time { get; private set; }
         public static float realtimeSinceStartup { get; private set; }
         public static int frameCount { get; private set; }
@@ -90,7 +87,6 @@ namespace UnityEngine
         internal static void Advance(float realDelta)
         {
             frameCount++;
-            unscaledDeltaTime = realDelta;
             deltaTime = realDelta * _timeScale;
             time += deltaTime;
             realtimeSinceStartup += realDelta;
@@ -98,7 +94,7 @@ namespace UnityEngine
 
         internal static void Reset()
         {
-            deltaTime = unscaledDeltaTime = time = realtimeSinceStartup = 0f;
+            deltaTime = time = realtimeSinceStartup = 0f;
             frameCount = 0;
             _timeScale = 1f;
         }
@@ -164,8 +160,6 @@ namespace UnityEngine
             float v;
             return axes.TryGetValue(axisName, out v) ? v : 0f;
         }
-
-        public static float GetAxisRaw(string axisName) { return GetAxis(axisName); }
     }
 
     public struct Resolution
@@ -204,11 +198,6 @@ namespace UnityEngine
             Screen.height = height;
             fullScreen = fullscreen;
         }
-
-        public static void SetResolution(int width, int height, bool fullscreen, int preferredRefreshRate)
-        {
-            SetResolution(width, height, fullscreen);
-        }
     }
 
     public enum CursorMode { Auto = 0, ForceSoftware = 1 }
@@ -228,16 +217,12 @@ namespace UnityEngine
     /// <summary>Writes to the console: messages to standard output, warnings and errors to standard error.</summary>
     public static class Debug
     {
-        public static bool isDebugBuild { get { return true; } }
-
         public static void Log(object message) { Console.Out.WriteLine(Format(message)); }
-        public static void Log(object message, Object context) { Log(message); }
         public static void LogWarning(object message) { Console.Error.WriteLine("Warning: " + Format(message)); }
         public static void LogWarning(object message, Object context) { LogWarning(message); }
         public static void LogError(object message) { Console.Error.WriteLine("Error: " + Format(message)); }
         public static void LogError(object message, Object context) { LogError(message); }
         public static void LogException(Exception exception) { Console.Error.WriteLine("Exception: " + exception); }
-        public static void LogException(Exception exception, Object context) { LogException(exception); }
 
         private static string Format(object message) { return message == null ? "Null" : message.ToString(); }
     }
@@ -289,7 +274,5 @@ namespace UnityEngine
             _layers.Add(layerName);
             return _layers.Count - 1;
         }
-
-        public static string LayerToName(int layer) { return layer >= 0 && layer < _layers.Count ? _layers[layer] ?? "" : ""; }
     }
 }

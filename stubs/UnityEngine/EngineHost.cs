@@ -206,18 +206,18 @@ namespace UnityEngine
 
         #region Messages
 
-        /// <summary>The parameterless (or one-parameter) method of that name declared on the type or a base
-        /// below MonoBehaviour, public or not.</summary>
-        internal static MethodInfo FindMethod(Type type, string name, int parameterCount)
+        /// <summary>The parameterless method of that name declared on the type or a base below
+        /// MonoBehaviour, public or not.</summary>
+        internal static MethodInfo FindMethod(Type type, string name)
         {
-            string key = type.AssemblyQualifiedName + ":" + name + ":" + parameterCount;
+            string key = type.AssemblyQualifiedName + ":" + name;
             MethodInfo found;
             if (_methods.TryGetValue(key, out found)) return found;
             for (Type t = type; t != null && t != typeof(MonoBehaviour) && t != typeof(ScriptableObject); t = t.BaseType)
             {
                 foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (m.Name == name && m.GetParameters().Length == parameterCount && !m.IsGenericMethodDefinition)
+                    if (m.Name == name && m.GetParameters().Length == 0 && !m.IsGenericMethodDefinition)
                     {
                         found = m;
                         break;
@@ -233,7 +233,7 @@ namespace UnityEngine
         /// logged and the loop goes on. A message that returns IEnumerator runs as a coroutine.</summary>
         internal static void CallMessage(object target, string name)
         {
-            MethodInfo m = FindMethod(target.GetType(), name, 0);
+            MethodInfo m = FindMethod(target.GetType(), name);
             if (m == null) return;
             try
             {
@@ -243,17 +243,6 @@ namespace UnityEngine
             catch (TargetInvocationException e)
             {
                 Debug.LogException(e.InnerException ?? e);
-            }
-        }
-
-        internal static void SendMessage(GameObject go, string name, object value)
-        {
-            foreach (Component c in go.components.ToArray())
-            {
-                if (!(c is MonoBehaviour) || c.destroyed) continue;
-                MethodInfo m = value == null ? null : FindMethod(c.GetType(), name, 1);
-                if (m != null) m.Invoke(c, new[] { value });
-                else if ((m = FindMethod(c.GetType(), name, 0)) != null) m.Invoke(c, null);
             }
         }
 
@@ -372,9 +361,9 @@ namespace UnityEngine
 
         internal static void RequestLevel(string name) { _pendingLevel = name; }
 
-        internal static string LevelName(int index) { return _levels[index].Key; }
-
         internal static int LevelCount { get { return _levels.Count; } }
+
+        internal static string LevelName(int index) { return _levels[index].Key; }
 
         internal static AsyncOperation RequestLevelAsync(string name)
         {

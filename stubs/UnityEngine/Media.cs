@@ -12,8 +12,6 @@ namespace UnityEngine
 
     public enum PlayMode { StopSameLayer = 0, StopAll = 4 }
 
-    public enum QueueMode { CompleteOthers = 0, PlayNow = 2 }
-
     public enum AudioSpeakerMode { Raw = 0, Mono = 1, Stereo = 2, Quad = 3, Surround = 4, Mode5point1 = 5, Mode7point1 = 6, Prologic = 7 }
 
     public enum AvatarTarget { Root = 0, Body = 1, LeftFoot = 2, RightFoot = 3, LeftHand = 4, RightHand = 5 }
@@ -38,13 +36,10 @@ namespace UnityEngine
         public float panLevel { get; set; } = 1f;
         public int priority { get; set; } = 128;
         public bool playOnAwake { get; set; } = true;
-        public bool mute { get; set; }
-        public float time { get; set; }
 
         public void Play() { }
         public void Pause() { }
         public void Stop() { }
-        public void PlayOneShot(AudioClip clip) { }
 
         public void GetOutputData(float[] samples, int channel) { Array.Clear(samples, 0, samples.Length); }
     }
@@ -82,14 +77,12 @@ namespace UnityEngine
             this.clip = clip;
             this.name = name;
             weight = 1f;
-            speed = 1f;
         }
 
         public AnimationClip clip { get; private set; }
         public string name { get; set; }
         public bool enabled { get; set; }
         public float weight { get; set; }
-        public float speed { get; set; }
         public float time { get; set; }
         public WrapMode wrapMode { get; set; }
         public float length { get { return clip == null ? 0f : clip.length; } }
@@ -108,8 +101,6 @@ namespace UnityEngine
         private List<AnimationState> _states = new List<AnimationState>();
 
         public AnimationClip clip { get; set; }
-        public WrapMode wrapMode { get; set; }
-        public bool isPlaying { get { return false; } }
 
         public AnimationState this[string name] { get { return _states.Find(s => s.name == name); } }
 
@@ -145,11 +136,8 @@ namespace UnityEngine
 
         public void CrossFade(string animation) { Play(animation); }
         public void CrossFade(string animation, float fadeLength) { Play(animation); }
-        public void CrossFade(string animation, float fadeLength, PlayMode mode) { Play(animation, mode); }
 
-        public AnimationState PlayQueued(string animation) { return PlayQueued(animation, QueueMode.CompleteOthers); }
-
-        public AnimationState PlayQueued(string animation, QueueMode queue)
+        public AnimationState PlayQueued(string animation)
         {
             AnimationState s = this[animation];
             if (s != null) Finish(s);
@@ -234,7 +222,6 @@ namespace UnityEngine
         public float GetFloat(string name) { float v; return _floats.TryGetValue(name, out v) ? v : 0f; }
 
         public void SetLayerWeight(int layerIndex, float weight) { _layerWeights[layerIndex] = weight; }
-        public float GetLayerWeight(int layerIndex) { float v; return _layerWeights.TryGetValue(layerIndex, out v) ? v : 0f; }
 
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { return new AnimatorStateInfo(); }
 
@@ -257,14 +244,11 @@ namespace UnityEngine
         public void InterruptMatchTarget(bool completeMatch) { }
 
         public void SetLookAtPosition(Vector3 lookAtPosition) { }
-        public void SetLookAtWeight(float weight) { }
         public void SetLookAtWeight(float weight, float bodyWeight, float headWeight, float eyesWeight, float clampWeight) { }
     }
 
     public struct Keyframe
     {
-        public Keyframe(float time, float value) : this(time, value, 0f, 0f) { }
-
         public Keyframe(float time, float value, float inTangent, float outTangent)
         {
             this.time = time;
@@ -290,9 +274,6 @@ namespace UnityEngine
             _keys = (Keyframe[])keys.Clone();
             Array.Sort(_keys, (a, b) => a.time.CompareTo(b.time));
         }
-
-        public Keyframe[] keys { get { return (Keyframe[])_keys.Clone(); } }
-        public int length { get { return _keys.Length; } }
 
         public float Evaluate(float time)
         {
@@ -344,7 +325,6 @@ namespace UnityEngine
     {
         public Collider collider { get; internal set; }
         public GameObject gameObject { get { return collider == null ? null : collider.gameObject; } }
-        public Transform transform { get { return collider == null ? null : collider.transform; } }
     }
 
     /// <summary>No simulation: a body stays where it is put and is always asleep.</summary>
@@ -353,7 +333,6 @@ namespace UnityEngine
         public Vector3 position { get { return transform.position; } set { transform.position = value; } }
         public Vector3 velocity { get; set; }
         public bool useGravity { get; set; } = true;
-        public bool isKinematic { get; set; }
 
         public bool IsSleeping() { return true; }
     }
@@ -363,7 +342,6 @@ namespace UnityEngine
         public Collider collider { get; internal set; }
         public float distance { get; internal set; }
         public Vector3 point { get; internal set; }
-        public Vector3 normal { get; internal set; }
         public Vector2 textureCoord { get; internal set; }
         public Transform transform { get { return collider == null ? null : collider.transform; } }
     }
@@ -386,8 +364,6 @@ namespace UnityEngine
     public struct NavMeshHit
     {
         public Vector3 position { get; internal set; }
-        public float distance { get; internal set; }
-        public bool hit { get; internal set; }
     }
 
     /// <summary>No navigation mesh is baked: every point counts as on it.</summary>
@@ -399,7 +375,6 @@ namespace UnityEngine
         {
             hit = new NavMeshHit();
             hit.position = sourcePosition;
-            hit.hit = true;
             return true;
         }
 
@@ -419,11 +394,9 @@ namespace UnityEngine
     {
         public float speed { get; set; } = 3.5f;
         public int walkableMask { get; set; } = -1;
-        public float stoppingDistance { get; set; }
         public bool hasPath { get { return false; } }
         public bool pathPending { get { return false; } }
         public float remainingDistance { get { return 0f; } }
-        public Vector3 velocity { get { return Vector3.zero; } }
 
         public Vector3 destination
         {

@@ -13,15 +13,13 @@ namespace UnityEngine
         private string _name = "";
         internal bool destroyed;
         private static int _nextId;
-        private readonly int _id = ++_nextId;
+        private int _id = ++_nextId;
 
         public virtual string name
         {
             get { return _name; }
             set { _name = value; }
         }
-
-        public int GetInstanceID() { return _id; }
 
         internal static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed; }
 
@@ -97,13 +95,19 @@ namespace UnityEngine
         /// <summary>A copy of a plain asset; game objects and components override this with a deep copy.</summary>
         internal virtual Object CloneObject()
         {
-            Object clone = (Object)MemberwiseClone();
+            Object clone = ShallowCopy();
             clone.destroyed = false;
             clone.name = name + "(Clone)";
             return clone;
         }
 
-        internal Object ShallowCopy() { return (Object)MemberwiseClone(); }
+        /// <summary>A field-by-field copy that is a new object with an id of its own.</summary>
+        internal Object ShallowCopy()
+        {
+            Object copy = (Object)MemberwiseClone();
+            copy._id = ++_nextId;
+            return copy;
+        }
 
         public static Object FindObjectOfType(Type type)
         {
@@ -173,9 +177,6 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>The old name for activeSelf; setting it calls SetActive.</summary>
-        public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
-
         public void SetActive(bool value)
         {
             if (activeSelfValue == value) return;
@@ -218,13 +219,6 @@ namespace UnityEngine
 
         public T GetComponent<T>() where T : class { return GetComponent(typeof(T)) as T; }
 
-        public Component GetComponent(string type)
-        {
-            foreach (Component c in components)
-                if (!c.destroyed && (c.GetType().Name == type || c.GetType().FullName == type)) return c;
-            return null;
-        }
-
         public T[] GetComponents<T>() where T : class
         {
             List<T> list = new List<T>();
@@ -233,24 +227,10 @@ namespace UnityEngine
             return list.ToArray();
         }
 
-        public Component[] GetComponents(Type type)
-        {
-            List<Component> list = new List<Component>();
-            foreach (Component c in components)
-                if (!c.destroyed && type.IsInstanceOfType(c)) list.Add(c);
-            return list.ToArray();
-        }
-
         public T GetComponentInChildren<T>() where T : class
         {
             T[] all = GetComponentsInChildren<T>();
             return all.Length > 0 ? all[0] : null;
-        }
-
-        public Component GetComponentInChildren(Type type)
-        {
-            foreach (Component c in CollectInChildren(type, false)) return c;
-            return null;
         }
 
         public T[] GetComponentsInChildren<T>() where T : class { return GetComponentsInChildren<T>(false); }
@@ -261,8 +241,6 @@ namespace UnityEngine
             foreach (Component c in CollectInChildren(typeof(T), includeInactive)) list.Add(c as T);
             return list.ToArray();
         }
-
-        public Component[] GetComponentsInChildren(Type type) { return CollectInChildren(type, false).ToArray(); }
 
         internal List<Component> CollectInChildren(Type type, bool includeInactive)
         {
@@ -287,18 +265,9 @@ namespace UnityEngine
         /// transform each time they are asked, so there is nothing cached to refresh.</summary>
         public void UpdateColliders() { }
 
-        public void SendMessage(string methodName) { EngineHost.SendMessage(this, methodName, null); }
-        public void SendMessage(string methodName, object value) { EngineHost.SendMessage(this, methodName, value); }
-
         public static GameObject Find(string name) { return EngineHost.FindGameObject(name); }
 
         public static GameObject[] FindGameObjectsWithTag(string tag) { return EngineHost.FindWithTag(tag).ToArray(); }
-
-        public static GameObject FindWithTag(string tag)
-        {
-            List<GameObject> all = EngineHost.FindWithTag(tag);
-            return all.Count > 0 ? all[0] : null;
-        }
 
         internal override void DestroyNow()
         {
@@ -440,21 +409,13 @@ namespace UnityEngine
         public Collider collider { get { return owner.collider; } }
         public Renderer renderer { get { return owner.renderer; } }
         public Rigidbody rigidbody { get { return owner.rigidbody; } }
-        public ParticleSystem particleSystem { get { return owner.particleSystem; } }
 
         public Component GetComponent(Type type) { return owner.GetComponent(type); }
         public T GetComponent<T>() where T : class { return owner.GetComponent<T>(); }
-        public Component GetComponent(string type) { return owner.GetComponent(type); }
         public T[] GetComponents<T>() where T : class { return owner.GetComponents<T>(); }
-        public Component[] GetComponents(Type type) { return owner.GetComponents(type); }
         public T GetComponentInChildren<T>() where T : class { return owner.GetComponentInChildren<T>(); }
-        public Component GetComponentInChildren(Type type) { return owner.GetComponentInChildren(type); }
         public T[] GetComponentsInChildren<T>() where T : class { return owner.GetComponentsInChildren<T>(); }
         public T[] GetComponentsInChildren<T>(bool includeInactive) where T : class { return owner.GetComponentsInChildren<T>(includeInactive); }
-        public Component[] GetComponentsInChildren(Type type) { return owner.GetComponentsInChildren(type); }
-
-        public void SendMessage(string methodName) { owner.SendMessage(methodName); }
-        public void SendMessage(string methodName, object value) { owner.SendMessage(methodName, value); }
 
         internal virtual void ResetForClone(GameObject newOwner)
         {
@@ -493,7 +454,6 @@ namespace UnityEngine
             }
         }
 
-        public bool isActiveAndEnabled { get { return enabledValue && owner != null && owner.activeInHierarchy; } }
     }
 
     public class MonoBehaviour : Behaviour
@@ -501,19 +461,14 @@ namespace UnityEngine
         internal bool awoken, started;
         internal List<Coroutine> coroutines = new List<Coroutine>();
 
-        public bool useGUILayout { get; set; }
-
         public Coroutine StartCoroutine(IEnumerator routine) { return EngineHost.StartCoroutine(this, routine, null); }
 
         /// <summary>Starts the coroutine method of that name on this behaviour.</summary>
-        public Coroutine StartCoroutine(string methodName) { return StartCoroutine(methodName, null); }
-
-        public Coroutine StartCoroutine(string methodName, object value)
+        public Coroutine StartCoroutine(string methodName)
         {
-            MethodInfo m = EngineHost.FindMethod(GetType(), methodName, value == null ? 0 : 1);
+            MethodInfo m = EngineHost.FindMethod(GetType(), methodName);
             if (m == null) throw new MissingMethodException(GetType().Name, methodName);
-            IEnumerator routine = (IEnumerator)m.Invoke(this, value == null ? null : new[] { value });
-            return EngineHost.StartCoroutine(this, routine, methodName);
+            return EngineHost.StartCoroutine(this, (IEnumerator)m.Invoke(this, null), methodName);
         }
 
         public void StopCoroutine(string methodName)
@@ -522,23 +477,10 @@ namespace UnityEngine
                 if (c.methodName == methodName) c.Stop();
         }
 
-        public void StopCoroutine(IEnumerator routine)
-        {
-            foreach (Coroutine c in coroutines.ToArray())
-                if (c.routine == routine) c.Stop();
-        }
-
-        public void StopCoroutine(Coroutine routine)
-        {
-            if (routine != null) routine.Stop();
-        }
-
-        public void StopAllCoroutines()
+        internal void StopAllCoroutines()
         {
             foreach (Coroutine c in coroutines.ToArray()) c.Stop();
         }
-
-        public static void print(object message) { Debug.Log(message); }
 
         internal override void ResetForClone(GameObject newOwner)
         {
@@ -605,9 +547,8 @@ namespace UnityEngine
         public Vector3 localPosition { get { return localPositionValue; } set { localPositionValue = value; } }
         public Quaternion localRotation { get { return localRotationValue; } set { localRotationValue = value; } }
         public Vector3 localScale { get { return localScaleValue; } set { localScaleValue = value; } }
-        public Vector3 localEulerAngles { get { return localRotationValue.eulerAngles; } set { localRotationValue = Quaternion.Euler(value); } }
 
-        public Matrix4x4 localToWorldMatrix
+        internal Matrix4x4 localToWorldMatrix
         {
             get
             {
@@ -616,7 +557,7 @@ namespace UnityEngine
             }
         }
 
-        public Matrix4x4 worldToLocalMatrix { get { return localToWorldMatrix.inverse; } }
+        internal Matrix4x4 worldToLocalMatrix { get { return localToWorldMatrix.inverse; } }
 
         public Vector3 position
         {
@@ -630,9 +571,7 @@ namespace UnityEngine
             set { localRotationValue = parentValue == null ? value : Quaternion.Inverse(parentValue.rotation) * value; }
         }
 
-        public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
-
-        public Vector3 lossyScale
+        internal Vector3 lossyScale
         {
             get { return parentValue == null ? localScaleValue : Vector3.Scale(parentValue.lossyScale, localScaleValue); }
         }
@@ -648,9 +587,7 @@ namespace UnityEngine
             set { SetParent(value, true); }
         }
 
-        public void SetParent(Transform newParent) { SetParent(newParent, true); }
-
-        public void SetParent(Transform newParent, bool worldPositionStays)
+        internal void SetParent(Transform newParent, bool worldPositionStays)
         {
             if (newParent == parentValue) return;
             Vector3 pos = position;
@@ -669,7 +606,7 @@ namespace UnityEngine
             else if (wasActive && !isActive) EngineHost.OnDeactivated(owner);
         }
 
-        public Transform root
+        internal Transform root
         {
             get
             {
@@ -679,7 +616,6 @@ namespace UnityEngine
             }
         }
 
-        public int childCount { get { return children.Count; } }
         public int GetChildCount() { return children.Count; }
         public Transform GetChild(int index) { return children[index]; }
 
@@ -709,25 +645,16 @@ namespace UnityEngine
 
         public Transform FindChild(string name) { return Find(name); }
 
-        public Vector3 TransformPoint(Vector3 p) { return localToWorldMatrix.MultiplyPoint3x4(p); }
-        public Vector3 InverseTransformPoint(Vector3 p) { return worldToLocalMatrix.MultiplyPoint3x4(p); }
-        public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
-        public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
+        internal Vector3 TransformPoint(Vector3 p) { return localToWorldMatrix.MultiplyPoint3x4(p); }
 
         public void Translate(Vector3 translation) { Translate(translation, Space.Self); }
 
         public void Translate(Vector3 translation, Space relativeTo)
         {
-            position += relativeTo == Space.World ? translation : TransformDirection(translation);
+            position += relativeTo == Space.World ? translation : rotation * translation;
         }
 
         public void Translate(float x, float y, float z) { Translate(new Vector3(x, y, z), Space.Self); }
-        public void Translate(float x, float y, float z, Space relativeTo) { Translate(new Vector3(x, y, z), relativeTo); }
-
-        public void Translate(Vector3 translation, Transform relativeTo)
-        {
-            position += relativeTo == null ? translation : relativeTo.TransformDirection(translation);
-        }
 
         public void Rotate(Vector3 eulerAngles) { Rotate(eulerAngles, Space.Self); }
 
@@ -739,9 +666,6 @@ namespace UnityEngine
         }
 
         public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z), Space.Self); }
-        public void Rotate(float x, float y, float z, Space relativeTo) { Rotate(new Vector3(x, y, z), relativeTo); }
-
-        public void Rotate(Vector3 axis, float angle) { Rotate(axis, angle, Space.Self); }
 
         public void Rotate(Vector3 axis, float angle, Space relativeTo)
         {
@@ -751,7 +675,6 @@ namespace UnityEngine
 
         public void LookAt(Transform target) { LookAt(target.position, Vector3.up); }
         public void LookAt(Transform target, Vector3 worldUp) { LookAt(target.position, worldUp); }
-        public void LookAt(Vector3 worldPosition) { LookAt(worldPosition, Vector3.up); }
 
         public void LookAt(Vector3 worldPosition, Vector3 worldUp)
         {

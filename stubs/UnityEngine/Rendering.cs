@@ -35,8 +35,6 @@ namespace UnityEngine
         public float fov { get { return fieldOfView; } set { fieldOfView = value; } }
         public float nearClipPlane { get; set; } = 0.3f;
         public float farClipPlane { get; set; } = 1000f;
-        public float depth { get; set; }
-        public int cullingMask { get; set; } = -1;
         public Color backgroundColor { get; set; } = new Color(0.19f, 0.3f, 0.47f, 0f);
         public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
         public DepthTextureMode depthTextureMode { get; set; }
@@ -116,8 +114,7 @@ namespace UnityEngine
         private bool _enabled = true;
 
         public bool enabled { get { return _enabled; } set { _enabled = value; } }
-        public bool isVisible { get { return false; } }
-        public Material sharedMaterial { get; set; }
+        internal Material sharedMaterial { get; set; }
 
         /// <summary>This renderer's own copy of the shared material, made on first use.</summary>
         public Material material
@@ -166,7 +163,6 @@ namespace UnityEngine
     public class MeshFilter : Component
     {
         public Mesh mesh { get; set; }
-        public Mesh sharedMesh { get { return mesh; } set { mesh = value; } }
     }
 
     public class TextMesh : Component
@@ -177,16 +173,12 @@ namespace UnityEngine
     public class Light : Behaviour
     {
         public LightShadows shadows { get; set; }
-        public Color color { get; set; } = Color.white;
-        public float intensity { get; set; } = 1f;
     }
 
     public class Projector : Behaviour
     {
         public float farClipPlane { get; set; } = 100f;
-        public float nearClipPlane { get; set; } = 0.1f;
         public int ignoreLayers { get; set; }
-        public Material material { get; set; }
     }
 
     /// <summary>Particles are not simulated: emitting just turns on or off.</summary>
@@ -245,11 +237,6 @@ namespace UnityEngine
         }
 
         public void SetFloat(string propertyName, float value) { _properties[propertyName] = value; }
-        public float GetFloat(string propertyName)
-        {
-            object v;
-            return _properties.TryGetValue(propertyName, out v) && v is float ? (float)v : 0f;
-        }
 
         public void SetTexture(string propertyName, Texture texture) { _properties[propertyName] = texture; }
         public Texture GetTexture(string propertyName)
@@ -257,8 +244,6 @@ namespace UnityEngine
             object v;
             return _properties.TryGetValue(propertyName, out v) ? v as Texture : null;
         }
-
-        public void SetVector(string propertyName, Vector4 vector) { _properties[propertyName] = vector; }
 
         /// <summary>Drawing is inert; the pass is always ready.</summary>
         public bool SetPass(int pass) { return true; }
@@ -399,8 +384,8 @@ namespace UnityEngine
             this.format = format;
         }
 
-        public int depth { get; set; }
-        public RenderTextureFormat format { get; set; }
+        internal readonly int depth;
+        internal readonly RenderTextureFormat format;
         public bool useMipMap { get; set; }
 
         public static RenderTexture active { get; set; }
@@ -409,7 +394,6 @@ namespace UnityEngine
         public bool IsCreated() { return _created; }
         public void Release() { _created = false; }
 
-        public static RenderTexture GetTemporary(int width, int height) { return GetTemporary(width, height, 0, RenderTextureFormat.Default); }
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer) { return GetTemporary(width, height, depthBuffer, RenderTextureFormat.Default); }
 
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format)
@@ -436,7 +420,7 @@ namespace UnityEngine
         public int[] triangles { get; set; } = new int[0];
         public Vector2[] uv { get; set; } = new Vector2[0];
         public Color[] colors { get; set; } = new Color[0];
-        public Vector3[] normals { get; set; } = new Vector3[0];
+        internal Vector3[] normals = new Vector3[0];
         public Bounds bounds { get; set; }
         public int vertexCount { get { return _vertices.Length; } }
 
@@ -479,7 +463,6 @@ namespace UnityEngine
         public static void Blit(Texture source, RenderTexture dest, Material mat) { }
         public static void Blit(Texture source, RenderTexture dest, Material mat, int pass) { }
         public static void BlitMultiTap(Texture source, RenderTexture dest, Material mat, params Vector2[] offsets) { }
-        public static void DrawMesh(Mesh mesh, Matrix4x4 matrix, Material material, int layer) { }
         public static void DrawMesh(Mesh mesh, Matrix4x4 matrix, Material material, int layer, Camera camera) { }
         public static void DrawMeshNow(Mesh mesh, Matrix4x4 matrix) { }
         public static void DrawTexture(Rect screenRect, Texture texture) { }
@@ -490,7 +473,6 @@ namespace UnityEngine
     {
         public static void Clear(bool clearDepth, bool clearColor, Color backgroundColor) { }
         public static void LoadOrtho() { }
-        public static void LoadPixelMatrix() { }
         public static void LoadPixelMatrix(float left, float right, float bottom, float top) { }
         public static void PushMatrix() { }
         public static void PopMatrix() { }
@@ -500,7 +482,7 @@ namespace UnityEngine
     {
         private static int _level = 3;
 
-        public static string[] names { get { return new[] { "Fastest", "Fast", "Simple", "Good", "Beautiful", "Fantastic" }; } }
+        private static readonly string[] names = { "Fastest", "Fast", "Simple", "Good", "Beautiful", "Fantastic" };
         public static float shadowDistance { get; set; } = 150f;
         public static int shadowCascades { get; set; } = 2;
 
