@@ -100,6 +100,8 @@ namespace GalsaNia.Tests
             Assert.Equal(Config.QualityType.High, reported[0][0].Quality);
             Assert.Equal(Config.QualityType.Low, reported[0][1].Quality);
             Assert.Equal("off", reported[0][1].TextLang);
+            // Menus still need texts while subtitles are off: they come from the speech language.
+            Assert.Equal(Path.Combine(dataFolder, "lang", "en", "episode_1", "common", "text"), app.Config.GetLangChapterTextPath("episode_1", "common"));
 
             // A change not applied yet is not written; a flag added meanwhile is.
             app.Config.Data.MusicVolume = 0.3f;

@@ -255,8 +255,15 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
             return Path.Combine(_dataFolder, SAVEGAME_FOLDER);
         }
 
+        /// <summary>
+        /// Texts switched off still leave the menus to be written in some language: "off" reads
+        /// from the speech language.
+        /// </summary>
         private string GetLangChapterPath(string episode, string chapter, string lang)
         {
+            if (lang == TEXT_LANG_OFF)
+                lang = _data.SpeachLang;
+
             // Before a chapter is set episode and chapter are null (common texts at start) and the
             // path leaves them out.
             return Path.Combine(Path.Combine(Path.Combine(Path.Combine(_dataFolder, LANG_FOLDER), lang), episode ?? ""), chapter ?? "");
