@@ -90,8 +90,10 @@ namespace UnityEngine
             }
             if (_quitRequested)
             {
+                // As the engine does on quitting: OnApplicationQuit, then every object is destroyed.
                 foreach (MonoBehaviour b in ActiveBehaviours())
                     if (Alive(b)) CallMessage(b, "OnApplicationQuit");
+                DestroyScene();
                 HasQuit = true;
             }
             return !HasQuit;
@@ -100,8 +102,8 @@ namespace UnityEngine
         /// <summary>Destroys every object and returns the loop to its state before the first frame.</summary>
         public static void Reset()
         {
-            foreach (GameObject go in _scene.ToArray())
-                if (go.transform.parent == null) go.DestroyNow();
+            DestroyScene();
+            Resources.UnloadUnusedAssets();
             _scene.Clear();
             _assets.Clear();
             _coroutines.Clear();
@@ -115,6 +117,12 @@ namespace UnityEngine
             Application.loadedLevelName = "";
             Time.Reset();
             Input.Reset();
+        }
+
+        private static void DestroyScene()
+        {
+            foreach (GameObject go in _scene.ToArray())
+                if (!go.destroyed && go.transform.parent == null) go.DestroyNow();
         }
 
         private static bool Alive(Component c) { return !c.destroyed && c.owner != null && c.owner.activeInHierarchy; }
@@ -271,7 +279,7 @@ namespace UnityEngine
         /// <summary>Deactivation stops the coroutines of the hierarchy's behaviours.</summary>
         internal static void OnDeactivated(GameObject go)
         {
-            foreach (Component c in go.CollectInChildren(typeof(MonoBehaviour), true))
+            foreach (Component c in go.CollectInChildren(typeof(MonoBehaviour), false))
             {
                 MonoBehaviour b = (MonoBehaviour)c;
                 b.StopAllCoroutines();
@@ -297,7 +305,7 @@ namespace UnityEngine
             if (routine == null) throw new ArgumentNullException("routine");
             if (owner.owner == null || !owner.owner.activeInHierarchy)
             {
-                Debug.LogError("Coroutine couldn't be started because the the game object '" + owner.name + "' is inactive!");
+                Debug.LogError("Coroutine couldn't be started because the game object '" + owner.name + "' is inactive!");
                 return null;
             }
             Coroutine c = new Coroutine(owner, routine, methodName);

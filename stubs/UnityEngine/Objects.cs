@@ -119,7 +119,12 @@ namespace UnityEngine
         /// loaded scriptable objects. The array's element type is the requested type.</summary>
         public static Object[] FindObjectsOfType(Type type)
         {
-            List<Object> found = EngineHost.FindObjects(type);
+            return ToArray(EngineHost.FindObjects(type), type);
+        }
+
+        /// <summary>An array whose element type is the requested type, so callers may cast it to T[].</summary>
+        internal static Object[] ToArray(List<Object> found, Type type)
+        {
             Array result = Array.CreateInstance(typeof(Object).IsAssignableFrom(type) ? type : typeof(Object), found.Count);
             for (int i = 0; i < found.Count; i++) result.SetValue(found[i], i);
             return (Object[])result;
