@@ -260,8 +260,8 @@ namespace UnityEngine
     {
         internal int widthValue, heightValue;
 
-        public virtual int width { get { return widthValue; } set { widthValue = value; } }
-        public virtual int height { get { return heightValue; } set { heightValue = value; } }
+        public int width { get { return widthValue; } }
+        public int height { get { return heightValue; } }
         public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
         public TextureWrapMode wrapMode { get; set; }
         public int anisoLevel { get; set; } = 1;
