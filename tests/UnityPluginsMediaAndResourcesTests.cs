@@ -1,0 +1,251 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Security.Cryptography;
+using System.Text;
+using System.Xml;
+using GalsaNia.CSharpDataBinding;
+using GalsaNia.Game.Core.Assets;
+using GalsaNia.Game.Core.Assets.Pools;
+using GalsaNia.Game.Core.Game;
+using GalsaNia.UnityPlugins.Game;
+using GalsaNia.UnityPlugins.Game.Behaviours;
+using GalsaNia.UnityPlugins.Game.GameApplications;
+using GalsaNia.UnityPlugins.Game.Media;
+using GalsaNia.UnityPlugins.Game.ResourceData;
+using GalsaNia.UnityPlugins.Game.Util;
+using UnityEngine;
+using Xunit;
+
+namespace GalsaNia.Tests
+{
+    /// <summary>
+    /// Part 003's video player, avatar view, asset identifiers, text packs, savegame encryption,
+    /// easing and text splitting, as the application and its views use them.
+    /// </summary>
+    public class UnityPluginsMediaAndResourcesTests : IDisposable
+    {
+        readonly string dataFolder;
+
+        public UnityPluginsMediaAndResourcesTests()
+        {
+            dataFolder = Path.Combine(Path.GetTempPath(), "galsania-003-media-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dataFolder, "Resources"));
+            EngineHost.Reset();
+            Resources.UnloadUnusedAssets();
+            EngineHost.SetDataPath(dataFolder);
+            EngineHost.SetScreen(1280, 720, new Resolution { width = 1280, height = 720 });
+        }
+
+        public void Dispose()
+        {
+            EngineHost.Reset();
+            Resources.UnloadUnusedAssets();
+            if (Directory.Exists(dataFolder))
+                Directory.Delete(dataFolder, true);
+        }
+
+        void WriteResource(string name, string content)
+        {
+            string path = Path.Combine(dataFolder, "Resources", name);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, content);
+        }
+
+        [Fact]
+        public void SplashVideosPlayOneAfterAnotherAndAMissingOneIsSkipped()
+        {
+            WriteResource("splashscreens.xml", "<splashscreens><splashscreen name='logo'/><splashscreen name='missing'/><splashscreen name='intro'/></splashscreens>");
+            WriteResource("videos/logo.ogv", "");
+            WriteResource("videos/intro.ogv", "");
+            WriteResource("GUI/Settings.asset", "GalsaNia.UnityPlugins.Game.GUI.Properties.GlobalGuiSettings\nDefaultTextMaterial = new\nDefaultTextFont = new\n");
+
+            new GameObject("GUICamera").AddComponent<Camera>();
+
+            SteamGameApplication app = new SteamGameApplication();
+            Assert.IsType<MovieVideoPlayer>(app.VideoPlayer);
+            app.Config.Init();
+            app.InputManager.Init();
+            app.GuiSystem.Init();
+            app.SoundManager.Init();
+            app.VideoPlayer.Init();
+            app.SplashScreenView.Init();
+
+            app.SetApplicationState(ApplicationState.Splash);
+            Assert.True(app.VideoPlayer.IsPlaying());
+
+            // The stand-in's movies end on their first frame: logo ends, missing fails, intro starts.
+            app.VideoPlayer.OnUpdate();
+            Assert.Equal(ApplicationState.Splash, app.ApplicationState);
+            Assert.True(app.VideoPlayer.IsPlaying());
+
+            app.VideoPlayer.OnUpdate();
+            Assert.Equal(ApplicationState.Start, app.ApplicationState);
+            Assert.False(app.VideoPlayer.IsPlaying());
+        }
+
+        [Fact]
+        public void TheAvatarViewJoinsTheContextAndEndsMovesItCannotMake()
+        {
+            PoolManager pools = PoolManager.Instance;
+            pools.Unload();
+            pools.AddPool(new ScenePool("scenes", node => null, (vis, node) => node.SetAttribute("id", "")), null);
+
+            SteamGameApplication app = new SteamGameApplication();
+            UnityGameContext context = new UnityGameContext(app);
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<gamestate><currentscene sceneid='' shot='default'/><currentcharacter characterid=''/></gamestate>");
+            context.GameState = GameState.Create(doc.DocumentElement, new UnityCSharpBinding(null));
+            app.AvatarView.OnGameContextChanged(null, context, null, null);
+            Assert.Same(app.AvatarView, context.Avatar.View);
+
+            Character anna = new Character { Id = "characters_anna" };
+            anna.CurrentState = context.GameState.GetCharacterState(anna.Id);
+            context.Avatar.Character = anna;
+            Assert.Same(anna, app.AvatarView.Character);
+
+            List<MovementResult> results = new List<MovementResult>();
+            app.AvatarView.MovementComplete += r => results.Add(r);
+
+            // No scene holds Anna, so the move fails at once and the avatar stands again.
+            context.Avatar.MoveToPosition(new MovePosition(1f, 0f, 2f));
+            Assert.False(context.Avatar.IsMoving);
+            context.Avatar.Stop();
+            Assert.Equal(new[] { MovementResult.Failed, MovementResult.Aborted }, results);
+
+            app.AvatarView.OnGameContextChanged(context, null, null, null);
+            Assert.Null(context.Avatar.View);
+        }
+
+        [Fact]
+        public void ASlaveAssetFollowsItsParentAndNestedAssetsKeepTheirState()
+        {
+            GameObject door = new GameObject("door");
+            AssetIdentifier doorId = door.AddComponent<AssetIdentifier>();
+            doorId.AssetId = "items_door";
+            MeshRenderer doorRenderer = door.AddComponent<MeshRenderer>();
+            AudioSource creak = door.AddComponent<AudioSource>();
+            GameObject key = new GameObject("key");
+            key.transform.parent = door.transform;
+            key.AddComponent<AssetIdentifier>().AssetId = "items_key";
+            MeshRenderer keyRenderer = key.AddComponent<MeshRenderer>();
+
+            doorId.DisableAsset(true);
+            Assert.False(doorRenderer.enabled);
+            Assert.True(creak.enabled);
+            Assert.True(keyRenderer.enabled);
+
+            GameObject handle = new GameObject("handle");
+            handle.SetActive(false);
+            SlaveAssetEnabler slave = handle.AddComponent<SlaveAssetEnabler>();
+            slave.parent = door;
+            MeshRenderer handleRenderer = handle.AddComponent<MeshRenderer>();
+            handle.SetActive(true);
+            Assert.False(handleRenderer.enabled);
+
+            doorId.EnableAsset();
+            Assert.True(handleRenderer.enabled);
+            Assert.True(handle.GetComponent<AssetIdentifier>().IsEnabled);
+
+            doorId.DisableAsset(false);
+            Assert.False(handleRenderer.enabled);
+            Assert.False(creak.enabled);
+        }
+        [Fact]
+        public void ATextPackFolderServesItsTranslationsAndAMissingOneNone()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "galsania-loca-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                File.WriteAllText(Path.Combine(dir, CommonDataPack.LOCA_FILE),
+                    "menu_title;Hauptmenü\n\"menu_quote\";\"Er sagte; \"\"Nein\"\"\"\nbroken\n", Encoding.UTF8);
+
+                CommonDataPack pack = new CommonDataPack(dir);
+
+                Assert.True(pack.HasString("menu_title"));
+                Assert.Equal("Hauptmenü", pack.GetString("menu_title"));
+                Assert.Equal("Er sagte; \"Nein\"", pack.GetString("menu_quote"));
+                Assert.False(pack.HasString("broken"));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+
+            // A language without a text folder has no strings, and its texts come out empty.
+            CommonDataPack none = new CommonDataPack(dir);
+            Assert.False(none.HasString("menu_title"));
+            Assert.Equal("", none.GetString("menu_title"));
+        }
+
+        [Fact]
+        public void SavegameDataSurvivesEncryptionAndAnotherPasswordIsRefused()
+        {
+            byte[] xml = Encoding.UTF8.GetBytes("<savegame episode=\"episode_1\" chapter=\"abschnitt_01\"/>");
+
+            byte[] stored = CryptoUtil.Encrypt(xml, "secret");
+
+            Assert.NotEqual(xml, stored);
+            Assert.Equal(xml, CryptoUtil.Decrypt(stored, "secret"));
+            Assert.ThrowsAny<CryptographicException>(() => CryptoUtil.Decrypt(stored, "other"));
+            Assert.ThrowsAny<CryptographicException>(() => CryptoUtil.Decrypt(new byte[8], "secret"));
+        }
+
+        [Fact]
+        public void AnEaserRestartedFromItsDoneHandlerRunsBackAndAClearCancelsIt()
+        {
+            List<float> seen = new List<float>();
+            int canceled = 0;
+            EaseUtil.ContinuesEaser easer = new EaseUtil.ContinuesEaser(e => seen.Add(e.Current));
+            // Fade in, then out again, like a hotspot marker.
+            easer.OnEaseDone += e => { if (e.Current == 1f) e.Ease(1f, 0f, 1f); };
+            easer.OnEaseCanceled += e => canceled++;
+
+            easer.Ease(0f, 1f, 1f);
+            Assert.Equal(0f, seen[0]);
+            Assert.True(easer.Update(0.5f));
+            Assert.Equal(0.5f, easer.Current, 3);
+            Assert.True(easer.Update(0.6f));
+            Assert.Equal(1f, seen[seen.Count - 2]);
+            Assert.Equal(1f, easer.Current);
+            Assert.True(easer.IsEasing());
+
+            easer.Update(0.25f);
+            easer.Clear();
+            Assert.Equal(1, canceled);
+            Assert.False(easer.Update(1f));
+            Assert.Equal(0.75f, easer.Current, 3);
+
+            easer.Clear();
+            Assert.Equal(1, canceled);
+        }
+
+        [Fact]
+        public void SubtitleLinesAreAlwaysAsManyAsAskedAndSplitAtSpaces()
+        {
+            Assert.Equal(new[] { "one two", "three four" }, StringUtil.SplitHalf("one two three four"));
+            Assert.Equal(new[] { "one two", "three four", "five six" }, StringUtil.SplitXWays("one two three four five six", 3));
+            Assert.Equal(new[] { "abcd", "efgh" }, StringUtil.SplitHalf("abcdefgh"));
+            Assert.Equal("one two\nthree\nfour", StringUtil.InsertNewlines("one two three four", 7));
+        }
+
+        [Fact]
+        public void JoinedCallbacksReportOnceAllAreDoneWithTheWorstResult()
+        {
+            List<ApplicationActionResult> results = new List<ApplicationActionResult>();
+            ResultCollection collection = new ResultCollection(r => results.Add(r));
+            ApplicationActionCompleteCallback a = collection.AddCallback();
+            ApplicationActionCompleteCallback b = collection.AddCallback();
+            ApplicationActionCompleteCallback c = collection.AddCallback();
+
+            a(ApplicationActionResult.Success);
+            b(ApplicationActionResult.Canceled);
+            b(ApplicationActionResult.Failed);
+            Assert.Empty(results);
+            c(ApplicationActionResult.Success);
+
+            Assert.Equal(new[] { ApplicationActionResult.Canceled }, results);
+        }
+    }
+}
