@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using GalsaNia.CSharpDataBinding;
+using GalsaNia.Game.Core.Assets;
+using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.Game.Core.Assets.Sequence.Actions;
 using GalsaNia.Game.Core.Game;
 using GalsaNia.UnityPlugins.Game;
@@ -171,6 +173,42 @@ namespace GalsaNia.Tests
             app.Config.AddPersistenceFlag("krimi");
             Assert.True(app.BonusMaterialManager.HasUnlockedItems(BonusMaterialManager.CATEGORY_CONCEPT));
             Assert.Empty(app.BonusMaterialManager.GetItems(BonusMaterialManager.CATEGORY_ARTWORK));
+        }
+
+        [Fact]
+        public void ChapterLogicLoadsFromTheDataFolderWithThePluginsActions()
+        {
+            string logic = Path.Combine(dataFolder, "logic", "episode_1", "gc_demo");
+            Directory.CreateDirectory(Path.Combine(logic, "sequences"));
+            Directory.CreateDirectory(Path.Combine(dataFolder, "logic", "episode_1", "common"));
+            File.WriteAllText(Path.Combine(dataFolder, "Resources", "episodes.xml"),
+                "<episodes><episode name='episode_1'><chapter name='gc_demo' startscene='scenes_hall'/></episode></episodes>");
+            File.WriteAllText(Path.Combine(logic, "gamestate.xml"), "<gamestate><currentscene sceneid='scenes_hall' shot='default'/><currentcharacter characterid='characters_anna'/></gamestate>");
+            File.WriteAllText(Path.Combine(logic, "notebook.xml"), "<notebook/>");
+            File.WriteAllText(Path.Combine(logic, "sequences", "sequences_freeze.xml"),
+                "<asset id='sequences_freeze' name='Freeze' status='Unedited'><kapestructure><action id='0'/></kapestructure>" +
+                "<action type='FreezeAction' id='0' characterref='characters_anna' freeze='true'/></asset>");
+
+            SteamGameApplication app = new SteamGameApplication();
+            app.RunAsync(app.ChapterLoader.LoadChapterAsync("episode_1", "gc_demo"));
+            for (int frame = 0; frame < 200 && (app.ChapterLoader.LoadedChapter == null || app.ChapterLoader.LoadedChapter.PreloadAnimations == null); frame++)
+                EngineHost.RunFrame(0.02f);
+
+            try
+            {
+                ChapterLoaderResult chapter = app.ChapterLoader.LoadedChapter;
+                Assert.NotNull(chapter.PreloadAnimations);
+                Assert.Equal(logic, chapter.ChapterLoader.GetFilePath());
+                Assert.Equal("scenes_hall", chapter.DefaultGameState.GetCurrentSceneId());
+                Assert.Equal("notebook", chapter.DefaultQuestState.DocumentElement.Name);
+
+                ActionSequence seq = chapter.Pools.GetPool<ActionSequencePool>().GetTypedAssetById("sequences_freeze");
+                Assert.IsType<UnityFreezeAction>(Assert.Single(seq.GetActions()));
+            }
+            finally
+            {
+                app.ChapterLoader.UnloadChapter();
+            }
         }
 
         [Fact]
