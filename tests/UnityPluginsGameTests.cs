@@ -189,6 +189,8 @@ namespace GalsaNia.Tests
                 "<asset id='sequences_freeze' name='Freeze' status='Unedited'><kapestructure><action id='0'/></kapestructure>" +
                 "<action type='FreezeAction' id='0' characterref='characters_anna' freeze='true'/></asset>");
 
+            // The pools are one for the whole program; other tests may have left theirs.
+            PoolManager.Instance.Unload();
             SteamGameApplication app = new SteamGameApplication();
             app.RunAsync(app.ChapterLoader.LoadChapterAsync("episode_1", "gc_demo"));
             for (int frame = 0; frame < 200 && (app.ChapterLoader.LoadedChapter == null || app.ChapterLoader.LoadedChapter.PreloadAnimations == null); frame++)
