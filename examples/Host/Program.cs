@@ -1,0 +1,94 @@
+// The engine's part for the game, and no more: names the data folder, says that level "start" holds
+// the start class, runs the player loop frame by frame and turns lines typed on standard input into
+// engine input. The engine's log (Debug.Log) goes to the console.
+//   <n>           run n frames (an empty line runs one)
+//   key <KeyCode> press and release a key, e.g. "key Escape"
+//   click <x> <y> press and release the left mouse button at x y (pixels, origin bottom left)
+//   quit          quit the application
+using System;
+using System.IO;
+using GalsaNia.Game.Core.Assets;
+using GalsaNia.Game.Core.Assets.Pools;
+using GalsaNia.StateChart.Engine;
+using GalsaNia.UnityPlugins.Game;
+using UnityEngine;
+
+namespace GalsaNia.Host
+{
+    public static class Program
+    {
+        private const float FrameTime = 1f / 30f;
+
+        public static int Main(string[] args)
+        {
+            string data = Path.GetFullPath(args.Length > 0 ? args[0] : FindData());
+            // The chapters' logic assemblies lie beside the program and load from the current folder.
+            Directory.SetCurrentDirectory(AppContext.BaseDirectory);
+
+            EngineHost.SetDataPath(data, Path.Combine(Path.GetTempPath(), "galsania-host"));
+            EngineHost.SetScreen(1280, 720, new Resolution { width = 1280, height = 720, refreshRate = 60 });
+            EngineHost.AddLevel("start", () => new GameObject("start").AddComponent<StartScript>());
+            // The log also tells which state each asset's logic enters.
+            PoolManager.Instance.AssetAdded += (sender, e) =>
+            {
+                AssetLogic logic = e.Asset.GetLogic();
+                if (logic == null || logic.StateChart == null) return;
+                StateChartPool.GetInterpreterByStateChartTemplate(logic.StateChart).GetMessenger().StateActivated +=
+                    (s, state) => Debug.Log("[LOGIC] " + state.Instance + " enters '" + state.State.Id + "'");
+            };
+            Application.LoadLevel("start");
+            Run(60);
+
+            string line;
+            while (!EngineHost.HasQuit && (line = Console.ReadLine()) != null)
+            {
+                string[] words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                int frames;
+                if (words.Length == 0) Run(1);
+                else if (int.TryParse(words[0], out frames)) Run(frames);
+                else if (words[0] == "key" && words.Length == 2)
+                {
+                    KeyCode key;
+                    if (!Enum.TryParse(words[1], true, out key)) Console.WriteLine("unknown key " + words[1]);
+                    else Press(key);
+                }
+                else if (words[0] == "click" && words.Length == 3)
+                {
+                    // The cursor moves there one frame ahead, so the game sees what lies under it.
+                    EngineHost.SetMousePosition(new Vector3(float.Parse(words[1]), float.Parse(words[2]), 0f));
+                    Run(1);
+                    Press(KeyCode.Mouse0);
+                }
+                else if (words[0] == "quit")
+                {
+                    Application.Quit();
+                    Run(1);
+                }
+                else Console.WriteLine("<n> | key <KeyCode> | click <x> <y> | quit");
+            }
+            return 0;
+        }
+
+        private static void Press(KeyCode key)
+        {
+            EngineHost.SetKey(key, true);
+            Run(1);
+            EngineHost.SetKey(key, false);
+            Run(1);
+        }
+
+        private static void Run(int frames)
+        {
+            for (int i = 0; i < frames && EngineHost.RunFrame(FrameTime); i++) { }
+        }
+
+        /// <summary>The repo's data folder: the nearest "data" above the current folder or the program.</summary>
+        private static string FindData()
+        {
+            foreach (string start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
+                for (DirectoryInfo d = new DirectoryInfo(start); d != null; d = d.Parent)
+                    if (Directory.Exists(Path.Combine(d.FullName, "data", "Resources"))) return Path.Combine(d.FullName, "data");
+            return "data";
+        }
+    }
+}
