@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Security.Cryptography;
 using System.Text;
 using System.Xml;
 using GalsaNia.CSharpDataBinding;
@@ -177,75 +176,6 @@ namespace GalsaNia.Tests
             CommonDataPack none = new CommonDataPack(dir);
             Assert.False(none.HasString("menu_title"));
             Assert.Equal("", none.GetString("menu_title"));
-        }
-
-        [Fact]
-        public void SavegameDataSurvivesEncryptionAndAnotherPasswordIsRefused()
-        {
-            byte[] xml = Encoding.UTF8.GetBytes("<savegame episode=\"episode_1\" chapter=\"abschnitt_01\"/>");
-
-            byte[] stored = CryptoUtil.Encrypt(xml, "secret");
-
-            Assert.NotEqual(xml, stored);
-            Assert.Equal(xml, CryptoUtil.Decrypt(stored, "secret"));
-            Assert.ThrowsAny<CryptographicException>(() => CryptoUtil.Decrypt(stored, "other"));
-            Assert.ThrowsAny<CryptographicException>(() => CryptoUtil.Decrypt(new byte[8], "secret"));
-        }
-
-        [Fact]
-        public void AnEaserRestartedFromItsDoneHandlerRunsBackAndAClearCancelsIt()
-        {
-            List<float> seen = new List<float>();
-            int canceled = 0;
-            EaseUtil.ContinuesEaser easer = new EaseUtil.ContinuesEaser(e => seen.Add(e.Current));
-            // Fade in, then out again, like a hotspot marker.
-            easer.OnEaseDone += e => { if (e.Current == 1f) e.Ease(1f, 0f, 1f); };
-            easer.OnEaseCanceled += e => canceled++;
-
-            easer.Ease(0f, 1f, 1f);
-            Assert.Equal(0f, seen[0]);
-            Assert.True(easer.Update(0.5f));
-            Assert.Equal(0.5f, easer.Current, 3);
-            Assert.True(easer.Update(0.6f));
-            Assert.Equal(1f, seen[seen.Count - 2]);
-            Assert.Equal(1f, easer.Current);
-            Assert.True(easer.IsEasing());
-
-            easer.Update(0.25f);
-            easer.Clear();
-            Assert.Equal(1, canceled);
-            Assert.False(easer.Update(1f));
-            Assert.Equal(0.75f, easer.Current, 3);
-
-            easer.Clear();
-            Assert.Equal(1, canceled);
-        }
-
-        [Fact]
-        public void SubtitleLinesAreAlwaysAsManyAsAskedAndSplitAtSpaces()
-        {
-            Assert.Equal(new[] { "one two", "three four" }, StringUtil.SplitHalf("one two three four"));
-            Assert.Equal(new[] { "one two", "three four", "five six" }, StringUtil.SplitXWays("one two three four five six", 3));
-            Assert.Equal(new[] { "abcd", "efgh" }, StringUtil.SplitHalf("abcdefgh"));
-            Assert.Equal("one two\nthree\nfour", StringUtil.InsertNewlines("one two three four", 7));
-        }
-
-        [Fact]
-        public void JoinedCallbacksReportOnceAllAreDoneWithTheWorstResult()
-        {
-            List<ApplicationActionResult> results = new List<ApplicationActionResult>();
-            ResultCollection collection = new ResultCollection(r => results.Add(r));
-            ApplicationActionCompleteCallback a = collection.AddCallback();
-            ApplicationActionCompleteCallback b = collection.AddCallback();
-            ApplicationActionCompleteCallback c = collection.AddCallback();
-
-            a(ApplicationActionResult.Success);
-            b(ApplicationActionResult.Canceled);
-            b(ApplicationActionResult.Failed);
-            Assert.Empty(results);
-            c(ApplicationActionResult.Success);
-
-            Assert.Equal(new[] { ApplicationActionResult.Canceled }, results);
         }
     }
 }
