@@ -1,0 +1,133 @@
+using System;
+using System.IO;
+using GalsaNia.Game.Core.Assets;
+using GalsaNia.Game.Core.Assets.Pools;
+using GalsaNia.StateChart.Engine;
+using GalsaNia.UnityPlugins.Game;
+using UnityEngine;
+using Xunit;
+
+namespace GalsaNia.Tests
+{
+    /// <summary>
+    /// The program's start as the host runs it: level "start" with the start class, the shipped data
+    /// folder (copied, as the game writes savegames into it) and the stand-in's player loop driven
+    /// frame by frame with key and mouse input.
+    /// </summary>
+    public class StartTests : IDisposable
+    {
+        readonly string dataFolder;
+        readonly string currentFolder;
+        readonly TextWriter consoleOut;
+        readonly StringWriter log = new StringWriter();
+
+        public StartTests()
+        {
+            string shipped = AppContext.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(shipped, "data", "Resources")))
+                shipped = Path.GetDirectoryName(shipped.TrimEnd(Path.DirectorySeparatorChar));
+            dataFolder = Path.Combine(Path.GetTempPath(), "galsania-start-" + Guid.NewGuid().ToString("N"));
+            Copy(Path.Combine(shipped, "data"), dataFolder);
+
+            EngineHost.Reset();
+            Resources.UnloadUnusedAssets();
+            EngineHost.SetDataPath(dataFolder);
+            EngineHost.SetScreen(1280, 720, new Resolution { width = 1280, height = 720, refreshRate = 60 });
+            // The chapters' logic assemblies load from the current folder.
+            currentFolder = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(AppContext.BaseDirectory);
+            consoleOut = Console.Out;
+            Console.SetOut(log);
+        }
+
+        public void Dispose()
+        {
+            Console.SetOut(consoleOut);
+            PoolManager.Instance.AssetAdded -= LogStates;
+            EngineHost.Reset();
+            Resources.UnloadUnusedAssets();
+            PoolManager.Instance.Unload();
+            Directory.SetCurrentDirectory(currentFolder);
+            Directory.Delete(dataFolder, true);
+        }
+
+        static void Copy(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (string file in Directory.GetFiles(from))
+                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+            foreach (string dir in Directory.GetDirectories(from))
+                Copy(dir, Path.Combine(to, Path.GetFileName(dir)));
+        }
+
+        /// <summary>
+        /// Logs each state an asset's logic enters, as the host does.
+        /// </summary>
+        static void LogStates(object sender, AssetEventArgs e)
+        {
+            AssetLogic logic = e.Asset.GetLogic();
+            if (logic != null && logic.StateChart != null)
+                StateChartPool.GetInterpreterByStateChartTemplate(logic.StateChart).GetMessenger().StateActivated +=
+                    (s, state) => Debug.Log("[LOGIC] " + state.Instance + " enters '" + state.State.Id + "'");
+        }
+
+        static void Run(int frames)
+        {
+            for (int i = 0; i < frames; i++)
+                EngineHost.RunFrame(1f / 30f);
+        }
+
+        static void Press(KeyCode key)
+        {
+            EngineHost.SetKey(key, true);
+            Run(1);
+            EngineHost.SetKey(key, false);
+            Run(1);
+        }
+
+        [Fact]
+        public void StartLevelLeadsThroughSplashAndStartScreenToTheMenuWhoseNewPlaysTheFirstChapter()
+        {
+            PoolManager.Instance.AssetAdded += LogStates;
+            EngineHost.AddLevel("start", () => new GameObject("start").AddComponent<StartScript>());
+            Application.LoadLevel("start");
+            Run(10);
+
+            AbstractGameApplication app = AbstractGameApplication.Instance;
+            Assert.NotNull(app);
+            Assert.True(app.Initialized);
+            Assert.Equal(app.Components.Count, app.InitializedComponents.Count);
+            // The splash video ends at once, the start screen waits for escape.
+            Assert.Equal(ApplicationState.Start, app.ApplicationState);
+            Assert.Contains("Set ApplicationState: Splash", log.ToString());
+
+            Press(KeyCode.Escape);
+            Run(30);
+            Assert.Equal(ApplicationState.MainMenu, app.ApplicationState);
+
+            // "New game" of the main menu, as data/Resources/GUI/Menu/Background.asset places it
+            // (screen pixels, origin bottom left).
+            EngineHost.SetMousePosition(new Vector3(50, 415, 0));
+            Run(1);
+            Press(KeyCode.Mouse0);
+            // Loading, the scene change and its fades take a few seconds of game time.
+            Run(150);
+
+            Assert.Equal(ApplicationState.Ingame, app.ApplicationState);
+            Assert.Equal("abschnitt_00", app.GetCurrentChapterName());
+            Assert.Equal("scenes_a00_grossraumwagon", app.GameContext.CurrentScene.Id);
+            Assert.Equal("characters_oehi", app.GameContext.CurrentCharacter.Id);
+            Assert.NotNull(app.ChapterLoader.LoadedChapter.DataBinding);
+            Assert.Equal(2, PoolManager.Instance.GetPool<ItemPool>().GetAssets().Length);
+            Assert.Equal(2, PoolManager.Instance.GetPool<TopicPool>().GetAssets().Length);
+
+            // Entering the scene activates the tutorial, whose first step readies the paper.
+            string text = log.ToString();
+            Assert.Contains("[LOGIC] scenes_a00_grossraumwagon enters 'tutorial'", text);
+            Assert.Contains("[LOGIC] tasks_tutorial enters 'step01'", text);
+            Assert.Contains("[LOGIC] items_tutorial_butterbrotpapier enters 'step01'", text);
+            Assert.Contains("[LOGIC] characters_junge enters 'State1'", text);
+            Assert.Equal("examine", PoolManager.Instance.GetPool<ItemPool>().GetTypedAssetById("items_tutorial_butterbrotpapier").CurrentState.InteractionMode);
+        }
+    }
+}
