@@ -35,6 +35,12 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
 		
 		#region Methods
 
+		public override void Init()
+		{
+			SetNetworkSource( Application.GeneratedGameObject.AddComponent<MessageQueueNetworkProvider>() );
+			base.Init();
+		}
+
 		public void SetNetworkSource( INetworkProvider networkProvider )
 		{
 			_networkProvider = networkProvider;		
