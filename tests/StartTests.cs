@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
+using GalsaNia.Game.Core.Game;
 using GalsaNia.StateChart.Engine;
 using GalsaNia.UnityPlugins.Game;
 using UnityEngine;
@@ -127,7 +128,46 @@ namespace GalsaNia.Tests
             Assert.Contains("[LOGIC] tasks_tutorial enters 'step01'", text);
             Assert.Contains("[LOGIC] items_tutorial_butterbrotpapier enters 'step01'", text);
             Assert.Contains("[LOGIC] characters_junge enters 'State1'", text);
-            Assert.Equal("examine", PoolManager.Instance.GetPool<ItemPool>().GetTypedAssetById("items_tutorial_butterbrotpapier").CurrentState.InteractionMode);
+            ItemAsset paper = PoolManager.Instance.GetPool<ItemPool>().GetTypedAssetById("items_tutorial_butterbrotpapier");
+            ItemAsset apple = PoolManager.Instance.GetPool<ItemPool>().GetTypedAssetById("items_tutorial_apfelreste");
+            Assert.Equal("examine", paper.CurrentState.InteractionMode);
+
+            // Played through the game control, as the click handlers call it: the stand-in's
+            // raycasts hit nothing, so no scene item ever lies under the mouse.
+            GameContext context = app.GameContext;
+            UnityGameControl control = app.InventoryView.Control;
+            control.ExamineItem(paper);
+            Run(30);
+            Assert.True(paper.Logic.InState("step02"));
+            Assert.Equal("take", paper.CurrentState.InteractionMode);
+
+            control.UseItem(paper);
+            Run(30);
+            Assert.True(context.Inventory.Contains(paper, "characters_oehi"));
+            Assert.True(paper.Logic.InState("step03"));
+            Assert.Equal("use", paper.CurrentState.InteractionMode);
+
+            // Using it brings in the apple remains; the paper, taken into the hand, is used on them.
+            context.SequencePlayer.VisualizeInteraction(paper, null);
+            Run(30);
+            Assert.True(apple.Logic.InState("step04"));
+            control.UseItem(paper);
+            Assert.Same(paper, context.HandItem);
+            control.UseItem(apple);
+            Run(30);
+            Assert.True(PoolManager.Instance.GetPool<GalsaNia.Game.Core.Assets.Pools.TaskPool>().GetAssets()[0].GetLogic().InState("step05"));
+            Assert.True(paper.Logic.InState("step05"));
+            Assert.True(apple.Logic.InState("gone"));
+
+            // The boy offers his two topics; the one chosen is spoken.
+            Character boy = PoolManager.Instance.GetPool<CharacterPool>().GetTypedAssetById("characters_junge");
+            control.UseItem(boy);
+            Run(30);
+            Assert.True(context.DialogSystem.IsActive);
+            Assert.Equal(2, context.DialogSystem.OptionsCount);
+            context.DialogSystem.SelectOption(0);
+            Run(30);
+            Assert.True(PoolManager.Instance.GetPool<TopicPool>().GetTypedAssetById("topics_junge_top_a00_junge_wer_bist_du").Logic.InState("spoken"));
         }
     }
 }

@@ -216,6 +216,9 @@ namespace GalsaNia.Game.Core.Assets
             playerChar = new AssetRef(PoolManager.Instance.GetPool<CharacterPool>());
 
             assetLogic = new AssetLogic();
+            // Every topic's logic holds the flags the Active setter and the dialog system write.
+            assetLogic.Properties.AddSystemProperty(AssetPropertyDatatype.Boolean, "Active", false);
+            assetLogic.Properties.AddSystemProperty(AssetPropertyDatatype.Number, "SpokenCount", 0f);
             assetLogic.ScriptChanged += new EventHandler(assetLogic_ScriptChanged);
         }
 
