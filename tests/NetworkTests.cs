@@ -64,6 +64,13 @@ namespace GalsaNia.Tests
                 Assert.Equal("open", animation.AnimationInfo.Name);
                 Assert.Equal("creak", animation.AnimationInfo.Events[0].Event);
                 Assert.True(server.IsServer && client.IsClient);
+
+                // The peer leaving ends the server's read and resets it, with nothing queued.
+                client.Kill();
+                for (int i = 0; i < 500 && server.IsConnected; i++)
+                    Thread.Sleep(10);
+                Assert.False(server.IsConnected);
+                Assert.False(server.HasNewMessages());
             }
             finally
             {
