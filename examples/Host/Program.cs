@@ -1,11 +1,13 @@
 // The engine's part for the game, and no more: names the data folder, says that level "start" holds
 // the start class, runs the player loop frame by frame and turns lines typed on standard input into
-// engine input. The engine's log (Debug.Log) goes to the console.
+// engine input. The engine's log (Debug.Log) goes to the console, with a line for each state the logic
+// of an asset enters.
 //   <n>           run n frames (an empty line runs one)
 //   key <KeyCode> press and release a key, e.g. "key Escape"
 //   click <x> <y> press and release the left mouse button at x y (pixels, origin bottom left)
 //   quit          quit the application
 using System;
+using System.Globalization;
 using System.IO;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
@@ -55,7 +57,7 @@ namespace GalsaNia.Host
                 else if (words[0] == "click" && words.Length == 3)
                 {
                     // The cursor moves there one frame ahead, so the game sees what lies under it.
-                    EngineHost.SetMousePosition(new Vector3(float.Parse(words[1]), float.Parse(words[2]), 0f));
+                    EngineHost.SetMousePosition(new Vector3(float.Parse(words[1], CultureInfo.InvariantCulture), float.Parse(words[2], CultureInfo.InvariantCulture), 0f));
                     Run(1);
                     Press(KeyCode.Mouse0);
                 }
