@@ -155,7 +155,7 @@ namespace GalsaNia.Tests
             Assert.Same(paper, context.HandItem);
             control.UseItem(apple);
             Run(30);
-            Assert.True(PoolManager.Instance.GetPool<GalsaNia.Game.Core.Assets.Pools.TaskPool>().GetAssets()[0].GetLogic().InState("step05"));
+            Assert.True(PoolManager.Instance.GetPool<TaskPool>().GetAssets()[0].GetLogic().InState("step05"));
             Assert.True(paper.Logic.InState("step05"));
             Assert.True(apple.Logic.InState("gone"));
 
