@@ -341,7 +341,7 @@ namespace GalsaNia.Tests
             Assert.False(context.SequencePlayer.IsActive);
             Assert.True(intro.Done);
             Assert.True(context.QuestSystem.HasPage(QuestlogState.State.Notes, 0));
-            Assert.Equal("broken", context.GameState.GetPersistenceState("items_hammer").GetData("visualState", "value", null));
+            Assert.Equal("broken", context.GameState.GetItemState("items_hammer").VisualisationId);
             Assert.True(context.GameState.GetAchievementState("first_steps").Granted);
         }
 

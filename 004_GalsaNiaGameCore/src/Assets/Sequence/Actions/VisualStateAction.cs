@@ -1,11 +1,13 @@
 using System;
 using System.Xml;
 
+using GalsaNia.Game.Core.Assets.Pools;
+
 namespace GalsaNia.Game.Core.Assets.Sequence.Actions
 {
     /// <summary>
-    /// Sets the visual state of a scene object. The state is written to the object's
-    /// persistence data in the game state, where the scene object reads it ("visualState").
+    /// Sets the visual state of a scene object: an item's or character's current state takes it;
+    /// other objects (atmo objects) read it from their persistence data ("visualState").
     /// A forced change is applied without transition.
     /// </summary>
     [ActionType("VisualStateAction")]
@@ -39,7 +41,11 @@ namespace GalsaNia.Game.Core.Assets.Sequence.Actions
 
         protected override void Start()
         {
-            context.GameState.GetPersistenceState(SceneObjectId).SetData("visualState", "value", VisualState);
+            ItemAsset item = PoolManager.Instance.GetAssetById(SceneObjectId) as ItemAsset;
+            if (item != null)
+                item.CurrentState.VisualisationId = VisualState;
+            else
+                context.GameState.GetPersistenceState(SceneObjectId).SetData("visualState", "value", VisualState);
         }
 
         public override void FromXml(XmlNode node)
