@@ -326,6 +326,15 @@ namespace GalsaNia.UnityPlugins.Game.View
 			label.Parent = _controlInfoPage;
 		}
 
+		public override void OnGameContextChanged(GameContext oldContext, GameContext newContext, UnityGameControl oldControl, UnityGameControl newControl)
+		{
+			base.OnGameContextChanged(oldContext, newContext, oldControl, newControl);
+			if (oldContext != null)
+				oldContext.QuestSystem.ContentChanged -= QuestSystemOnContentChanged;
+			if (newContext != null)
+				newContext.QuestSystem.ContentChanged += QuestSystemOnContentChanged;
+		}
+
         private void QuestSystemOnContentChanged(object sender, QuestSystemContentChangedEventArgs questSystemContentChangedEventArgs)
         {
             Debug.Log(string.Format("{0} send changed content: {1}", sender, questSystemContentChangedEventArgs.ChangedContent));
