@@ -839,7 +839,7 @@ namespace GalsaNia.CSharpDataBinding
 					context.QuestSystem.ShowQuestSlot (questId, slotId);
 					break;
 				case "hidden":
-					QuestlogState.SetFlag (Questlog.GetSlot (questId, slotId, true), "visible", false, false);
+					context.QuestSystem.HideQuestSlot (questId, slotId);
 					break;
 				case "enabled":
 					context.QuestSystem.EnableQuestSlot (questId, slotId);
@@ -855,9 +855,7 @@ namespace GalsaNia.CSharpDataBinding
 
 		public virtual void RemoveQuestSlot (string assetId, int page, int slot)
 		{
-			XmlElement element = Questlog.GetSlot (assetId, slot.ToString (CultureInfo.InvariantCulture), false);
-			if (element != null)
-				element.ParentNode.RemoveChild (element);
+			context.QuestSystem.RemoveEntry (Questlog.GetSlot (assetId, slot.ToString (CultureInfo.InvariantCulture), false), "slots");
 		}
 
 		/// <summary>
@@ -894,16 +892,11 @@ namespace GalsaNia.CSharpDataBinding
 		}
 
 		/// <summary>
-		/// Removes a hint of a slot of the quest on page questtId.
+		/// Removes a hint of a slot of the quest assetId.
 		/// </summary>
 		public virtual void RemoveQuestSlotHint (string assetId, int questtId, int slot, int hint)
 		{
-			string questId = QuestIdOfPage (questtId);
-			if (questId == null)
-				return;
-			XmlElement element = Questlog.GetHint (questId, slot.ToString (CultureInfo.InvariantCulture), hint.ToString (CultureInfo.InvariantCulture), false);
-			if (element != null)
-				element.ParentNode.RemoveChild (element);
+			context.QuestSystem.RemoveEntry (Questlog.GetHint (assetId, slot.ToString (CultureInfo.InvariantCulture), hint.ToString (CultureInfo.InvariantCulture), false), "hints");
 		}
 
 		public virtual void SetQuestSlotHintsActive (string assetId, int slot, bool active)
@@ -948,9 +941,7 @@ namespace GalsaNia.CSharpDataBinding
 
 		public virtual void RemoveNote (int page, int note)
 		{
-			XmlElement element = Questlog.GetNote (NoteId (page, note), false);
-			if (element != null)
-				element.ParentNode.RemoveChild (element);
+			context.QuestSystem.RemoveEntry (Questlog.GetNote (NoteId (page, note), false), "notes");
 		}
 
 		#endregion

@@ -73,6 +73,12 @@ namespace GalsaNia.Game.Core.Game
             return changed;
         }
 
+        public void HideQuestSlot(string questId, string slotId)
+        {
+            if (QuestlogState.SetFlag(state.GetSlot(questId, slotId, true), "visible", false, false))
+                RaiseContentChanged("slots");
+        }
+
         public void EnableQuestSlot(string questId, string slotId)
         {
             if (QuestlogState.SetFlag(state.GetSlot(questId, slotId, true), "enabled", true, true))
@@ -154,6 +160,17 @@ namespace GalsaNia.Game.Core.Game
             return changed;
         }
         #endregion
+
+        /// <summary>
+        /// Removes a slot, hint or note element of the questlog; content names what changed
+        /// </summary>
+        public void RemoveEntry(XmlElement element, string content)
+        {
+            if (element == null)
+                return;
+            element.ParentNode.RemoveChild(element);
+            RaiseContentChanged(content);
+        }
 
         #region notebook pages
         /// <summary>
