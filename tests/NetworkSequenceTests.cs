@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Xml;
 using GalsaNia.CSharpDataBinding;
@@ -43,15 +42,6 @@ namespace GalsaNia.Tests
             Directory.Delete(dataFolder, true);
         }
 
-        static int FreePort()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
-        }
-
         [Fact]
         public void ThePlayCommandOfTheRemoteToolPlaysThePooledSequenceAndReportsItsProgress()
         {
@@ -70,12 +60,14 @@ namespace GalsaNia.Tests
             // The network manager needs no other component, so it is initialized on its own.
             app.Network.Init();
             MessageQueueNetworkProvider provider = app.GeneratedGameObject.GetComponent<MessageQueueNetworkProvider>();
-            provider.Queue.Port = FreePort();
+            // The provider listens on the queue's own port; an address of its own keeps it apart
+            // from a game running on this machine.
+            provider.Address = "127.0.0.2";
             UnityGameContext context = new UnityGameContext(app);
             app.Network.OnGameContextChanged(null, context, null, null);
             EngineHost.RunFrame(0.02f);
 
-            MessageQueue tool = new MessageQueue { IP = IPAddress.Loopback, Port = provider.Queue.Port };
+            MessageQueue tool = new MessageQueue { IP = IPAddress.Parse(provider.Address) };
             try
             {
                 tool.Connect();

@@ -131,28 +131,41 @@ namespace GalsaNia.Tests
 
             context.AchievementSystem.AddAchievementFlag("detective", "pistole_gesehen");
             context.AchievementSystem.IncrementAcievement("collector");
-            Assert.False(app.Achievements.IsUnlocked("detective"));
-            Assert.False(app.Achievements.IsUnlocked("collector"));
+            Assert.Empty(UnlockedAchievements());
 
             context.AchievementSystem.AddAchievementFlag("detective", "projektil_untersucht");
             context.AchievementSystem.IncrementAcievement("collector");
             context.AchievementSystem.GrantAchievement("first_steps");
-            Assert.True(app.Achievements.IsUnlocked("detective"));
-            Assert.True(app.Achievements.IsUnlocked("collector"));
-            Assert.True(app.Achievements.IsUnlocked("first_steps"));
+            Assert.Equal(new[] { "detective", "collector", "first_steps" }, UnlockedAchievements());
 
             XmlDocument episodes = new XmlDocument();
             episodes.LoadXml("<episode name='episode_1' maxscore='1000' maxhints='3'><chapter name='abschnitt_00' startscene='s'/></episode>");
             EpisodeInfo episode = new EpisodeInfo();
             episode.FromXml(episodes.DocumentElement);
             app.Achievements.ChapterComplete(850, episode);
-            Assert.False(app.Achievements.IsUnlocked("master"));
+            Assert.DoesNotContain("master", UnlockedAchievements());
             app.Achievements.ChapterComplete(950, episode);
-            Assert.True(app.Achievements.IsUnlocked("master"));
+            Assert.Contains("master", UnlockedAchievements());
 
-            AchievementManager restarted = new SteamGameApplication().Achievements;
-            Assert.True(restarted.IsUnlocked("detective"));
-            Assert.True(restarted.IsUnlocked("master"));
+            // A later start of the program keeps them: its next unlock writes them back with it.
+            StartContext(new SteamGameApplication()).AchievementSystem.GrantAchievement("late");
+            Assert.Equal(new[] { "detective", "collector", "first_steps", "master", "late" }, UnlockedAchievements());
+        }
+
+        /// <summary>
+        /// The ids of the unlocked achievements as the manager keeps them in the data folder.
+        /// </summary>
+        string[] UnlockedAchievements()
+        {
+            string path = Path.Combine(dataFolder, AchievementManager.ACHIEVEMENT_FILE);
+            if (!File.Exists(path))
+                return new string[0];
+            XmlDocument doc = new XmlDocument();
+            doc.Load(path);
+            List<string> ids = new List<string>();
+            foreach (XmlElement node in doc.SelectNodes("achievements/unlocked"))
+                ids.Add(node.GetAttribute("id"));
+            return ids.ToArray();
         }
 
         [Fact]

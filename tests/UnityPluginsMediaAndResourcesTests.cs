@@ -101,7 +101,6 @@ namespace GalsaNia.Tests
             Character anna = new Character { Id = "characters_anna" };
             anna.CurrentState = context.GameState.GetCharacterState(anna.Id);
             context.Avatar.Character = anna;
-            Assert.Same(anna, app.AvatarView.Character);
 
             List<MovementResult> results = new List<MovementResult>();
             app.AvatarView.MovementComplete += r => results.Add(r);

@@ -1,7 +1,7 @@
 // Replacement for LumenWorks.Framework.IO.Csv.CsvReader, written for this project: reads delimited
 // records from a TextReader. Fields may be quoted with '"' (a doubled quote inside is one quote, and
 // a quoted field may hold the delimiter and line breaks); empty lines are skipped; with hasHeaders the
-// first record is the header and is not enumerated.
+// first record is the header and is skipped.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,14 +10,13 @@ using System.Text;
 
 namespace LumenWorks.Framework.IO.Csv
 {
-    public class CsvReader : IEnumerable<string[]>, IDisposable
+    public class CsvReader : IEnumerable<string[]>
     {
         private const char Quote = '"';
 
         private readonly TextReader _reader;
         private readonly bool _hasHeaders;
         private readonly char _delimiter;
-        private string[] _headers;
         private bool _started;
 
         public CsvReader(TextReader reader, bool hasHeaders, char delimiter)
@@ -26,15 +25,6 @@ namespace LumenWorks.Framework.IO.Csv
             _reader = reader;
             _hasHeaders = hasHeaders;
             _delimiter = delimiter;
-        }
-
-        public CsvReader(TextReader reader, bool hasHeaders) : this(reader, hasHeaders, ',') { }
-
-        /// <summary>The header fields (empty without headers).</summary>
-        public string[] GetFieldHeaders()
-        {
-            Start();
-            return _headers ?? new string[0];
         }
 
         /// <summary>The records left in the reader; the reader is read only once.</summary>
@@ -47,13 +37,11 @@ namespace LumenWorks.Framework.IO.Csv
 
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 
-        public void Dispose() { _reader.Dispose(); }
-
         private void Start()
         {
             if (_started) return;
             _started = true;
-            if (_hasHeaders) _headers = ReadRecord();
+            if (_hasHeaders) ReadRecord();
         }
 
         /// <summary>The next non-empty record, or null at the end.</summary>

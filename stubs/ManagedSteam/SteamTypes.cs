@@ -6,14 +6,7 @@ namespace ManagedSteam.SteamTypes
 {
     public enum Result
     {
-        OK = 1,
-        Fail = 2,
-        NoConnection = 3,
-        InvalidParam = 8,
-        Busy = 10,
-        AccessDenied = 15,
-        Timeout = 16,
-        NotLoggedOn = 21
+        OK = 1
     }
 }
 
@@ -21,13 +14,11 @@ namespace ManagedSteam.CallbackStructures
 {
     public struct UserStatsReceived
     {
-        public ulong GameID { get; internal set; }
         public Result Result { get; internal set; }
     }
 
     public struct UserStatsStored
     {
-        public ulong GameID { get; internal set; }
         public Result Result { get; internal set; }
     }
 }

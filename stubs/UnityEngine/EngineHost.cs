@@ -33,12 +33,6 @@ namespace UnityEngine
             Application.persistentDataPath = persistentDataPath == null ? null : Path.GetFullPath(persistentDataPath);
         }
 
-        public static void SetPlatform(RuntimePlatform platform, bool isEditor)
-        {
-            Application.platform = platform;
-            Application.isEditor = isEditor;
-        }
-
         public static void SetScreen(int width, int height, params Resolution[] resolutions)
         {
             Screen.width = width;
@@ -53,9 +47,7 @@ namespace UnityEngine
         }
 
         public static void SetKey(KeyCode key, bool down) { Input.SetKey(key, down); }
-        public static void SetMouseButton(int button, bool down) { Input.SetKey(KeyCode.Mouse0 + button, down); }
         public static void SetMousePosition(Vector3 position) { Input.mousePositionValue = position; }
-        public static void SetAxis(string axisName, float value) { Input.axes[axisName] = value; }
 
         /// <summary>Runs one frame of deltaTime seconds (real time; game time is scaled by Time.timeScale).
         /// Returns false once the application has quit.</summary>

@@ -63,17 +63,6 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
             LoadUnlocked();
         }
 
-        public AchievementData[] GetAchievements()
-        {
-            return _achievements.Values.ToArray();
-        }
-
-        public bool IsUnlocked(string id)
-        {
-            AchievementData achievement;
-            return _achievements.TryGetValue(id, out achievement) && achievement.IsUnlocked;
-        }
-
         public override void OnGameContextChanged(GameContext oldContext, GameContext newContext, UnityGameControl oldControl, UnityGameControl newControl)
         {
             base.OnGameContextChanged(oldContext, newContext, oldControl, newControl);

@@ -50,7 +50,7 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
             return true;
         }
 
-        public string GetBugReportFolder()
+        private string GetBugReportFolder()
         {
             return Path.Combine(Application.Config.DataFolder, BUGREPORT_FOLDER);
         }
@@ -58,7 +58,7 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
         /// <summary>
         /// Writes the report and returns its file name; reports never overwrite each other.
         /// </summary>
-        public string WriteReport()
+        private string WriteReport()
         {
             XmlDocument doc = new XmlDocument();
             XmlElement root = doc.CreateElement("bugreport");

@@ -13,13 +13,6 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours
         public float min;
         public float max;
 
-        public MinMaxEnabled(bool enabled, float min, float max)
-        {
-            this.enabeld = enabled;
-            this.min = min;
-            this.max = max;
-        }
-
         /// <summary>
         /// Uniform random value between min and max (both inclusive); swapped bounds are allowed.
         /// </summary>

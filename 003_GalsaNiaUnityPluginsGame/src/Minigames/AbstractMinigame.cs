@@ -17,11 +17,6 @@ namespace GalsaNia.UnityPlugins.Game.Minigames
             _manager = manager;
         }
 
-        public MinigameManager Manager
-        {
-            get { return _manager; }
-        }
-
         public AbstractGameApplication Application
         {
             get { return _manager.Application; }

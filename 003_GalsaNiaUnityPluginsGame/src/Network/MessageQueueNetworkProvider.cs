@@ -25,14 +25,6 @@ namespace GalsaNia.UnityPlugins.Game.Network
 
         private List<IMessageDispatcher> _dispatchers = new List<IMessageDispatcher>();
 
-        /// <summary>
-        /// Listens on the queue's port, by default the queue's own, once Start runs.
-        /// </summary>
-        public MessageQueue Queue
-        {
-            get { return _queue; }
-        }
-
         public bool IsConnected
         {
             get { return _queue.IsConnected; }

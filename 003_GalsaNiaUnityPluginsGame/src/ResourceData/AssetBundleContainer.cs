@@ -12,11 +12,6 @@ namespace GalsaNia.UnityPlugins.Game.ResourceData
     {
         private List<AssetBundle> _bundles = new List<AssetBundle>();
 
-        public int Count
-        {
-            get { return _bundles.Count; }
-        }
-
         public void AddBundle(AssetBundle bundle)
         {
             if (bundle != null && !_bundles.Contains(bundle))

@@ -25,11 +25,6 @@ namespace GalsaNia.UnityPlugins.Game.ResourceData
             Load(reader);
         }
 
-        public int Count
-        {
-            get { return _strings.Count; }
-        }
-
         public bool HasString(string key)
         {
             return key != null && _strings.ContainsKey(key);

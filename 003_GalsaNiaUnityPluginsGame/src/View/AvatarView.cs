@@ -44,16 +44,6 @@ namespace GalsaNia.UnityPlugins.Game.View
         {
         }
 
-        public Character Character
-        {
-            get { return _character; }
-        }
-
-        public bool IsMoving
-        {
-            get { return _moving; }
-        }
-
         /// <summary>
         /// The scene object of the avatar character in the loaded scene; null while there is none.
         /// </summary>
