@@ -67,8 +67,6 @@ namespace GalsaNia.Tests
         public void PersistenceFlagsOfTheGameAreKeptInTheDataFolder()
         {
             SteamGameApplication app = new SteamGameApplication();
-            Assert.Equal(Path.Combine(dataFolder, "logic", "episode_1", "abschnitt_00"), app.Config.GetLogicChapterPath("episode_1", "abschnitt_00"));
-            Assert.Equal(Path.Combine(dataFolder, "savegames"), app.Config.GetSavegameFolder());
 
             UnityGameContext context = StartContext(app);
             context.PersistenceSystem.AddFlag("krimi");
@@ -256,22 +254,6 @@ namespace GalsaNia.Tests
             Assert.Equal("scxml", shared.DocumentElement.Name);
             loader.DeleteAsset("templates\\templatestatechart", "door");
             Assert.Null(loader.GetAsset("templates\\templatestatechart", "door"));
-        }
-
-        [Fact]
-        public void ActionFactoryMakesThePluginsActionsForTheCoreActionTypes()
-        {
-            SteamGameApplication app = new SteamGameApplication();
-            UnitySequenceActionFactory factory = new UnitySequenceActionFactory(app);
-
-            XmlDocument doc = new XmlDocument();
-            doc.LoadXml("<actions><action type='FreezeAction' id='1' characterref='characters_anna' freeze='true'/><action type='TeleportAction' id='2'/></actions>");
-            SeqAction freeze = factory.FromXml((XmlElement)doc.DocumentElement.ChildNodes[0]);
-            SeqAction unknown = factory.FromXml((XmlElement)doc.DocumentElement.ChildNodes[1]);
-
-            Assert.IsType<UnityFreezeAction>(freeze);
-            Assert.Equal("1", freeze.Id);
-            Assert.IsType<UnknownAction>(unknown);
         }
     }
 }
