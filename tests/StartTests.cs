@@ -32,6 +32,8 @@ namespace GalsaNia.Tests
 
             EngineHost.Reset();
             Resources.UnloadUnusedAssets();
+            // The game starts with no pools, as in a new process or after UnloadChapter; other tests leave theirs.
+            PoolManager.Instance.Unload();
             EngineHost.SetDataPath(dataFolder);
             EngineHost.SetScreen(1280, 720, new Resolution { width = 1280, height = 720, refreshRate = 60 });
             // The chapters' logic assemblies load from the current folder.
