@@ -20,28 +20,8 @@ namespace GalsaNia.Tests
     /// The remote tool as a MessageQueue connected over loopback to the provider the network
     /// manager listens with once it is initialized.
     /// </summary>
-    public class NetworkSequenceTests : IDisposable
+    public class NetworkSequenceTests : EngineTest
     {
-        readonly string dataFolder;
-
-        public NetworkSequenceTests()
-        {
-            dataFolder = Path.Combine(Path.GetTempPath(), "galsania-net-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(dataFolder, "Resources"));
-            EngineHost.Reset();
-            Resources.UnloadUnusedAssets();
-            EngineHost.SetDataPath(dataFolder);
-            EngineHost.SetScreen(1280, 720, new Resolution { width = 1280, height = 720 });
-        }
-
-        public void Dispose()
-        {
-            EngineHost.Reset();
-            Resources.UnloadUnusedAssets();
-            PoolManager.Instance.Unload();
-            Directory.Delete(dataFolder, true);
-        }
-
         [Fact]
         public void ThePlayCommandOfTheRemoteToolPlaysThePooledSequenceAndReportsItsProgress()
         {

@@ -21,28 +21,8 @@ namespace GalsaNia.Tests
     /// settings and persistence flags kept in the folder's config file, achievements, bonus
     /// material, the file asset loader of the chapter logic and the sequence action factory.
     /// </summary>
-    public class UnityPluginsGameTests : IDisposable
+    public class UnityPluginsGameTests : EngineTest
     {
-        readonly string dataFolder;
-
-        public UnityPluginsGameTests()
-        {
-            dataFolder = Path.Combine(Path.GetTempPath(), "galsania-003-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(dataFolder, "Resources"));
-            EngineHost.Reset();
-            Resources.UnloadUnusedAssets();
-            EngineHost.SetDataPath(dataFolder);
-            EngineHost.SetScreen(1280, 720, new Resolution { width = 1280, height = 720 });
-        }
-
-        public void Dispose()
-        {
-            EngineHost.Reset();
-            Resources.UnloadUnusedAssets();
-            if (Directory.Exists(dataFolder))
-                Directory.Delete(dataFolder, true);
-        }
-
         static GameState NewGameState()
         {
             XmlDocument doc = new XmlDocument();

@@ -19,31 +19,11 @@ using Xunit;
 namespace GalsaNia.Tests
 {
     /// <summary>
-    /// Part 003's video player, avatar view, asset identifiers, text packs, savegame encryption,
-    /// easing and text splitting, as the application and its views use them.
+    /// Part 003's video player, avatar view, asset identifiers and text packs, as the application
+    /// and its views use them.
     /// </summary>
-    public class UnityPluginsMediaAndResourcesTests : IDisposable
+    public class UnityPluginsMediaAndResourcesTests : EngineTest
     {
-        readonly string dataFolder;
-
-        public UnityPluginsMediaAndResourcesTests()
-        {
-            dataFolder = Path.Combine(Path.GetTempPath(), "galsania-003-media-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(dataFolder, "Resources"));
-            EngineHost.Reset();
-            Resources.UnloadUnusedAssets();
-            EngineHost.SetDataPath(dataFolder);
-            EngineHost.SetScreen(1280, 720, new Resolution { width = 1280, height = 720 });
-        }
-
-        public void Dispose()
-        {
-            EngineHost.Reset();
-            Resources.UnloadUnusedAssets();
-            if (Directory.Exists(dataFolder))
-                Directory.Delete(dataFolder, true);
-        }
-
         void WriteResource(string name, string content)
         {
             string path = Path.Combine(dataFolder, "Resources", name);
