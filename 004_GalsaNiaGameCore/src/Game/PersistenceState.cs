@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Xml;
+using GalsaNia.Game.Core.Util;
 
 namespace GalsaNia.Game.Core.Game
 {
@@ -44,21 +45,9 @@ namespace GalsaNia.Game.Core.Game
             return (T)Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
         }
 
-        public void SetData(string name, string attribute, string value)
-        {
-            XmlElement element = dataNode.SelectSingleNode(name) as XmlElement;
-            if (element == null)
-            {
-                element = dataNode.OwnerDocument.CreateElement(name);
-                dataNode.AppendChild(element);
-            }
-
-            element.SetAttribute(attribute, value);
-        }
-
         public void SetData<T>(string name, string attribute, T value)
         {
-            SetData(name, attribute, Convert.ToString(value, CultureInfo.InvariantCulture));
+            new XmlHelper(dataNode).GetOrCreateChildNode(name).SetAttribute(attribute, value);
         }
     }
 }
