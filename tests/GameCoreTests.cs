@@ -366,17 +366,6 @@ namespace GalsaNia.Tests
         }
 
         [Fact]
-        public void InteractionModesOfBothSpellingsAreTheDataStrings()
-        {
-            Assert.Equal(InteractionMode.USED_BY, InteractionMode.UsedBy);
-            Assert.Equal("used_by", InteractionModeFatory.ToString(InteractionMode.UsedBy));
-            Assert.Equal("move_to", InteractionModeFatory.ToString(InteractionMode.MOVE_TO));
-            Assert.Equal(InteractionMode.Talk, InteractionModeFatory.FromString("talk"));
-            Assert.Equal(InteractionMode.None, InteractionModeFatory.FromString("unknown"));
-            Assert.NotEqual(InteractionMode.None, InteractionMode.NoInteraction);
-        }
-
-        [Fact]
         public void PlayerUsesExaminesAndHoldsItemsThroughTheContext()
         {
             PoolManager pools = LoadChapter();

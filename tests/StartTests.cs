@@ -15,88 +15,14 @@ namespace GalsaNia.Tests
     /// folder (copied, as the game writes savegames into it) and the stand-in's player loop driven
     /// frame by frame with key and mouse input.
     /// </summary>
-    public class StartTests : IDisposable
+    public class StartTests : EngineTest
     {
-        readonly string dataFolder;
-        readonly string currentFolder;
-        readonly TextWriter consoleOut;
-        readonly StringWriter log = new StringWriter();
-
-        public StartTests()
-        {
-            string shipped = AppContext.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(shipped, "data", "Resources")))
-                shipped = Path.GetDirectoryName(shipped.TrimEnd(Path.DirectorySeparatorChar));
-            dataFolder = Path.Combine(Path.GetTempPath(), "galsania-start-" + Guid.NewGuid().ToString("N"));
-            Copy(Path.Combine(shipped, "data"), dataFolder);
-
-            EngineHost.Reset();
-            Resources.UnloadUnusedAssets();
-            // The game starts with no pools, as in a new process or after UnloadChapter; other tests leave theirs.
-            PoolManager.Instance.Unload();
-            EngineHost.SetDataPath(dataFolder);
-            EngineHost.SetScreen(1280, 720, new Resolution { width = 1280, height = 720, refreshRate = 60 });
-            // The chapters' logic assemblies load from the current folder.
-            currentFolder = Directory.GetCurrentDirectory();
-            Directory.SetCurrentDirectory(AppContext.BaseDirectory);
-            consoleOut = Console.Out;
-            Console.SetOut(log);
-        }
-
-        public void Dispose()
-        {
-            Console.SetOut(consoleOut);
-            PoolManager.Instance.AssetAdded -= LogStates;
-            EngineHost.Reset();
-            Resources.UnloadUnusedAssets();
-            PoolManager.Instance.Unload();
-            Directory.SetCurrentDirectory(currentFolder);
-            Directory.Delete(dataFolder, true);
-        }
-
-        static void Copy(string from, string to)
-        {
-            Directory.CreateDirectory(to);
-            foreach (string file in Directory.GetFiles(from))
-                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
-            foreach (string dir in Directory.GetDirectories(from))
-                Copy(dir, Path.Combine(to, Path.GetFileName(dir)));
-        }
-
-        /// <summary>
-        /// Logs each state an asset's logic enters, as the host does.
-        /// </summary>
-        static void LogStates(object sender, AssetEventArgs e)
-        {
-            AssetLogic logic = e.Asset.GetLogic();
-            if (logic != null && logic.StateChart != null)
-                StateChartPool.GetInterpreterByStateChartTemplate(logic.StateChart).GetMessenger().StateActivated +=
-                    (s, state) => Debug.Log("[LOGIC] " + state.Instance + " enters '" + state.State.Id + "'");
-        }
-
-        static void Run(int frames)
-        {
-            for (int i = 0; i < frames; i++)
-                EngineHost.RunFrame(1f / 30f);
-        }
-
-        static void Press(KeyCode key)
-        {
-            EngineHost.SetKey(key, true);
-            Run(1);
-            EngineHost.SetKey(key, false);
-            Run(1);
-        }
+        public StartTests() : base(true) { }
 
         [Fact]
         public void StartLevelLeadsThroughSplashAndStartScreenToTheMenuWhoseNewPlaysTheFirstChapter()
         {
-            PoolManager.Instance.AssetAdded += LogStates;
-            EngineHost.AddLevel("start", () => new GameObject("start").AddComponent<StartScript>());
-            Application.LoadLevel("start");
-            Run(10);
-
-            AbstractGameApplication app = AbstractGameApplication.Instance;
+            AbstractGameApplication app = StartGame();
             Assert.NotNull(app);
             Assert.True(app.Initialized);
             Assert.Equal(app.Components.Count, app.InitializedComponents.Count);
@@ -110,9 +36,7 @@ namespace GalsaNia.Tests
 
             // "New game" of the main menu, as data/Resources/GUI/Menu/Background.asset places it
             // (screen pixels, origin bottom left).
-            EngineHost.SetMousePosition(new Vector3(50, 415, 0));
-            Run(1);
-            Press(KeyCode.Mouse0);
+            Click(50, 415);
             // Loading, the scene change and its fades take a few seconds of game time.
             Run(150);
 
