@@ -224,6 +224,9 @@ namespace GalsaNia.UnityPlugins.Game
             UnityEngine.Object.DontDestroyOnLoad(this._generatedGameObject);
             this._applicationScript = this._generatedGameObject.AddComponent<ApplicationScript>();
             this._applicationScript.SetApplication(this);
+            // The debug view lives beside it and gets the application before its Start builds the pages.
+            this.DebugView = this._generatedGameObject.AddComponent<DebugView.DebugView>();
+            this.DebugView.SetApplication(this);
 
             this._currentApplicationState = ApplicationState.None;
             
