@@ -31,9 +31,36 @@ namespace GalsaNia.UnityPlugins.Debug
 	
 		public void Awake()
 		{
+			FindCameras();
 		}
 		
 		public void Update(){	
+			UpdateFPS();
+			// Shift+D (or joystick button 9) shows and hides the overlay, as it does the game's debug
+			// view; the cameras of a level loaded since are listed anew.
+			if((Input.GetKeyDown(KeyCode.D) && Input.GetKey(KeyCode.LeftShift)) || Input.GetKeyDown(KeyCode.JoystickButton9)) {
+				_enabled = !_enabled;
+				if(_enabled) FindCameras();
+			}
+			if(!_enabled) return;
+			
+			if(_keyLogging) LogKeyStates();
+			// The keys of the debug view's camera page; A (animators) and N (next level) have no page.
+			if(Input.GetKeyDown(KeyCode.F) || Input.GetKeyDown(KeyCode.JoystickButton2)) ToggleFreeCamera();
+			if(cameras.Count > 0 && (Input.GetKeyDown(KeyCode.RightArrow) || Input.GetKeyDown(KeyCode.JoystickButton1))) NextCamera();
+			if(cameras.Count > 0 && (Input.GetKeyDown(KeyCode.LeftArrow) || Input.GetKeyDown(KeyCode.JoystickButton0))) PreviousCamera();
+			if(Input.GetKeyDown(KeyCode.A)) ToggleAnimator();
+			if(Input.GetKeyDown(KeyCode.N)) NextLevel();
+		}
+		
+		/// <summary>
+		/// Lists every camera of the scene; the first enabled one that is not a background camera
+		/// is the current one.
+		/// </summary>
+		private void FindCameras(){
+			cameras = new List<Camera>();
+			foreach(Camera cam in GameObject.FindObjectsOfType(typeof(Camera))) cameras.Add(cam);
+			currentCamera = cameras.Find(cam => cam.enabled && cam.tag != "BgCamera");
 		}
 	
 		private void ToggleAnimator(){

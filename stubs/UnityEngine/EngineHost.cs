@@ -70,7 +70,11 @@ namespace UnityEngine
                 if (b.started && b.enabled && Alive(b)) CallMessage(b, "LateUpdate");
             AdvanceLevelLoads();
             foreach (MonoBehaviour b in ActiveBehaviours())
-                if (b.started && b.enabled && Alive(b)) CallMessage(b, "OnGUI");
+                if (b.started && b.enabled && Alive(b))
+                {
+                    GUI.BeginOnGUI();
+                    CallMessage(b, "OnGUI");
+                }
             RunCoroutines(true);
             ProcessDestroys();
 

@@ -1,8 +1,9 @@
 // Stand-in for the engine's immediate-mode GUI (UnityEngine: GUI, GUILayout, GUIStyle), written for
-// this project. Nothing is drawn. GUI controls placed in a rectangle react to the host's mouse
-// (a press of the left button inside the rectangle clicks); layout controls have no place and
-// so are never clicked.
+// this project. Nothing is drawn. GUI controls placed in a rectangle (in a scroll view: relative to
+// it) react to the host's mouse (a press of the left button inside the rectangle clicks); layout
+// controls have no place and so are never clicked.
 using System;
+using System.Collections.Generic;
 
 namespace UnityEngine
 {
@@ -41,13 +42,24 @@ namespace UnityEngine
         public static Color backgroundColor { get; set; } = Color.white;
         public static Color contentColor { get; set; } = Color.white;
 
+        /// <summary>Where the scroll views the controls lie in put their origin.</summary>
+        private static Vector2 origin;
+        private static readonly Stack<Vector2> _origins = new Stack<Vector2>();
+
+        /// <summary>Each OnGUI starts at the screen's origin.</summary>
+        internal static void BeginOnGUI()
+        {
+            origin = Vector2.zero;
+            _origins.Clear();
+        }
+
         /// <summary>True when the left mouse button went down this frame inside the rectangle (GUI
         /// coordinates: origin top left).</summary>
         internal static bool Clicked(Rect position)
         {
             if (!Input.GetMouseButtonDown(0)) return false;
             Vector3 m = Input.mousePosition;
-            return position.Contains(new Vector2(m.x, Screen.height - m.y));
+            return position.Contains(new Vector2(m.x - origin.x, Screen.height - m.y - origin.y));
         }
 
         public static void Label(Rect position, string text) { }
@@ -58,8 +70,15 @@ namespace UnityEngine
         public static bool Button(Rect position, string text, GUIStyle style) { return Clicked(position); }
         public static bool Toggle(Rect position, bool value, string text) { return Clicked(position) ? !value : value; }
         public static float HorizontalSlider(Rect position, float value, float leftValue, float rightValue) { return value; }
-        public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect) { return scrollPosition; }
-        public static void EndScrollView() { }
+        /// <summary>Controls up to EndScrollView are placed relative to the view's position, moved by the scroll position.</summary>
+        public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect)
+        {
+            _origins.Push(origin);
+            origin = new Vector2(origin.x + position.x - scrollPosition.x, origin.y + position.y - scrollPosition.y);
+            return scrollPosition;
+        }
+
+        public static void EndScrollView() { origin = _origins.Pop(); }
     }
 
     public static class GUILayout

@@ -24,12 +24,57 @@ namespace GalsaNia.UnityPlugins.Debug.AnimationViewer
 	
 		public void Start()
 		{
+			FindAnimatedObjects();
 		}
 		public void Update(){
+			// Shift+D (or joystick button 9) shows and hides the viewer, as it does the game's debug
+			// view; the objects of a level loaded since are listed anew.
+			if((Input.GetKeyDown(KeyCode.D) && Input.GetKey(KeyCode.LeftShift)) || Input.GetKeyDown(KeyCode.JoystickButton9)) {
+				interfaceVisible = !interfaceVisible;
+				if(interfaceVisible) FindAnimatedObjects();
+			}
+			if(!interfaceVisible || currentObject == null) return;
+			
+			// The keys of the debug view's animation page; P (play or stop) has no page.
+			if(Input.GetKeyDown(KeyCode.RightArrow) || Input.GetKeyDown(KeyCode.JoystickButton1)) Next();
+			if(Input.GetKeyDown(KeyCode.LeftArrow) || Input.GetKeyDown(KeyCode.JoystickButton0)) Previous();
+			if(Input.GetKeyDown(KeyCode.P)) {
+				if(playMode == PlayMode.Play) Stop();
+				else Play();
+			}
 		}
 		
+		/// <summary>
+		/// A header row at the top of the screen (previous, the current object, next, play or stop,
+		/// the list's toggle) over the current object's available animations and playlist.
+		/// </summary>
 		public void OnGUI()
 		{
+			if(!interfaceVisible) return;
+			
+			int width = 400;
+			int x = (Screen.width - width) / 2;
+			GUI.Label(new Rect(x + 25, 0, width - 150, 20), GetCurrentObjectString(), GetCurrentObjectStyle());
+			if(currentObject == null) return;
+			
+			if(GUI.Button(new Rect(x, 0, 25, 20), "<")) Previous();
+			if(GUI.Button(new Rect(x + width - 125, 0, 25, 20), ">")) Next();
+			if(GUI.Button(new Rect(x + width - 100, 0, 50, 20), playMode == PlayMode.Play ? "Stop" : "Play")) {
+				if(playMode == PlayMode.Play) Stop();
+				else Play();
+			}
+			contentVisible = GUI.Toggle(new Rect(x + width - 50, 0, 50, 20), contentVisible, "List");
+			if(!contentVisible) return;
+			
+			scrollPos = GUI.BeginScrollView(new Rect(x, 20, width, (int)(Screen.height * 0.5f)), scrollPos, new Rect(0, 0, width - 20, 20 + 20 * currentObject.MaxNumItems));
+			currentObject.OnGUI(width - 20);
+			GUI.EndScrollView();
+		}
+		
+		private void FindAnimatedObjects(){
+			availableObjects = new List<AnimatedObject>();
+			foreach(Animation animation in FindObjectsOfType(typeof(Animation))) availableObjects.Add(new AnimatedObject(animation));
+			currentObject = availableObjects.Count > 0 ? availableObjects[0] : null;
 		}
 		
 		private void Play(){
