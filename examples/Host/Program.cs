@@ -3,7 +3,7 @@
 // engine input. The engine's log (Debug.Log) goes to the console, with a line for each state the logic
 // of an asset enters.
 //   <n>           run n frames (an empty line runs one)
-//   key <KeyCode> press and release a key, e.g. "key Escape"
+//   key <KeyCode>... press and release keys together, e.g. "key Escape", "key LeftShift D"
 //   click <x> <y> press and release the left mouse button at x y (pixels, origin bottom left)
 //   quit          quit the application
 using System;
@@ -12,6 +12,8 @@ using System.IO;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.StateChart.Engine;
+using GalsaNia.UnityPlugins.Debug;
+using GalsaNia.UnityPlugins.Debug.AnimationViewer;
 using GalsaNia.UnityPlugins.Game;
 using UnityEngine;
 
@@ -38,6 +40,13 @@ namespace GalsaNia.Host
                 StateChartPool.GetInterpreterByStateChartTemplate(logic.StateChart).GetMessenger().StateActivated +=
                     (s, state) => Debug.Log("[LOGIC] " + state.Instance + " enters '" + state.State.Id + "'");
             };
+            // The debug plug-in's behaviours, as a scene holds them, on an object that survives level loads.
+            GameObject debug = new GameObject("debug");
+            UnityEngine.Object.DontDestroyOnLoad(debug);
+            debug.AddComponent<KeyMoveObject>();
+            debug.AddComponent<CameraManger>();
+            debug.AddComponent<AnimationViewerManager>();
+            debug.AddComponent<AutoAnimationDebugView>();
             Application.LoadLevel("start");
             Run(60);
 
@@ -48,11 +57,14 @@ namespace GalsaNia.Host
                 int frames;
                 if (words.Length == 0) Run(1);
                 else if (int.TryParse(words[0], out frames)) Run(frames);
-                else if (words[0] == "key" && words.Length == 2)
+                else if (words[0] == "key" && words.Length >= 2)
                 {
-                    KeyCode key;
-                    if (!Enum.TryParse(words[1], true, out key)) Console.WriteLine("unknown key " + words[1]);
-                    else Press(key);
+                    KeyCode[] keys = new KeyCode[words.Length - 1];
+                    string unknown = null;
+                    for (int i = 0; i < keys.Length; i++)
+                        if (!Enum.TryParse(words[i + 1], true, out keys[i])) unknown = words[i + 1];
+                    if (unknown != null) Console.WriteLine("unknown key " + unknown);
+                    else Press(keys);
                 }
                 else if (words[0] == "click" && words.Length == 3)
                 {
@@ -66,16 +78,17 @@ namespace GalsaNia.Host
                     Application.Quit();
                     Run(1);
                 }
-                else Console.WriteLine("<n> | key <KeyCode> | click <x> <y> | quit");
+                else Console.WriteLine("<n> | key <KeyCode>... | click <x> <y> | quit");
             }
             return 0;
         }
 
-        private static void Press(KeyCode key)
+        /// <summary>Presses the keys together in one frame and releases them in the next.</summary>
+        private static void Press(params KeyCode[] keys)
         {
-            EngineHost.SetKey(key, true);
+            foreach (KeyCode key in keys) EngineHost.SetKey(key, true);
             Run(1);
-            EngineHost.SetKey(key, false);
+            foreach (KeyCode key in keys) EngineHost.SetKey(key, false);
             Run(1);
         }
 
