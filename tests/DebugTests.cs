@@ -1,0 +1,139 @@
+using System;
+using System.IO;
+using System.Reflection;
+using GalsaNia.UnityPlugins.Debug;
+using GalsaNia.UnityPlugins.Debug.AnimationViewer;
+using GalsaNia.UnityPlugins.Game;
+using GalsaNia.UnityPlugins.Game.DebugView;
+using UnityEngine;
+using Xunit;
+
+namespace GalsaNia.Tests
+{
+    /// <summary>
+    /// The game's debug view (003), which the application adds beside itself, played with its keys in
+    /// the game; and the debug plug-in's behaviours (002) on a scene the test builds.
+    /// </summary>
+    public class DebugTests : EngineTest, IDisposable
+    {
+        readonly string persistent;
+
+        public DebugTests() : base(true)
+        {
+            // The memory page writes its dumps under the persistent data path.
+            persistent = Path.Combine(dataFolder, "persistent");
+            EngineHost.SetDataPath(dataFolder, persistent);
+            ForgetApplication();
+        }
+
+        void IDisposable.Dispose()
+        {
+            Dispose();
+            ForgetApplication();
+        }
+
+        /// <summary>The level start makes a new application only where none is: the last test's is gone with its scene.</summary>
+        static void ForgetApplication()
+        {
+            typeof(AbstractGameApplication).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        }
+
+        static void Press(params KeyCode[] keys)
+        {
+            foreach (KeyCode key in keys) EngineHost.SetKey(key, true);
+            Run(1);
+            foreach (KeyCode key in keys) EngineHost.SetKey(key, false);
+            Run(1);
+        }
+
+        [Fact]
+        public void ShiftDShowsTheDebugViewWhosePagesDumpMemoryRunTheBenchmarkAndCompleteTheChapter()
+        {
+            AbstractGameApplication app = NewGame();
+            DebugView view = app.DebugView;
+            Press(KeyCode.D);
+            Assert.False(view.Enabled);
+            Press(KeyCode.LeftShift, KeyCode.D);
+            Assert.True(view.Enabled);
+
+            // PageDown from the first page, Benchmark, wraps to the last, Memory: joystick button 1 dumps.
+            Press(KeyCode.PageDown);
+            Press(KeyCode.JoystickButton1);
+            Assert.Single(Directory.GetFiles(Path.Combine(persistent, "memory"), "* scenes_a00_grossraumwagon memory.csv"));
+
+            // PageUp wraps back to Benchmark, whose first option runs the episode's chapters.
+            Press(KeyCode.PageUp);
+            Press(KeyCode.Return);
+            for (int i = 0; i < 100 && !log.ToString().Contains("[Benchmark] Complete!"); i++) Run(30);
+            Run(30);
+            Assert.Contains("[Benchmark] Chapter load and scene: scenes_a00_grossraumwagon", log.ToString());
+            Assert.Equal(ApplicationState.MainMenu, app.ApplicationState);
+
+            // The shown view takes the clicks left of its width: the menu's "New game" only once it is hidden.
+            Click(50, 415);
+            Run(30);
+            Assert.Equal(ApplicationState.MainMenu, app.ApplicationState);
+            Press(KeyCode.LeftShift, KeyCode.D);
+            Click(50, 415);
+            Run(150);
+            Assert.Equal(ApplicationState.Ingame, app.ApplicationState);
+
+            // Two pages up from Benchmark, the Chapter page's first option, Next Chapter, completes the chapter.
+            Press(KeyCode.LeftShift, KeyCode.D);
+            Press(KeyCode.PageUp);
+            Press(KeyCode.PageUp);
+            Assert.Null(app.LastChapterStats);
+            Press(KeyCode.Return);
+            Assert.NotNull(app.LastChapterStats);
+        }
+
+        [Fact]
+        public void DebugPluginBehavioursMoveTheirObjectAndSwitchTheCamerasAndAnimationsOfTheScene()
+        {
+            Camera first = new GameObject("first").AddComponent<Camera>();
+            Camera second = new GameObject("second").AddComponent<Camera>();
+            second.enabled = false;
+            Animator walker = new GameObject("walker").AddComponent<Animator>();
+            Animation door = new GameObject("door").AddComponent<Animation>();
+            door.AddClip(new AnimationClip(), "open");
+            Animation lamp = new GameObject("lamp").AddComponent<Animation>();
+            lamp.AddClip(new AnimationClip(), "swing");
+            GameObject debug = new GameObject("debug");
+            debug.AddComponent<KeyMoveObject>();
+            debug.AddComponent<CameraManger>();
+            debug.AddComponent<AnimationViewerManager>();
+            Run(1);
+
+            // Held for a second, the up arrow moves the object a unit along x.
+            EngineHost.SetKey(KeyCode.UpArrow, true);
+            Run(30);
+            EngineHost.SetKey(KeyCode.UpArrow, false);
+            Run(1);
+            Assert.Equal(1f, debug.transform.position.x, 3);
+            // The cameras and the animations answer only while shown.
+            Press(KeyCode.RightArrow);
+            Assert.True(first.enabled);
+
+            Press(KeyCode.LeftShift, KeyCode.D);
+            // The right arrow goes on to the next camera and the next animated object, the lamp.
+            Press(KeyCode.RightArrow);
+            Assert.False(first.enabled);
+            Assert.True(second.enabled);
+            // The viewer's first available animation (at the top of the screen's middle) goes into the
+            // playlist, which P plays once through.
+            Click(500, 670);
+            Press(KeyCode.P);
+            Assert.Equal(WrapMode.Once, lamp.GetClip("swing").wrapMode);
+            Assert.NotEqual(WrapMode.Once, door.GetClip("open").wrapMode);
+
+            // The camera list at the right of the screen's lower half: its first button shows the first camera.
+            Click(1180, 350);
+            Assert.True(first.enabled);
+            Assert.False(second.enabled);
+            Press(KeyCode.F);
+            Assert.NotNull(first.GetComponent<FreeCameraScript>());
+            Press(KeyCode.A);
+            Assert.False(walker.enabled);
+        }
+    }
+}
