@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using GalsaNia.UnityPlugins.Debug;
 using GalsaNia.UnityPlugins.Debug.AnimationViewer;
 using GalsaNia.UnityPlugins.Game;
@@ -14,7 +13,7 @@ namespace GalsaNia.Tests
     /// The game's debug view (003), which the application adds beside itself, played with its keys in
     /// the game; and the debug plug-in's behaviours (002) on a scene the test builds.
     /// </summary>
-    public class DebugTests : EngineTest, IDisposable
+    public class DebugTests : EngineTest
     {
         readonly string persistent;
 
@@ -23,27 +22,6 @@ namespace GalsaNia.Tests
             // The memory page writes its dumps under the persistent data path.
             persistent = Path.Combine(dataFolder, "persistent");
             EngineHost.SetDataPath(dataFolder, persistent);
-            ForgetApplication();
-        }
-
-        void IDisposable.Dispose()
-        {
-            Dispose();
-            ForgetApplication();
-        }
-
-        /// <summary>The level start makes a new application only where none is: the last test's is gone with its scene.</summary>
-        static void ForgetApplication()
-        {
-            typeof(AbstractGameApplication).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        }
-
-        static void Press(params KeyCode[] keys)
-        {
-            foreach (KeyCode key in keys) EngineHost.SetKey(key, true);
-            Run(1);
-            foreach (KeyCode key in keys) EngineHost.SetKey(key, false);
-            Run(1);
         }
 
         [Fact]
