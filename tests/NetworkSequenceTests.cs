@@ -23,7 +23,7 @@ namespace GalsaNia.Tests
     public class NetworkSequenceTests : EngineTest
     {
         [Fact]
-        public void ThePlayCommandOfTheRemoteToolPlaysThePooledSequenceAndReportsItsProgress()
+        public void AReconnectedRemoteToolPlaysThePooledSequenceAndTheToolIsLeftWhenTheGameQuits()
         {
             SteamGameApplication app = new SteamGameApplication();
             PoolManager.Instance.Unload();
@@ -50,14 +50,28 @@ namespace GalsaNia.Tests
             MessageQueue tool = new MessageQueue { IP = IPAddress.Parse(provider.Address) };
             try
             {
+                // The game sees the first tool go and listens for the next one.
+                tool.Connect();
+                for (int i = 0; i < 500 && !provider.IsConnected; i++)
+                    Thread.Sleep(10);
+                Assert.True(provider.IsConnected);
+                tool.Kill();
+                for (int i = 0; i < 500 && provider.IsConnected; i++)
+                    Thread.Sleep(10);
+                Assert.False(provider.IsConnected);
+                // What the game reports while no tool is there waits for the next one.
+                context.SequencePlayer.PlaySequence(sequences.GetTypedAssetById("sequences_wait"), -1);
+                for (int frame = 0; frame < 10; frame++)
+                    context.SequencePlayer.Update(20);
+
+                tool = new MessageQueue { IP = IPAddress.Parse(provider.Address) };
                 tool.Connect();
                 for (int i = 0; i < 500 && !provider.IsConnected; i++)
                     Thread.Sleep(10);
                 tool.Send(new PlaySequenceCommand("sequences_wait"));
 
-                SequenceStartedMessage started = null;
-                SequenceDoneMessage done = null;
-                for (int frame = 0; frame < 500 && done == null; frame++)
+                int started = 0, done = 0;
+                for (int frame = 0; frame < 500 && done < 2; frame++)
                 {
                     Thread.Sleep(10);
                     EngineHost.RunFrame(0.02f);
@@ -65,18 +79,22 @@ namespace GalsaNia.Tests
                     while (tool.HasNewMessages())
                     {
                         ProtoMessage msg = tool.Receive();
-                        started = started ?? msg as SequenceStartedMessage;
-                        done = done ?? msg as SequenceDoneMessage;
+                        started += (msg as SequenceStartedMessage)?.SequenceId == "sequences_wait" ? 1 : 0;
+                        done += (msg as SequenceDoneMessage)?.SequenceId == "sequences_wait" ? 1 : 0;
                     }
                 }
 
-                Assert.Equal("sequences_wait", started.SequenceId);
-                Assert.Equal("sequences_wait", done.SequenceId);
+                Assert.Equal(2, started);
+                Assert.Equal(2, done);
+
+                // The game quits: the tool reads the end of the stream and drops the connection.
+                EngineHost.Reset();
+                for (int i = 0; i < 500 && tool.IsConnected; i++)
+                    Thread.Sleep(10);
+                Assert.False(tool.IsConnected);
             }
             finally
             {
-                // The game's side closes first: a queue left by its peer keeps reading at the end
-                // of the stream until it is killed itself.
                 EngineHost.Reset();
                 tool.Kill();
             }

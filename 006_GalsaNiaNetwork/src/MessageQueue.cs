@@ -128,6 +128,7 @@ namespace GalsaNia.Network {
     /// Tasks for releasing internal resources - should be called before quitting
     /// </summary>
     public void Kill () {
+      AutoRelisten = false;
       if (connection != null)
         connection.Close ();
       if (listener != null)
@@ -170,17 +171,19 @@ namespace GalsaNia.Network {
 
     /// <summary>
     /// The thread fields are swapped relative to their delegates: writeThread runs ReadOperation
-    /// and readThread runs WriteOperation. Reset aborts both, so shutdown is unaffected.
+    /// and readThread runs WriteOperation. Both keep to the stream of this connection, as a thread
+    /// that starts late must not take over the next one's.
     /// </summary>
     static void SpawnThreads (MessageQueue context) {
+      NetworkStream stream = context.stream;
       // Spawn the operation read and write threads
-      context.writeThread = new Thread (ReadOperation);
+      context.writeThread = new Thread (() => ReadOperation (context, stream));
       context.writeThread.IsBackground = true;      
-      context.writeThread.Start (context);
+      context.writeThread.Start ();
 
-      context.readThread = new Thread (WriteOperation);                        
+      context.readThread = new Thread (() => WriteOperation (context, stream));                        
       context.readThread.IsBackground = true;
-      context.readThread.Start (context);
+      context.readThread.Start ();
     }
 
     #endregion
@@ -190,54 +193,57 @@ namespace GalsaNia.Network {
     /// <summary>
     /// This is the read thread, run from SpawnThreads
     /// </summary>
-    /// <param name="param">passed in as callback param from the thread</param>
-    static void ReadOperation(object param) {
-      MessageQueue context = (MessageQueue)param;
-
+    /// <param name="stream">the stream of the connection the thread serves</param>
+    static void ReadOperation(MessageQueue context, NetworkStream stream) {
       try {
         while (true) {
           // Each message is a varint length prefix followed by a ProtoMessage body. The subtype is
           // restored from the ProtoInclude tags, so both sides need the same tag table.
-          var msg = Serializer.DeserializeWithLengthPrefix<Messages.ProtoMessage>(context.stream, PrefixStyle.Base128);
+          var msg = Serializer.DeserializeWithLengthPrefix<Messages.ProtoMessage>(stream, PrefixStyle.Base128);
+          // The end of the stream reads as null: the peer has gone.
+          if (msg == null)
+            break;
           context.ProcessIncoming (msg);
         }
       } catch ( System.IO.IOException x ) {
-        // Only IOException is logged, but the finally still resets on any exit, including a
-        // ThreadAbortException raised by Reset.
+        // Only IOException is logged, but the finally still resets its connection on any exit,
+        // including a ThreadAbortException raised by Reset.
         context.Log(x.ToString());
       } finally {
-        context.Reset();
+        if (context.stream == stream)
+          context.Reset();
       }
     }
 
     /// <summary>
     /// This is the write thread, run from SpawnThreads
     /// </summary>
-    /// <param name="param">passed in as callback param from the thread</param>
-    static void WriteOperation(object param) {
-      MessageQueue context = (MessageQueue)param;
-
+    /// <param name="stream">the stream of the connection the thread serves</param>
+    static void WriteOperation(MessageQueue context, NetworkStream stream) {
       try {
-        while (true) {
-          var msg = context.ProcessOutgoing ();
-          Serializer.SerializeWithLengthPrefix (context.stream, msg, PrefixStyle.Base128);
-        }
+        Messages.ProtoMessage msg;
+        while ((msg = context.ProcessOutgoing (stream)) != null)
+          Serializer.SerializeWithLengthPrefix (stream, msg, PrefixStyle.Base128);
       } catch (System.IO.IOException x) {
         context.Log(x.ToString());
       } finally {
-        context.Reset();        
+        // A thread whose stream a reset has closed leaves the queue, and a later connection, alone.
+        if (context.stream == stream)
+          context.Reset();
       }
     }
 
     /// <summary>
     /// Blocks until something has been sent. The event is set again only if messages remain, so one
-    /// Set is enough to drain the queue.
+    /// Set is enough to drain the queue. Returns null, leaving the messages queued, once the writer's
+    /// stream is no longer the queue's own.
     /// </summary>
-    Messages.ProtoMessage ProcessOutgoing () {
+    Messages.ProtoMessage ProcessOutgoing (NetworkStream current) {
       Messages.ProtoMessage msg = null;
       _OutgoingPendingSignal.WaitOne ();
       lock (outgoing) {
-        msg = outgoing.Dequeue ();
+        if (stream == current)
+          msg = outgoing.Dequeue ();
         if (outgoing.Count > 0)
           _OutgoingPendingSignal.Set ();
         else

@@ -34,6 +34,9 @@ namespace GalsaNia.UnityPlugins.Game.Network
         {
             _queue.IP = IPAddress.Parse( Address );
             _queue.Listen();
+            // Listens again once a tool has gone; set after the first Listen, whose failure would
+            // otherwise retry it over and over.
+            _queue.AutoRelisten = true;
         }
 
         void Update()
