@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Xml;
 using GalsaNia.StateChart.Engine;
 using Xunit;
@@ -116,6 +118,36 @@ namespace GalsaNia.Tests
 
             Assert.Throws<StateUnknownException>(() =>
                 StateChartPool.GetInterpreterByStateChartTemplate(StateChartPool.CreateStateChartFromDoc("door_d", doc)).StartInstance(new DataInstanceId<string>("door_d"), new List<string> { "nowhere" }, histories));
+        }
+
+        [Fact]
+        public void ChartsFromAStringAndAFileWithAnXmlDeclarationRunAndExportUnderTheFileName()
+        {
+            StateChartPool.SetDefaultDataModel(new Binding());
+            StateChartPool.DataBindingFactory = new Factory();
+            string xml = "<?xml version='1.0' encoding='utf-8'?>" + Door;
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            string file = Path.Combine(folder, "door_f.xml");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(file, xml);
+            try
+            {
+                foreach (StateChartTemplate sc in new[] { StateChartPool.CreateStateChartFromString("door_e", xml), StateChartPool.CreateStateChartFromFile(file) })
+                {
+                    InstanceId id = new DataInstanceId<string>(sc.StateChartRoot.Id);
+                    StateChartPool.AddInstance(id, sc);
+                    StateChartPool.StartInstance(id);
+                    StateChartPool.SendEvent("leave", null, id);
+                    Assert.True(StateChartPool.IsInState("away", id));
+                }
+                XmlDocument pool = StateChartPool.PoolToDoc();
+                Assert.NotNull(pool.SelectSingleNode("statecharts/scxml[@id='door_e']/state[@id='away']"));
+                Assert.NotNull(pool.SelectSingleNode("statecharts/scxml[@id='door_f'][@initialstate='door']/state[@id='away']"));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
         }
     }
 }

@@ -155,18 +155,17 @@ namespace GalsaNia.StateChart.Engine
         public bool ImportStateChart(string filename, StateChartTemplate sc, IDataBindingFactory dbFactory)
         {
             this.dbFactory = dbFactory;
-            // Takes the text between the last backslash and the last dot as the id, so
+            // Takes the text between the last slash or backslash and the last dot as the id, so
             // "C:\charts\door.scxml" gives "door"; a name without a dot or with a dot only before
-            // the last backslash gives a negative length and throws.
-            sc.StateChartRoot.Id = filename.Substring(filename.LastIndexOf('\\') + 1, filename.LastIndexOf('.') - filename.LastIndexOf('\\') - 1);
+            // the last slash gives a negative length and throws.
+            int slash = filename.LastIndexOfAny(new[] { '\\', '/' });
+            sc.StateChartRoot.Id = filename.Substring(slash + 1, filename.LastIndexOf('.') - slash - 1);
             doc = new XmlDocument();
             // No resolver, so external DTDs and entities are not fetched while loading.
             doc.XmlResolver = null;
             doc.Load(filename);
 
-            // FirstChild is taken as the scxml root, so a document starting with an XML
-            // declaration or comment passes that node instead.
-            return this.StateChartFromXml(doc.FirstChild, sc);
+            return this.StateChartFromXml(doc.DocumentElement, sc);
         } //end method ImportStateChart
 
         public bool ImportStateChartFromString(string id, string data, StateChartTemplate sc, IDataBindingFactory dbFactory)
@@ -177,7 +176,7 @@ namespace GalsaNia.StateChart.Engine
             doc.XmlResolver = null;
             doc.LoadXml(data);
 
-            return this.StateChartFromXml(doc.FirstChild, sc);
+            return this.StateChartFromXml(doc.DocumentElement, sc);
         }
 
         public bool ImportStateChartFromDoc(string id, XmlDocument doc, StateChartTemplate sc, IDataBindingFactory dbFactory)
@@ -186,7 +185,7 @@ namespace GalsaNia.StateChart.Engine
             sc.StateChartRoot.Id = id;
             this.doc = doc;
 
-            return this.StateChartFromXml(doc.FirstChild, sc);
+            return this.StateChartFromXml(doc.DocumentElement, sc);
         }
 
         public bool ImportStateChartFromNode(string id, XmlNode node, StateChartTemplate sc, IDataBindingFactory dbFactory)

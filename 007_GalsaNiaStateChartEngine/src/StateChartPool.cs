@@ -105,10 +105,8 @@ namespace GalsaNia.StateChart.Engine
         /// <returns></returns>
         public static StateChartTemplate CreateStateChartFromString(string id, string xml)
         {
-            // Unlike the other Create functions, no interpreter is built here, so Interpreter
-            // stays null; AddInstance on this template would map the id to null, and states added
-            // later get a null StateChart.
             StateChartTemplate sc = new StateChartTemplate();
+            StateChartInterpreter sm = new StateChartInterpreter(StateChartPool.defaultDataModel, sc); // makes sure to set .StateChart of sc, to create a coupling between sc and sm
             SCXMLImporter importer = new SCXMLImporter();
             importer.ImportStateChartFromString(id, xml, sc, DataBindingFactory);
             return sc;

@@ -26,11 +26,11 @@ namespace GalsaNia.StateChart.Engine
             chart = sc;
             this.dbFactory = dbFactory;
 
-            // Root id is the file name between the last backslash and the last dot, e.g.
+            // Root id is the file name between the last slash or backslash and the last dot, e.g.
             // "C:\\m\\door.xmi" gives "door"; a path with no dot makes the length negative and
             // Substring throws.
-            chart.StateChartRoot.Id = filename.Substring(filename.LastIndexOf('\\') + 1,
-                filename.LastIndexOf('.') - filename.LastIndexOf('\\') - 1);
+            int slash = filename.LastIndexOfAny(new[] { '\\', '/' });
+            chart.StateChartRoot.Id = filename.Substring(slash + 1, filename.LastIndexOf('.') - slash - 1);
 
             doc = new XmlDocument();
             doc.Load(filename);
