@@ -28,8 +28,8 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent
         {
             // Only the first pick is tested, so the list must hold at least one element; an empty
             // list throws. Items behind the first are never offered to Clicked, even when the
-            // first is not interactable.
-            if (picks[0] is IInteractable) Clicked(picks[0] as IInteractable);
+            // first is not interactable. A disabled item is not clicked, as in the menu's Clicked.
+            if (picks[0] is IInteractable && ((IInteractable)picks[0]).IsClickable()) Clicked(picks[0] as IInteractable);
         }
 
         #region IInteractionObserver
