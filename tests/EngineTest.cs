@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.StateChart.Engine;
@@ -36,6 +37,7 @@ namespace GalsaNia.Tests
             Resources.UnloadUnusedAssets();
             // The game starts with no pools, as in a new process or after UnloadChapter; other tests leave theirs.
             PoolManager.Instance.Unload();
+            ForgetApplication();
             EngineHost.SetDataPath(dataFolder);
             EngineHost.SetScreen(1280, 720, new Resolution { width = 1280, height = 720, refreshRate = 60 });
             // The chapters' logic assemblies load from the current folder.
@@ -56,6 +58,20 @@ namespace GalsaNia.Tests
             Directory.SetCurrentDirectory(currentFolder);
             if (Directory.Exists(dataFolder))
                 Directory.Delete(dataFolder, true);
+        }
+
+        /// <summary>The application is made once a process (AbstractGameApplication.Initialize); a new one starts without.</summary>
+        static void ForgetApplication()
+        {
+            typeof(AbstractGameApplication).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        }
+
+        /// <summary>Ends the program as its process would end; StartGame or NewGame then starts it anew on the same data folder.</summary>
+        protected static void EndProgram()
+        {
+            EngineHost.Reset();
+            PoolManager.Instance.Unload();
+            ForgetApplication();
         }
 
         static void Copy(string from, string to)
