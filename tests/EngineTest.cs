@@ -38,7 +38,7 @@ namespace GalsaNia.Tests
             // The game starts with no pools, as in a new process or after UnloadChapter; other tests leave theirs.
             PoolManager.Instance.Unload();
             // The application is one a process: each test starts its own, as a new process would.
-            typeof(AbstractGameApplication).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            ForgetApplication();
             EngineHost.SetDataPath(dataFolder);
             EngineHost.SetScreen(1280, 720, new Resolution { width = 1280, height = 720, refreshRate = 60 });
             // The chapters' logic assemblies load from the current folder.
@@ -59,6 +59,20 @@ namespace GalsaNia.Tests
             Directory.SetCurrentDirectory(currentFolder);
             if (Directory.Exists(dataFolder))
                 Directory.Delete(dataFolder, true);
+        }
+
+        /// <summary>The application is made once a process (AbstractGameApplication.Initialize); a new one starts without.</summary>
+        static void ForgetApplication()
+        {
+            typeof(AbstractGameApplication).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        }
+
+        /// <summary>Ends the program as its process would end; StartGame or NewGame then starts it anew on the same data folder.</summary>
+        protected static void EndProgram()
+        {
+            EngineHost.Reset();
+            PoolManager.Instance.Unload();
+            ForgetApplication();
         }
 
         static void Copy(string from, string to)
