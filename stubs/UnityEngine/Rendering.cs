@@ -116,7 +116,8 @@ namespace UnityEngine
         public bool enabled { get { return _enabled; } set { _enabled = value; } }
         internal Material sharedMaterial { get; set; }
 
-        /// <summary>This renderer's own copy of the shared material, made on first use.</summary>
+        /// <summary>This renderer's own copy of the shared material, made on first use and named as the
+        /// engine names it ("&lt;name&gt; (Instance)").</summary>
         public Material material
         {
             get
@@ -124,6 +125,7 @@ namespace UnityEngine
                 if (_material == null)
                 {
                     _material = sharedMaterial != null ? new Material(sharedMaterial) : new Material((Shader)null);
+                    _material.name += " (Instance)";
                     sharedMaterial = _material;
                 }
                 return _material;
