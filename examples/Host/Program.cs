@@ -28,7 +28,9 @@ namespace GalsaNia.Host
             Directory.SetCurrentDirectory(AppContext.BaseDirectory);
 
             EngineHost.SetDataPath(data, Path.Combine(Path.GetTempPath(), "galsania-host"));
-            EngineHost.SetScreen(1280, 720, new Resolution { width = 1280, height = 720, refreshRate = 60 });
+            // The screen offers two resolutions, so the settings show their resolution row.
+            EngineHost.SetScreen(1280, 720, new Resolution { width = 1280, height = 720, refreshRate = 60 },
+                new Resolution { width = 1920, height = 1080, refreshRate = 60 });
             EngineHost.AddLevel("start", () => new GameObject("start").AddComponent<StartScript>());
             // The log also tells which state each asset's logic enters.
             PoolManager.Instance.AssetAdded += (sender, e) =>
