@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.StateChart.Engine;
@@ -16,10 +17,11 @@ namespace GalsaNia.Tests
     public abstract class EngineTest : IDisposable
     {
         protected readonly string dataFolder;
-        /// <summary>What the game printed (Debug.Log), with each state an asset's logic enters, as the host logs it.</summary>
+        /// <summary>What the game printed (Debug.Log, its warnings, errors and exceptions too), with each state an
+        /// asset's logic enters, as the host logs it.</summary>
         protected readonly StringWriter log = new StringWriter();
         readonly string currentFolder;
-        readonly TextWriter consoleOut;
+        readonly TextWriter consoleOut, consoleError;
 
         protected EngineTest(bool shippedData = false)
         {
@@ -42,13 +44,20 @@ namespace GalsaNia.Tests
             currentFolder = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(AppContext.BaseDirectory);
             consoleOut = Console.Out;
+            consoleError = Console.Error;
             Console.SetOut(log);
+            Console.SetError(log);
             PoolManager.Instance.AssetAdded += LogStates;
         }
 
         public void Dispose()
         {
+            // The game ends as with its process, so the next test's start makes a new application.
+            Application.Quit();
+            EngineHost.RunFrame(1f / 30f);
+            typeof(AbstractGameApplication).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             Console.SetOut(consoleOut);
+            Console.SetError(consoleError);
             PoolManager.Instance.AssetAdded -= LogStates;
             EngineHost.Reset();
             Resources.UnloadUnusedAssets();
