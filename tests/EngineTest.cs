@@ -17,10 +17,11 @@ namespace GalsaNia.Tests
     public abstract class EngineTest : IDisposable
     {
         protected readonly string dataFolder;
-        /// <summary>What the game printed (Debug.Log), with each state an asset's logic enters, as the host logs it.</summary>
+        /// <summary>What the game printed (Debug.Log, its warnings, errors and exceptions too), with each state an
+        /// asset's logic enters, as the host logs it.</summary>
         protected readonly StringWriter log = new StringWriter();
         readonly string currentFolder;
-        readonly TextWriter consoleOut;
+        readonly TextWriter consoleOut, consoleError;
 
         protected EngineTest(bool shippedData = false)
         {
@@ -45,13 +46,19 @@ namespace GalsaNia.Tests
             currentFolder = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(AppContext.BaseDirectory);
             consoleOut = Console.Out;
+            consoleError = Console.Error;
             Console.SetOut(log);
+            Console.SetError(log);
             PoolManager.Instance.AssetAdded += LogStates;
         }
 
         public void Dispose()
         {
+            // The game ends as with its process, so the next test's start makes a new application.
+            Application.Quit();
+            EngineHost.RunFrame(1f / 30f);
             Console.SetOut(consoleOut);
+            Console.SetError(consoleError);
             PoolManager.Instance.AssetAdded -= LogStates;
             EngineHost.Reset();
             Resources.UnloadUnusedAssets();
