@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.StateChart.Engine;
@@ -36,6 +37,8 @@ namespace GalsaNia.Tests
             Resources.UnloadUnusedAssets();
             // The game starts with no pools, as in a new process or after UnloadChapter; other tests leave theirs.
             PoolManager.Instance.Unload();
+            // The application is one a process: each test starts its own, as a new process would.
+            typeof(AbstractGameApplication).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             EngineHost.SetDataPath(dataFolder);
             EngineHost.SetScreen(1280, 720, new Resolution { width = 1280, height = 720, refreshRate = 60 });
             // The chapters' logic assemblies load from the current folder.

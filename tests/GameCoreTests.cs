@@ -386,10 +386,8 @@ namespace GalsaNia.Tests
             context.SequencePlayer.Stop();
             context.SequencePlayer.Reset();
 
-            // An inventory item is taken into the hand and put back.
-            context.Inventory.AddItem(hammer);
-            control.UseItem(hammer);
-            Assert.Same(hammer, context.HandItem);
+            // The item in the hand clicked again is put back.
+            control.SetHandItem(hammer);
             control.UseItem(hammer);
             Assert.Null(context.HandItem);
         }

@@ -73,11 +73,11 @@ namespace GalsaNia.Tests
             Assert.True(paper.Logic.InState("step03"));
             Assert.Equal("use", paper.CurrentState.InteractionMode);
 
-            // Using it brings in the apple remains; the paper, taken into the hand, is used on them.
-            context.SequencePlayer.VisualizeInteraction(paper, null);
+            // Using it in the inventory takes it into the hand and brings in the apple remains,
+            // on which it is used.
+            control.UseItem(paper);
             Run(30);
             Assert.True(apple.Logic.InState("step04"));
-            control.UseItem(paper);
             Assert.Same(paper, context.HandItem);
             control.UseItem(apple);
             Run(30);

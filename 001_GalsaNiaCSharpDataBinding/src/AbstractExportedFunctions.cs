@@ -160,14 +160,14 @@ namespace GalsaNia.CSharpDataBinding
 		}
 
 		/// <summary>
-		/// Uses the item as the player does with an empty hand: its current interaction is
-		/// played.
+		/// Takes the item into the player's hand, to be used on another: the logic of an inventory
+		/// item calls it on the use that a click on the item plays.
 		/// </summary>
 		public virtual void UseItem (string assetId)
 		{
 			ItemAsset item = GetItem (assetId);
 			if (item != null)
-				context.SequencePlayer.VisualizeInteraction (item, null);
+				context.HandItem = item;
 		}
 
 		#endregion

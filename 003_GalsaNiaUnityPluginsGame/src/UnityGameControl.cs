@@ -92,6 +92,15 @@ namespace GalsaNia.UnityPlugins.Game
             return ( _blockOperations & ~ignoreOperation ) == 0;
         }
 
+        /// <summary>
+        /// The views that block the GUI (such as the open inventory bar) get each click before the
+        /// item under the mouse is used or examined, as InputManager asks them in turn.
+        /// </summary>
+        protected override bool MayUseItems()
+        {
+            return MayInteract( BlockOperations.Gui );
+        }
+
         private void OnDialogSystemChanged( object sender, DialogSystemActiveChangedEventArgs e )
         {
             if( e.Active )

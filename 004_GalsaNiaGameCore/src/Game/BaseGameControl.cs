@@ -4,8 +4,7 @@ namespace GalsaNia.Game.Core.Game
 {
     /// <summary>
     /// Turns the player's input into interactions through the game context: using the item
-    /// under the mouse (or taking an inventory item into the hand), examining it, and holding an
-    /// item in the hand.
+    /// under the mouse, examining it, and holding an item in the hand.
     /// </summary>
     public class BaseGameControl
     {
@@ -25,6 +24,15 @@ namespace GalsaNia.Game.Core.Game
         }
 
         /// <summary>
+        /// Whether a click may use or examine an item; a host whose views take clicks first may
+        /// allow it while they block other interaction.
+        /// </summary>
+        protected virtual bool MayUseItems()
+        {
+            return MayInteract();
+        }
+
+        /// <summary>
         /// Uses the item under the mouse
         /// </summary>
         public void UseCurrentItem()
@@ -33,13 +41,13 @@ namespace GalsaNia.Game.Core.Game
         }
 
         /// <summary>
-        /// Uses the item. An inventory item clicked with an empty hand is taken into the hand;
-        /// the item in the hand clicked again is put back. Otherwise the item's interaction (or,
-        /// with an item in the hand, its used-by interaction) is played and the hand emptied.
+        /// Uses the item. The item in the hand clicked again is put back. Otherwise the item's
+        /// interaction (or, with an item in the hand, its used-by interaction) is played and the
+        /// hand emptied; an inventory item's logic takes it into the hand (script UseItem).
         /// </summary>
         public void UseItem(ItemAsset item)
         {
-            if (item == null || !MayInteract())
+            if (item == null || !MayUseItems())
                 return;
 
             ItemAsset hand = context.HandItem;
@@ -47,12 +55,6 @@ namespace GalsaNia.Game.Core.Game
             if (hand == item)
             {
                 SetHandItem(null);
-                return;
-            }
-
-            if (hand == null && context.Inventory.Contains(item))
-            {
-                SetHandItem(item);
                 return;
             }
 
@@ -72,7 +74,7 @@ namespace GalsaNia.Game.Core.Game
 
         public void ExamineItem(ItemAsset item)
         {
-            if (item == null || !MayInteract())
+            if (item == null || !MayUseItems())
                 return;
 
             context.SequencePlayer.VisualizeExamineInteraction(item);

@@ -1,0 +1,48 @@
+using GalsaNia.Game.Core.Assets;
+using GalsaNia.Game.Core.Assets.Pools;
+using GalsaNia.Game.Core.Game;
+using GalsaNia.UnityPlugins.Game;
+using UnityEngine;
+using Xunit;
+
+namespace GalsaNia.Tests
+{
+    /// <summary>
+    /// Playing abschnitt_00 on the engine stand-in: the inventory bar, spoken lines with their
+    /// subtitles, visual states of scene objects and the minigames, as the game joins them.
+    /// </summary>
+    public class GameplayTests : EngineTest
+    {
+        public GameplayTests() : base(true) { }
+
+        [Fact]
+        public void AClickOnAnItemInTheOpenInventoryBarTakesItIntoTheHand()
+        {
+            AbstractGameApplication app = NewGame();
+            GameContext context = app.GameContext;
+            UnityGameControl control = app.InventoryView.Control;
+            ItemAsset paper = PoolManager.Instance.GetPool<ItemPool>().GetTypedAssetById("items_tutorial_butterbrotpapier");
+            control.ExamineItem(paper);
+            Run(30);
+            control.UseItem(paper);
+            Run(30);
+            Assert.True(context.Inventory.Contains(paper, "characters_oehi"));
+            Assert.True(paper.Logic.InState("step03"));
+
+            // The mouse at the bottom edge opens the bar, which blocks the other GUI.
+            EngineHost.SetMousePosition(new Vector3(640, 2, 0));
+            Run(15);
+            Assert.True(app.InventoryView.IsActive);
+            Assert.False(control.MayInteract());
+            // The first slot of the bar, through InputManager's left click: the hovered item is used,
+            // and the paper's logic takes it into the hand.
+            EngineHost.SetMousePosition(new Vector3(170, 40, 0));
+            Run(1);
+            Assert.Same(paper, context.MouseOverItem);
+            Press(KeyCode.Mouse0);
+            Run(30);
+            Assert.Same(paper, context.HandItem);
+            Assert.True(paper.Logic.InState("inuse"));
+        }
+    }
+}
