@@ -1,3 +1,4 @@
+using System.IO;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.Game.Core.Game;
@@ -43,6 +44,32 @@ namespace GalsaNia.Tests
             Run(30);
             Assert.Same(paper, context.HandItem);
             Assert.True(paper.Logic.InState("inuse"));
+        }
+
+        [Fact]
+        public void TheSchaltkastenMinigameBuildsItsLockAndEscapeLosesIt()
+        {
+            // A task that starts the switch box lock, as abschnitt_10's does, and hears how it ends.
+            string chapter = Path.Combine(dataFolder, "logic", "episode_1", "abschnitt_00");
+            File.WriteAllText(Path.Combine(chapter, "minigames.xml"),
+                "<assetpool><asset id='minigames_mg_schloss_schaltkasten' name='Schaltkasten'/></assetpool>");
+            File.WriteAllText(Path.Combine(chapter, "tasks.xml"), File.ReadAllText(Path.Combine(chapter, "tasks.xml")).Replace("</assetpool>",
+                "<asset id='tasks_mg_schloss_schaltkasten' name='Schaltkasten'><logic>" +
+                "<parameter key='mg01' type='AssetRef' pool='minigames' assetid='minigames_mg_schloss_schaltkasten'/></logic></asset></assetpool>"));
+            File.WriteAllText(Path.Combine(chapter, "statecharts", "statechart_tasks_mg_schloss_schaltkasten.xml"),
+                "<scxml initialstate='playing'><state id='playing'><transition event='lose' target='lost'/>" +
+                "<transition event='win' target='won'/></state><state id='lost'/><state id='won'/></scxml>");
+            AbstractGameApplication app = NewGame();
+
+            app.ChapterLoader.LoadedChapter.ExportedFunctions.StartMinigame("tasks_mg_schloss_schaltkasten", "mg01");
+            Run(5);
+            Assert.True(app.GameContext.MinigameSystem.IsActive);
+            Assert.NotNull(GameObject.Find("Zylinderschloss(Clone)"));
+            Assert.DoesNotContain("enters 'won'", log.ToString());
+
+            Press(KeyCode.Escape);
+            Assert.Contains("[LOGIC] tasks_mg_schloss_schaltkasten enters 'lost'", log.ToString());
+            Assert.NotEqual(ApplicationState.MainMenu, app.ApplicationState);
         }
     }
 }

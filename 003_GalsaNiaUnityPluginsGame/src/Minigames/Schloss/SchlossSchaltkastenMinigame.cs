@@ -20,6 +20,8 @@ namespace GalsaNia.UnityPlugins.Game.Minigames.Schloss
             _cylinderScales = new float[] { 1.45f, 1.2f, 1.35f, 1.15f, 1.0f, 0.7f};
 
 			base.StartMinigame();
+            // Played where the player stands (no scene change follows), so the lock is built at once.
+            Init();
 		}
     }
 }

@@ -392,9 +392,8 @@ namespace GalsaNia.UnityPlugins.Game.Minigames.Schloss
                     var segments = 5;
                     var distance = Mathf.Abs(_bezierPoints[i + 1].x - _bezierPoints[i].x);
                     var scale = distance / segments;
-                    // Integer 1 / segments is 0, so t is always 0 and the result is the segment's
-                    // start point y.
-                    var t = (xValue - _bezierPoints[i].x) / scale * (1 / segments);
+                    // t runs from 0 at the segment's start point to 1 at its end point.
+                    var t = (xValue - _bezierPoints[i].x) / scale * (1f / segments);
                     var factor = 1 - t;
 				    _result = ((_bezierPoints[i] * (factor * factor * factor)) +
 				                 (startTangent * ((3 * factor * factor) * t)) +
