@@ -586,12 +586,12 @@ namespace GalsaNia.CSharpDataBinding
 		}
 
 		/// <summary>
-		/// The game core keeps no rotation, so it knows none (null); a host with a 3D view
-		/// overrides this.
+		/// "x y z w" of the avatar's rotation: the game core keeps none, so the avatar faces
+		/// ahead (no rotation); a host with a 3D view overrides this.
 		/// </summary>
 		public virtual string GetAvatarRotation ()
 		{
-			return null;
+			return "0 0 0 1";
 		}
 
 		#endregion
