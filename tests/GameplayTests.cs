@@ -1,8 +1,10 @@
+using System.Collections.Generic;
 using System.IO;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.Game.Core.Game;
 using GalsaNia.UnityPlugins.Game;
+using GalsaNia.UnityPlugins.Game.Behaviours;
 using UnityEngine;
 using Xunit;
 
@@ -84,6 +86,32 @@ namespace GalsaNia.Tests
 
             functions.SetProperty("items_tutorial_butterbrotpapier", "rotation", functions.GetAvatarRotation());
             Assert.Equal("0 0 0 1", PoolManager.Instance.GetPool<ItemPool>().GetTypedAssetById("items_tutorial_butterbrotpapier").Logic.GetProperty("rotation"));
+        }
+
+        [Fact]
+        public void TheSceneObjectOfTheLoadedSceneTakesTheVisualStateAScriptSets()
+        {
+            // The carriage scene holds the paper's object, which shows its two visual states.
+            SimpleAnimationController paperObject = null;
+            EngineHost.AddLevel("scenes_a00_grossraumwagon", () =>
+            {
+                GameObject go = new GameObject("butterbrotpapier");
+                go.AddComponent<Animation>();
+                paperObject = go.AddComponent<SimpleAnimationController>();
+                paperObject.visualStates = new List<SimpleAnimationController.SimpleVisualStateData>();
+                foreach (string state in new[] { "default", "mitApfelreste" })
+                    paperObject.visualStates.Add(new SimpleAnimationController.SimpleVisualStateData
+                        { Name = state, Animation = new AnimationClip { name = state }, FrameMode = SimpleAnimationController.SimpleVisualStateData.IdleFrameMode.Beginning });
+                go.AddComponent<AssetIdentifier>().AssetId = "items_tutorial_butterbrotpapier";
+            });
+            AbstractGameApplication app = NewGame();
+            string shown = null;
+            paperObject.VisualStateChanged += (provider, state) => shown = state;
+
+            // What the paper's logic does when the apple remains are wrapped in it.
+            app.ChapterLoader.LoadedChapter.ExportedFunctions.SetVisualState("items_tutorial_butterbrotpapier", "mitApfelreste");
+            Assert.Equal("mitApfelreste", shown);
+            Assert.Equal("mitApfelreste", PoolManager.Instance.GetPool<ItemPool>().GetTypedAssetById("items_tutorial_butterbrotpapier").CurrentState.VisualisationId);
         }
     }
 }

@@ -48,6 +48,18 @@ namespace GalsaNia.UnityPlugins.Game
             _application.CameraManager.SwitchShot(shotname, false, null, true);
         }
 
+        /// <summary>
+        /// The scene object of the loaded scene takes the state at once; objects of other scenes
+        /// take it from the item's state when their scene is entered.
+        /// </summary>
+        public override void SetVisualState(string assetId, string statename)
+        {
+            base.SetVisualState(assetId, statename);
+            SceneObjectBase sceneObject = _application.SceneManager.GetObject(assetId);
+            if (sceneObject != null)
+                sceneObject.SetVisualState(statename);
+        }
+
         public override void GameOver()
         {
             // The game is unloaded before switching to the main menu so the menu does not start

@@ -36,6 +36,32 @@ namespace GalsaNia.UnityPlugins.Game.Sequence
         }
     }
 
+    public class UnityVisualStateAction : VisualStateAction, IUnityAction
+    {
+        private AbstractGameApplication _application = null;
+
+        #region IUnityAction Members
+
+        public void SetApplication(AbstractGameApplication application)
+        {
+            _application = application;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// The state is kept first, then shown by the scene object of the loaded scene, if there
+        /// is one.
+        /// </summary>
+        protected override void Start()
+        {
+            base.Start();
+            SceneObjectBase sceneObject = _application.SceneManager.GetObject(SceneObjectId);
+            if (sceneObject != null)
+                sceneObject.SetVisualState(VisualState, Force);
+        }
+    }
+
     public class UnityActivateQuestAction : ActivateQuestAction, IUnityAction
     {
         private AbstractGameApplication _application = null;
