@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.Game.Core.Game;
@@ -112,6 +113,41 @@ namespace GalsaNia.Tests
             app.ChapterLoader.LoadedChapter.ExportedFunctions.SetVisualState("items_tutorial_butterbrotpapier", "mitApfelreste");
             Assert.Equal("mitApfelreste", shown);
             Assert.Equal("mitApfelreste", PoolManager.Instance.GetPool<ItemPool>().GetTypedAssetById("items_tutorial_butterbrotpapier").CurrentState.VisualisationId);
+        }
+
+        [Fact]
+        public void ASpokenLineOfASequenceIsSubtitledWhileItsSpeakerSaysIt()
+        {
+            // The boy stands in the carriage scene, where his voice comes from.
+            EngineHost.AddLevel("scenes_a00_grossraumwagon", () =>
+            {
+                GameObject boy = new GameObject("junge") { tag = "FocusTarget" };
+                boy.AddComponent<AssetIdentifier>().AssetId = "characters_junge";
+            });
+            AbstractGameApplication app = NewGame();
+            GameContext context = app.GameContext;
+
+            // Asked who he is, the boy answers in the topic's sequence.
+            app.InventoryView.Control.UseItem(PoolManager.Instance.GetPool<CharacterPool>().GetTypedAssetById("characters_junge"));
+            Run(30);
+            context.DialogSystem.SelectOption(0);
+            List<string> shown = new List<string>();
+            for (int i = 0; i < 60; i++)
+            {
+                Run(1);
+                if (Subtitle(app) != "" && !shown.Contains(Subtitle(app)))
+                    shown.Add(Subtitle(app));
+            }
+            Assert.Equal(new[] { "Ich bin der Junge aus dem dritten Abteil." }, shown);
+            Assert.Equal("", Subtitle(app));
+            Assert.False(context.SequencePlayer.IsActive);
+        }
+
+        /// <summary>The text of the subtitle lines on the status bar (its labels are internal to 003).</summary>
+        static string Subtitle(AbstractGameApplication app)
+        {
+            return string.Concat(app.StatusbarView.Statusbar.Children.Where(line => line.Name.StartsWith("Sequence/Line"))
+                .Select(line => line.GetType().GetProperty("Text").GetValue(line) as string));
         }
     }
 }

@@ -62,6 +62,50 @@ namespace GalsaNia.UnityPlugins.Game.Sequence
         }
     }
 
+    public class UnitySpokenTextAction : SpokenTextAction, IUnityAction
+    {
+        private AbstractGameApplication _application = null;
+
+        #region IUnityAction Members
+
+        public void SetApplication(AbstractGameApplication application)
+        {
+            _application = application;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// The speaker in the scene says the line under its subtitle; the action is done when the
+        /// line ends, or at once when it can't be played.
+        /// </summary>
+        protected override void Start()
+        {
+            SpokenTextAsset text = Text.ReferencedAsset as SpokenTextAsset;
+            if (text == null)
+            {
+                Done = true;
+                return;
+            }
+            _application.SequenceView.SetSpokenText(text);
+            _application.SoundManager.PlaySpokenText(text, result => Done = true);
+        }
+
+        /// <summary>
+        /// The subtitle goes when the line ends or is skipped.
+        /// </summary>
+        protected override void Complete()
+        {
+            _application.SequenceView.ClearSpokenText();
+        }
+
+        public override void Skip()
+        {
+            _application.SoundManager.CancelSpokenText(Text.ReferencedAsset as SpokenTextAsset);
+            base.Skip();
+        }
+    }
+
     public class UnityActivateQuestAction : ActivateQuestAction, IUnityAction
     {
         private AbstractGameApplication _application = null;
