@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using GalsaNia.Game.Core.Assets;
 using GalsaNia.Game.Core.Assets.Pools;
+using GalsaNia.Game.Core.Assets.Sequence.Actions;
 using GalsaNia.Game.Core.Game;
 using GalsaNia.UnityPlugins.Game;
 using GalsaNia.UnityPlugins.Game.Behaviours;
@@ -90,7 +91,7 @@ namespace GalsaNia.Tests
         }
 
         [Fact]
-        public void TheSceneObjectOfTheLoadedSceneTakesTheVisualStateAScriptSets()
+        public void TheSceneObjectOfTheLoadedSceneTakesTheVisualStateThatAScriptOrASequenceSets()
         {
             // The carriage scene holds the paper's object, which shows its two visual states.
             SimpleAnimationController paperObject = null;
@@ -113,6 +114,13 @@ namespace GalsaNia.Tests
             app.ChapterLoader.LoadedChapter.ExportedFunctions.SetVisualState("items_tutorial_butterbrotpapier", "mitApfelreste");
             Assert.Equal("mitApfelreste", shown);
             Assert.Equal("mitApfelreste", PoolManager.Instance.GetPool<ItemPool>().GetTypedAssetById("items_tutorial_butterbrotpapier").CurrentState.VisualisationId);
+
+            // A sequence's visual state action, as the chapter's action factory makes it, shows it too.
+            VisualStateAction action = (VisualStateAction)PoolManager.Instance.GetPool<ActionSequencePool>().ActionFactory.CreateAction("VisualStateAction");
+            action.SceneObjectId = "items_tutorial_butterbrotpapier";
+            action.VisualState = "default";
+            action.Activate(app.GameContext);
+            Assert.Equal("default", shown);
         }
 
         [Fact]
