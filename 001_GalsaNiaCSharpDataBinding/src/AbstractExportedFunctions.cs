@@ -160,14 +160,14 @@ namespace GalsaNia.CSharpDataBinding
 		}
 
 		/// <summary>
-		/// Uses the item as the player does with an empty hand: its current interaction is
-		/// played.
+		/// Takes the item into the player's hand, to be used on another: the logic of an inventory
+		/// item calls it on the use that a click on the item plays.
 		/// </summary>
 		public virtual void UseItem (string assetId)
 		{
 			ItemAsset item = GetItem (assetId);
 			if (item != null)
-				context.SequencePlayer.VisualizeInteraction (item, null);
+				context.HandItem = item;
 		}
 
 		#endregion
@@ -586,12 +586,12 @@ namespace GalsaNia.CSharpDataBinding
 		}
 
 		/// <summary>
-		/// The game core keeps no rotation, so it knows none (null); a host with a 3D view
-		/// overrides this.
+		/// "x y z w" of the avatar's rotation: the game core keeps none, so the avatar faces
+		/// ahead (no rotation); a host with a 3D view overrides this.
 		/// </summary>
 		public virtual string GetAvatarRotation ()
 		{
-			return null;
+			return "0 0 0 1";
 		}
 
 		#endregion
