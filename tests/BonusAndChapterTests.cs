@@ -27,9 +27,7 @@ namespace GalsaNia.Tests
         /// places the main menu; the bonus table's cells are 23 x 49 pixels from its top left).</summary>
         static AbstractGameApplication Bonus()
         {
-            AbstractGameApplication app = StartGame();
-            Press(KeyCode.Escape);
-            Run(30);
+            AbstractGameApplication app = MainMenu();
             Click(50, 355);
             Run(30);
             return app;

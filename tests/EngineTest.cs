@@ -131,12 +131,19 @@ namespace GalsaNia.Tests
             return AbstractGameApplication.Instance;
         }
 
-        /// <summary>From the start screen: Escape opens the main menu, its "New game" plays abschnitt_00.</summary>
-        protected static AbstractGameApplication NewGame()
+        /// <summary>From the start screen, Escape opens the main menu.</summary>
+        protected static AbstractGameApplication MainMenu()
         {
             AbstractGameApplication app = StartGame();
             Press(KeyCode.Escape);
             Run(30);
+            return app;
+        }
+
+        /// <summary>The main menu's "New game" plays abschnitt_00.</summary>
+        protected static AbstractGameApplication NewGame()
+        {
+            AbstractGameApplication app = MainMenu();
             Click(50, 415);
             // Loading, the scene change and its fades take a few seconds of game time.
             Run(150);

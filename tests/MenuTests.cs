@@ -21,9 +21,7 @@ namespace GalsaNia.Tests
         [Fact]
         public void MainMenuQuitAnsweredNoStaysAndAnsweredYesEndsTheProgram()
         {
-            AbstractGameApplication app = StartGame();
-            Press(KeyCode.Escape);
-            Run(30);
+            AbstractGameApplication app = MainMenu();
             Click(50, 295);
             Run(30);
             Click(740, 310);
@@ -113,9 +111,7 @@ namespace GalsaNia.Tests
             // Two resolutions, as the host's screen offers, so the settings show the row.
             EngineHost.SetScreen(1280, 720, new Resolution { width = 1280, height = 720, refreshRate = 60 },
                 new Resolution { width = 1920, height = 1080, refreshRate = 60 });
-            AbstractGameApplication app = StartGame();
-            Press(KeyCode.Escape);
-            Run(30);
+            AbstractGameApplication app = MainMenu();
 
             for (int keep = 0; keep < 2; keep++)
             {
