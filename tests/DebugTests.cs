@@ -25,8 +25,10 @@ namespace GalsaNia.Tests
         }
 
         [Fact]
-        public void ShiftDShowsTheDebugViewWhosePagesDumpMemoryRunTheBenchmarkAndCompleteTheChapter()
+        public void ShiftDShowsTheDebugViewWhosePagesDumpMemoryRunTheBenchmarkToggleTheFreeCameraAndCompleteTheChapter()
         {
+            // The debug plug-in's camera manager lies beside the game, as the host places it, hidden.
+            UnityEngine.Object.DontDestroyOnLoad(new GameObject("debug").AddComponent<CameraManger>());
             AbstractGameApplication app = NewGame();
             DebugView view = app.DebugView;
             Press(KeyCode.D);
@@ -56,10 +58,19 @@ namespace GalsaNia.Tests
             Run(150);
             Assert.Equal(ApplicationState.Ingame, app.ApplicationState);
 
-            // Two pages up from Benchmark, the Chapter page's first option, Next Chapter, completes the chapter.
+            // Four pages up from Benchmark, the Camera page: F gives the current camera (the first enabled one,
+            // here a GUI camera) a free camera, and F again takes it away.
             Press(KeyCode.LeftShift, KeyCode.D);
-            Press(KeyCode.PageUp);
-            Press(KeyCode.PageUp);
+            for (int i = 0; i < 4; i++) Press(KeyCode.PageUp);
+            Press(KeyCode.F);
+            Camera current = Array.Find((Camera[])UnityEngine.Object.FindObjectsOfType(typeof(Camera)), cam => cam.enabled);
+            Assert.NotNull(current.GetComponent<FreeCameraScript>());
+            Press(KeyCode.F);
+            Assert.Null(current.GetComponent<FreeCameraScript>());
+
+            // Two pages down, the Chapter page's first option, Next Chapter, completes the chapter.
+            Press(KeyCode.PageDown);
+            Press(KeyCode.PageDown);
             Assert.Null(app.LastChapterStats);
             Press(KeyCode.Return);
             Assert.NotNull(app.LastChapterStats);
@@ -92,7 +103,7 @@ namespace GalsaNia.Tests
             Press(KeyCode.RightArrow);
             Assert.True(first.enabled);
 
-            Press(KeyCode.LeftShift, KeyCode.D);
+            Press(KeyCode.F2);
             // The right arrow goes on to the next camera and the next animated object, the lamp.
             Press(KeyCode.RightArrow);
             Assert.False(first.enabled);
@@ -110,6 +121,8 @@ namespace GalsaNia.Tests
             Assert.False(second.enabled);
             Press(KeyCode.F);
             Assert.NotNull(first.GetComponent<FreeCameraScript>());
+            Press(KeyCode.F);
+            Assert.Null(first.GetComponent<FreeCameraScript>());
             Press(KeyCode.A);
             Assert.False(walker.enabled);
         }

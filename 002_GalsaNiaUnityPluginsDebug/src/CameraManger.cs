@@ -36,9 +36,9 @@ namespace GalsaNia.UnityPlugins.Debug
 		
 		public void Update(){	
 			UpdateFPS();
-			// Shift+D (or joystick button 9) shows and hides the overlay, as it does the game's debug
-			// view; the cameras of a level loaded since are listed anew.
-			if((Input.GetKeyDown(KeyCode.D) && Input.GetKey(KeyCode.LeftShift)) || Input.GetKeyDown(KeyCode.JoystickButton9)) {
+			// F2 shows and hides the overlay, a key of its own, as the game's debug view (Shift+D) reads
+			// the same page keys; the cameras of a level loaded since are listed anew.
+			if(Input.GetKeyDown(KeyCode.F2)) {
 				_enabled = !_enabled;
 				if(_enabled) FindCameras();
 			}

@@ -27,9 +27,9 @@ namespace GalsaNia.UnityPlugins.Debug.AnimationViewer
 			FindAnimatedObjects();
 		}
 		public void Update(){
-			// Shift+D (or joystick button 9) shows and hides the viewer, as it does the game's debug
-			// view; the objects of a level loaded since are listed anew.
-			if((Input.GetKeyDown(KeyCode.D) && Input.GetKey(KeyCode.LeftShift)) || Input.GetKeyDown(KeyCode.JoystickButton9)) {
+			// F2 shows and hides the viewer, a key of its own, as the game's debug view (Shift+D) reads
+			// the same page keys; the objects of a level loaded since are listed anew.
+			if(Input.GetKeyDown(KeyCode.F2)) {
 				interfaceVisible = !interfaceVisible;
 				if(interfaceVisible) FindAnimatedObjects();
 			}
