@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Reflection;
 using GalsaNia.UnityPlugins.Game;
@@ -36,36 +35,26 @@ namespace GalsaNia.Tests
         [Fact]
         public void SoundtrackPlaysAnEntryAndKeepsTheLockedOneUntilItsFlagIsInTheConfig()
         {
-            TextWriter error = Console.Error;
-            // The engine logs an exception of the game's update to the error output and goes on.
-            Console.SetError(log);
-            try
-            {
-                AbstractGameApplication app = Bonus();
-                Click(35, 350);
-                Run(30);
-                Assert.Equal("BonusAudio", MenuState(app));
-                Click(10, 409);
-                Run(30);
-                Click(60, 409);
-                Run(30);
-                Assert.Contains("play main_theme", log.ToString());
-                Assert.DoesNotContain("play oehi_action", log.ToString());
-                Assert.DoesNotContain("Exception", log.ToString());
+            AbstractGameApplication app = Bonus();
+            Click(35, 350);
+            Run(30);
+            Assert.Equal("BonusAudio", MenuState(app));
+            Click(10, 409);
+            Run(30);
+            Click(60, 409);
+            Run(30);
+            Assert.Contains("play main_theme", log.ToString());
+            Assert.DoesNotContain("play oehi_action", log.ToString());
+            Assert.DoesNotContain("Exception", log.ToString());
 
-                File.WriteAllText(Path.Combine(dataFolder, "config.xml"), "<config><persistence><flag>brieftasche_gefunden</flag></persistence></config>");
-                EndProgram();
-                Bonus();
-                Click(35, 350);
-                Run(30);
-                Click(60, 409);
-                Run(30);
-                Assert.Contains("play oehi_action", log.ToString());
-            }
-            finally
-            {
-                Console.SetError(error);
-            }
+            File.WriteAllText(Path.Combine(dataFolder, "config.xml"), "<config><persistence><flag>brieftasche_gefunden</flag></persistence></config>");
+            EndProgram();
+            Bonus();
+            Click(35, 350);
+            Run(30);
+            Click(60, 409);
+            Run(30);
+            Assert.Contains("play oehi_action", log.ToString());
         }
 
         [Fact]

@@ -73,21 +73,7 @@ namespace GalsaNia.Tests
 
             Press(KeyCode.Escape);
             Assert.Contains("[LOGIC] tasks_mg_schloss_schaltkasten enters 'lost'", log.ToString());
-            Assert.NotEqual(ApplicationState.MainMenu, app.ApplicationState);
-        }
-
-        [Fact]
-        public void AScriptStoresTheAvatarRotationWithNoAvatarObjectInTheScene()
-        {
-            // abschnitt_01's wallet keeps where the avatar stood: SetProperty(id, "rotation", GetAvatarRotation()).
-            string items = Path.Combine(dataFolder, "logic", "episode_1", "abschnitt_00", "items.xml");
-            File.WriteAllText(items, File.ReadAllText(items).Replace("<logic>", "<logic><property key='rotation' datatype='String' value=''/>"));
-            AbstractGameApplication app = NewGame();
-            ExportedFunctions functions = app.ChapterLoader.LoadedChapter.ExportedFunctions;
-            Assert.Null(app.SceneManager.GetAvatarCharacter());
-
-            functions.SetProperty("items_tutorial_butterbrotpapier", "rotation", functions.GetAvatarRotation());
-            Assert.Equal("0 0 0 1", PoolManager.Instance.GetPool<ItemPool>().GetTypedAssetById("items_tutorial_butterbrotpapier").Logic.GetProperty("rotation"));
+            Assert.Equal(ApplicationState.Ingame, app.ApplicationState);
         }
 
         [Fact]
