@@ -10,7 +10,7 @@ using Xunit;
 namespace GalsaNia.Tests
 {
     /// <summary>
-    /// The game's debug view (003), which the application adds beside itself, played with its keys in
+    /// The game's debug view (003), which the application adds beside itself, played with its keys and clicks in
     /// the game; and the debug plug-in's behaviours (002) on a scene the test builds.
     /// </summary>
     public class DebugTests : EngineTest
@@ -112,6 +112,19 @@ namespace GalsaNia.Tests
             Assert.NotNull(first.GetComponent<FreeCameraScript>());
             Press(KeyCode.A);
             Assert.False(walker.enabled);
+        }
+
+        [Fact]
+        public void TheLogicPagesLOnTheBoyOpensTheTalk()
+        {
+            AbstractGameApplication app = NewGame();
+            Press(KeyCode.LeftShift, KeyCode.D);
+            Press(KeyCode.PageUp);
+            // The page lists the carriage's paper, apple remains and boy in rows from y 450 down; L lies at the left.
+            Click(11, 410);
+            Run(30);
+            Assert.True(app.GameContext.DialogSystem.IsActive);
+            Assert.Equal(2, app.GameContext.DialogSystem.OptionsCount);
         }
     }
 }

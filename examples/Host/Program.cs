@@ -5,6 +5,7 @@
 //   <n>           run n frames (an empty line runs one)
 //   key <KeyCode>... press and release keys together, e.g. "key Escape", "key LeftShift D"
 //   click <x> <y> press and release the left mouse button at x y (pixels, origin bottom left)
+//   type <text>   type the text (the characters after "type ") in one frame
 //   quit          quit the application
 using System;
 using System.Globalization;
@@ -75,12 +76,17 @@ namespace GalsaNia.Host
                     Run(1);
                     Press(KeyCode.Mouse0);
                 }
+                else if (words[0] == "type" && words.Length >= 2)
+                {
+                    EngineHost.Type(line.Substring(line.IndexOf("type") + 5));
+                    Run(1);
+                }
                 else if (words[0] == "quit")
                 {
                     Application.Quit();
                     Run(1);
                 }
-                else Console.WriteLine("<n> | key <KeyCode>... | click <x> <y> | quit");
+                else Console.WriteLine("<n> | key <KeyCode>... | click <x> <y> | type <text> | quit");
             }
             return 0;
         }

@@ -108,6 +108,7 @@ namespace UnityEngine
         private static readonly HashSet<KeyCode> _up = new HashSet<KeyCode>();
         internal static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
         internal static Vector3 mousePositionValue;
+        internal static string typed = "";
 
         internal static void SetKey(KeyCode key, bool down)
         {
@@ -123,6 +124,8 @@ namespace UnityEngine
             foreach (KeyCode k in _held) if (!_set.Contains(k)) _up.Add(k);
             _held.Clear();
             _held.UnionWith(_set);
+            inputString = typed + (_down.Contains(KeyCode.Backspace) ? "\b" : "");
+            typed = "";
         }
 
         internal static void Reset()
@@ -130,6 +133,7 @@ namespace UnityEngine
             _set.Clear(); _held.Clear(); _down.Clear(); _up.Clear();
             axes.Clear();
             mousePositionValue = Vector3.zero;
+            typed = inputString = "";
         }
 
         /// <summary>A key held; "Joystick Button N" keys count for any joystick's button N as well.</summary>
@@ -154,6 +158,8 @@ namespace UnityEngine
         public static bool GetMouseButtonUp(int button) { return GetKeyUp(KeyCode.Mouse0 + button); }
 
         public static Vector3 mousePosition { get { return mousePositionValue; } }
+        /// <summary>The characters the host typed since the last frame; Backspace pressed adds '\b'.</summary>
+        public static string inputString { get; private set; } = "";
 
         public static float GetAxis(string axisName)
         {

@@ -48,6 +48,8 @@ namespace UnityEngine
 
         public static void SetKey(KeyCode key, bool down) { Input.SetKey(key, down); }
         public static void SetMousePosition(Vector3 position) { Input.mousePositionValue = position; }
+        /// <summary>The text becomes the next frame's Input.inputString.</summary>
+        public static void Type(string text) { Input.typed += text; }
 
         /// <summary>Runs one frame of deltaTime seconds (real time; game time is scaled by Time.timeScale).
         /// Returns false once the application has quit.</summary>

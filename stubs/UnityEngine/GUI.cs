@@ -1,7 +1,12 @@
 // Stand-in for the engine's immediate-mode GUI (UnityEngine: GUI, GUILayout, GUIStyle), written for
 // this project. Nothing is drawn. GUI controls placed in a rectangle (in a scroll view: relative to
-// it) react to the host's mouse (a press of the left button inside the rectangle clicks); layout
-// controls have no place and so are never clicked.
+// it) react to the host's mouse (a press of the left button inside the rectangle clicks). GUILayout
+// places its controls from the area (BeginArea) or the screen's top left: each is one line (20 px)
+// high, down a vertical group and side by side in a horizontal one; Width/MinWidth give its width,
+// otherwise it takes a vertical group's width or the rest of a horizontal group's; a layout scroll
+// view places what lies in it relative to itself, moved by the scroll position. Its buttons are
+// clicked as GUI's are; a text field clicked takes the keyboard and then the characters typed
+// (Input.inputString, '\b' deleting the last).
 using System;
 using System.Collections.Generic;
 
@@ -43,7 +48,7 @@ namespace UnityEngine
         public static Color contentColor { get; set; } = Color.white;
 
         /// <summary>Where the scroll views the controls lie in put their origin.</summary>
-        private static Vector2 origin;
+        internal static Vector2 origin;
         private static readonly Stack<Vector2> _origins = new Stack<Vector2>();
 
         /// <summary>Each OnGUI starts at the screen's origin.</summary>
@@ -51,6 +56,7 @@ namespace UnityEngine
         {
             origin = Vector2.zero;
             _origins.Clear();
+            GUILayout.BeginOnGUI();
         }
 
         /// <summary>True when the left mouse button went down this frame inside the rectangle (GUI
@@ -83,24 +89,104 @@ namespace UnityEngine
 
     public static class GUILayout
     {
+        private const float LineHeight = 20f;
+
+        /// <summary>A group's top left and width, and how far its controls reach (vertical: down,
+        /// horizontal: across; height: its tallest control).</summary>
+        private sealed class Group
+        {
+            internal bool horizontal;
+            internal float x, y, width, used, height;
+        }
+
+        private static readonly Stack<Group> _groups = new Stack<Group>();
+        /// <summary>The text field that has the keyboard, by its place on the screen.</summary>
+        private static Rect? _focus;
+
+        internal static void BeginOnGUI()
+        {
+            _groups.Clear();
+            _groups.Push(new Group { width = Screen.width });
+        }
+
+        /// <summary>The place of the next control or group in the current group, width from the options.</summary>
+        private static Rect Next(GUILayoutOption[] options)
+        {
+            Group g = _groups.Peek();
+            float width = g.horizontal ? g.width - g.used : g.width;
+            foreach (GUILayoutOption o in options) width = o.value;
+            return g.horizontal ? new Rect(g.x + g.used, g.y, width, LineHeight) : new Rect(g.x, g.y + g.used, width, LineHeight);
+        }
+
+        /// <summary>Moves the current group on past a control or group of that place.</summary>
+        private static void Advance(Rect place)
+        {
+            Group g = _groups.Peek();
+            if (g.horizontal) g.used += place.width; else g.used += place.height;
+            g.height = Math.Max(g.height, place.height);
+        }
+
+        private static Rect Place(GUILayoutOption[] options)
+        {
+            Rect place = Next(options);
+            Advance(place);
+            return place;
+        }
+
+        private static void Begin(bool horizontal, GUILayoutOption[] options)
+        {
+            Rect place = Next(options);
+            _groups.Push(new Group { horizontal = horizontal, x = place.x, y = place.y, width = place.width });
+        }
+
+        private static void End()
+        {
+            Group g = _groups.Pop();
+            Advance(new Rect(g.x, g.y, g.width, g.horizontal ? g.height : g.used));
+        }
+
         public static GUILayoutOption Width(float width) { return new GUILayoutOption("width", width); }
         public static GUILayoutOption MinWidth(float minWidth) { return new GUILayoutOption("minWidth", minWidth); }
 
-        public static void Label(string text, params GUILayoutOption[] options) { }
-        public static void Label(string text, GUIStyle style, params GUILayoutOption[] options) { }
-        public static bool Button(string text, params GUILayoutOption[] options) { return false; }
-        public static bool Button(string text, GUIStyle style, params GUILayoutOption[] options) { return false; }
-        public static string TextField(string text, params GUILayoutOption[] options) { return text; }
+        public static void Label(string text, params GUILayoutOption[] options) { Place(options); }
+        public static void Label(string text, GUIStyle style, params GUILayoutOption[] options) { Place(options); }
+        public static bool Button(string text, params GUILayoutOption[] options) { return GUI.Clicked(Place(options)); }
+        public static bool Button(string text, GUIStyle style, params GUILayoutOption[] options) { return GUI.Clicked(Place(options)); }
+
+        public static string TextField(string text, params GUILayoutOption[] options)
+        {
+            Rect place = Place(options);
+            Rect onScreen = new Rect(place.x + GUI.origin.x, place.y + GUI.origin.y, place.width, place.height);
+            if (GUI.Clicked(place)) _focus = onScreen;
+            if (_focus != onScreen) return text;
+            foreach (char c in Input.inputString)
+                text = c != '\b' ? text + c : text.Length > 0 ? text.Substring(0, text.Length - 1) : text;
+            return text;
+        }
+
         public static void FlexibleSpace() { }
-        public static void BeginArea(Rect screenRect) { }
-        public static void EndArea() { }
-        public static void BeginHorizontal(params GUILayoutOption[] options) { }
-        public static void BeginHorizontal(GUIStyle style, params GUILayoutOption[] options) { }
-        public static void EndHorizontal() { }
-        public static void BeginVertical(params GUILayoutOption[] options) { }
-        public static void BeginVertical(GUIStyle style, params GUILayoutOption[] options) { }
-        public static void EndVertical() { }
-        public static Vector2 BeginScrollView(Vector2 scrollPosition, params GUILayoutOption[] options) { return scrollPosition; }
-        public static void EndScrollView() { }
+        public static void BeginArea(Rect screenRect) { _groups.Push(new Group { x = screenRect.x, y = screenRect.y, width = screenRect.width }); }
+        public static void EndArea() { _groups.Pop(); }
+        public static void BeginHorizontal(params GUILayoutOption[] options) { Begin(true, options); }
+        public static void BeginHorizontal(GUIStyle style, params GUILayoutOption[] options) { Begin(true, options); }
+        public static void EndHorizontal() { End(); }
+        public static void BeginVertical(params GUILayoutOption[] options) { Begin(false, options); }
+        public static void BeginVertical(GUIStyle style, params GUILayoutOption[] options) { Begin(false, options); }
+        public static void EndVertical() { End(); }
+
+        /// <summary>What lies in the view is placed from its top left, moved by the scroll position.</summary>
+        public static Vector2 BeginScrollView(Vector2 scrollPosition, params GUILayoutOption[] options)
+        {
+            Rect place = Next(options);
+            GUI.BeginScrollView(place, scrollPosition, place);
+            _groups.Push(new Group { width = place.width });
+            return scrollPosition;
+        }
+
+        public static void EndScrollView()
+        {
+            GUI.EndScrollView();
+            End();
+        }
     }
 }
