@@ -138,6 +138,10 @@ namespace GalsaNia.Tests
             Run(30);
             Assert.True(app.GameContext.DialogSystem.IsActive);
             Assert.Equal(2, app.GameContext.DialogSystem.OptionsCount);
+            // 'geh weg', the lower option, is the exit topic: the talk ends.
+            Click(640, 345);
+            Run(30);
+            Assert.False(app.GameContext.DialogSystem.IsActive);
         }
     }
 }
