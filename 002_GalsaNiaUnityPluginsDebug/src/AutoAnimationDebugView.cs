@@ -69,7 +69,7 @@ namespace GalsaNia.UnityPlugins.Debug
 			if (GUILayout.Button("<", GUILayout.Width(25))) Previous();
 			GUILayout.Label(_currentController.name, CreateFontStyle(14, FontStyle.Bold, FontColor.Yellow, TextAnchor.MiddleCenter));
 			if (GUILayout.Button(">", GUILayout.Width(25))) Next();
-			GUILayout.EndVertical();
+			GUILayout.EndHorizontal();
 
 			_scrollPos = GUILayout.BeginScrollView(_scrollPos);
 			foreach (var state in _currentController.MergedConfig.States)

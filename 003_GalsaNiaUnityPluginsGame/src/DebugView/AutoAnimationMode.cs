@@ -98,7 +98,7 @@ namespace GalsaNia.UnityPlugins.Game.DebugView
             // built.
             if (!_currentController.enabled)
                 GUILayout.Label("CONTOLLER IS DISABLED", CreateFontStyle(14, FontStyle.Bold, FontColor.Red, TextAnchor.MiddleCenter));
-            GUILayout.EndVertical();
+            GUILayout.EndHorizontal();
 
             foreach (AutoAnimationState state in _currentController.MergedConfig.States)
             {
