@@ -91,6 +91,7 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
 			if (this.LoadedEpisode == null || this.LoadedEpisode.Name != episode)
 			{
 				// unload old stuff if any
+				UnloadChapter();
 				UnloadEpisode();
 				
 				// load new stuff
