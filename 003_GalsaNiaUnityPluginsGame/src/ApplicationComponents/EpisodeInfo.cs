@@ -68,7 +68,7 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
                 return 1;
             // Each hint is worth 100 points: MaxScore 1000 and MaxHints 3 give minimumScore 700.
             int minimumScore = MaxScore - MaxHints * 100;
-            return (double)(score - minimumScore) / (double)MaxHints * 100;
+            return (double)(score - minimumScore) / ((double)MaxHints * 100);
         }
     }
 }
