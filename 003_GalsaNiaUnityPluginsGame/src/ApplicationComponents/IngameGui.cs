@@ -161,11 +161,10 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
 
 			if (Application.InputManager.IsController ()) {
 				if (Context.HandItem != null) {
-					if (!_HandItem.Visible) {
-						_HandItem.TextureAtlas = Application.ResourceManager.GetInventoryIcon (PoolManager.Instance.GetPool<ItemPool>().GetTypedAssetById( Context.HandItem.Id ));
-						_HandItem.Visible = true;
-						_HandItemAlphaEaser.Ease (FADE_FROM, FADE_TO, FADE_IN_TIME);
-					}
+					_HandItem.TextureAtlas = Application.ResourceManager.GetInventoryIcon (PoolManager.Instance.GetPool<ItemPool>().GetTypedAssetById( Context.HandItem.Id ));
+					float fadeStart = _HandItem.Visible ? _HandItemAlphaEaser.Current : FADE_FROM;
+					_HandItem.Visible = true;
+					_HandItemAlphaEaser.Ease (fadeStart, FADE_TO, FADE_IN_TIME);
 				} else if (_HandItem.Visible) {
 					_HandItemAlphaEaser.Ease (FADE_TO, FADE_FROM, FADE_OUT_TIME);
 				}		
