@@ -302,8 +302,7 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
 		private void OnHandItemChanged (GameContext sender, GameContext.ItemChangedEventArgs args)
 		{
 			if (Context.HandItem != null) {
-				if (!_HandItem.Visible)
-					ShowHandItem ();
+				ShowHandItem ();
 			} else if (_HandItem.Visible) {
 				HideHandItem ();
 			}
