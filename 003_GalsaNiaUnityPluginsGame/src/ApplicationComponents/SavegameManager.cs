@@ -146,7 +146,10 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
 			
 			// The stopwatch is reset because its time now lives in the item; without the reset the
 			// next save would count it twice.
+			bool wasRunning = _timePlayed.IsRunning;
 			_timePlayed.Reset();
+			if (wasRunning)
+				_timePlayed.Start();
 			
 			_currentSaveGame = item;
 			
