@@ -256,6 +256,14 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
                 // scene change completes.
                 actions.SetBlockingActionDone(this);
             }
+            else
+            {
+                _currentEffects.ForEach(effect =>
+                {
+                    effect.SetVolume(1);
+                    effect.Enable();
+                });
+            }
         }
 
         public override void OnApplicationStateChanged(ApplicationState oldState, ApplicationState newState)
