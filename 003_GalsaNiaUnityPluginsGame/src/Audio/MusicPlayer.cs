@@ -56,6 +56,13 @@ namespace GalsaNia.UnityPlugins.Game.Audio
                     Enqueue(item);
                     _currentMusic.Stop(item.FadeTime);
                 }
+            } else if (_currentMusic == null) {
+                // Nothing has started yet, so the next queued item stands in for the current one.
+                MusicItem pending = _musicQueue.Peek();
+                if (pending.MusicId != item.MusicId && (item.Priority >= pending.Priority || force)) {
+                    _musicQueue.Clear();
+                    Enqueue(item);
+                }
             }
         }
 
