@@ -115,14 +115,15 @@ namespace  GalsaNia.UnityPlugins.Game.Audio
         }
 
         /// <summary>
-        /// Clearing requires a source; on a player with no source set this dereferences null.
+        /// Clearing detaches the clip from the source when a source is set.
         /// </summary>
         private void Clear()
         {
             _mgr.SpokenTextComplete(_clip);
             this._asset = null;
             _leafId = null;
-            _source.clip = null;
+            if (_source != null)
+                _source.clip = null;
             this._source = null;
             this._clip = null;
             this._onComplete = null;
