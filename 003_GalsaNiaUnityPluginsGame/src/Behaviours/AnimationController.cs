@@ -74,7 +74,7 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours
 			get {
 				// The fast walk clip's phase stands for every walk clip, which SetMoveCycleTime
 				// keeps in step.
-				float normTime = _anim[WalkFast.name].normalizedTime;
+				float normTime = Mathf.Repeat(_anim[WalkFast.name].normalizedTime, 1.0f);
 
 				// A walk cycle holds two steps, so only the phase within the current half cycle
 				// counts toward the next foot down.
