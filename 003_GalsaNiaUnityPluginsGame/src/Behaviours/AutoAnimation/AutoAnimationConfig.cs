@@ -192,6 +192,7 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours.AutoAnimation
                     existingNode.PreviousNode = currentNode;
                     existingNode.Cost = g;
                     open.Add(existingNode);
+                    open.Sort(SortOpenList);
                 }
                 else if (existingNode.Cost > g)
                 {
@@ -209,7 +210,7 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours.AutoAnimation
         {
             if (a.Cost == b.Cost)
                 return 0;
-            return a.Cost < b.Cost ? 1 : -1; 
+            return a.Cost < b.Cost ? -1 : 1; 
         }
 
         /// <summary>
