@@ -160,7 +160,7 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours.AutoAnimation
 			}
 			// Aborting and finishing both restart the cooldown, so MayPlayRandomly returns false
 			// until UpdateTime has counted it back down to zero or below.
-			_currentWaitTime = waitTime;
+			_currentWaitTime = WaitTime;
 			_isStarted = false;
 		}
 
