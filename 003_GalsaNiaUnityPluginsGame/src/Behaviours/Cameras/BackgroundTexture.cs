@@ -11,9 +11,12 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours.Cameras
         /// <summary>
         /// Stretched over the whole screen; the texture's aspect is not kept.
         /// </summary>
-        private void OnPostRender()
+        private void OnPreRender()
         {
+            GL.PushMatrix();
+            GL.LoadPixelMatrix();
             Graphics.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), texture);
+            GL.PopMatrix();
         }
     }
 }
