@@ -89,6 +89,9 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours
 
             foreach (SlaveAnimation anim in collection.animations)
             {
+                if (anim.animation == null)
+                    continue;
+
                 // if animation name is set, use this
                 if (!string.IsNullOrEmpty(anim.masterAnimationName) && anim.masterAnimationName == masterAnimationName)
                     return anim;
