@@ -11,6 +11,7 @@ namespace GalsaNia.UnityPlugins.Game.DebugView
 		
 		private Vector3 startPosition;
 		private Quaternion startOrientation;
+		private bool startCaptured;
 		
 		public void Awake() 
 		{
@@ -18,10 +19,13 @@ namespace GalsaNia.UnityPlugins.Game.DebugView
 			// started.
 			startPosition = transform.localPosition;
 			startOrientation = transform.localRotation;
+			startCaptured = true;
 		}
 		
 		public void Reset() 
 		{ 
+			if (!startCaptured)
+				return;
 			transform.localPosition = startPosition;
 			transform.localRotation = startOrientation;
 		}
