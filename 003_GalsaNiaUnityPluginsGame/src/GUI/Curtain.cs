@@ -77,9 +77,9 @@ namespace GalsaNia.UnityPlugins.Game.GUI {
         public void Up(float time, FadeActionComplete onComplete = null) {
             CancelPending();
        
-            // A fade already in progress is reversed by negating its progress.
+            // A fade already in progress continues from its current alpha, turned round if it went down.
             if (_currentState != _targetState) {
-                _progress = -_progress;
+                if (_targetState != State.Up) _progress = 1 - _progress;
             }
             else if (_currentState != State.Up) { // down
                 _progress = 0;
@@ -102,7 +102,7 @@ namespace GalsaNia.UnityPlugins.Game.GUI {
             CancelPending();
 		
             if (_currentState != _targetState) {
-                _progress = -_progress;
+                if (_targetState != State.Down) _progress = 1 - _progress;
             }
             else if (_currentState != State.Down) { // up
                 _progress = 0;
