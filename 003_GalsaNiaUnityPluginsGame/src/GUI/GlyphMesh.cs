@@ -128,6 +128,9 @@ namespace GalsaNia.UnityPlugins.Game.GUI
       if( _font == null )
         return;
 
+      if( _text == null )
+        return;
+
       // Only characters above code 32 produce a quad, so this count sizes the lists exactly: four
       // vertices, colours and UVs and six indices per glyph, e.g. "ab c" gives 3 glyphs, 12
       // vertices and 18 indices.
