@@ -431,6 +431,7 @@ namespace GalsaNia.UnityPlugins.Game.GUI.Html
 
                     if (pos.x > _renderRect.xMin + _maxWidth && lastWhitespace > 0) {
                         mutationBuilder[lastWhitespace] = '\n';
+                        lastWhitespace = 0;
                         pos.x = x + (pos.x - prevX); // new x
                         pos.y = pos.y + _font.baseline * Scale;
                     }
@@ -442,6 +443,7 @@ namespace GalsaNia.UnityPlugins.Game.GUI.Html
                     pos.x += _font.spaceAdvance * Scale;
                 }
                 else if (c == '\n') { // explicit newline
+                    lastWhitespace = 0;
                     pos.y = pos.y + _font.baseline * Scale;
                     newWidth = Mathf.Max(newWidth, pos.x - x);
                     pos.x = x;
@@ -537,6 +539,9 @@ namespace GalsaNia.UnityPlugins.Game.GUI.Html
                 _fWidth = Mathf.Max(_fWidth, pos.x - _renderRect.xMin);
                 yStep = Mathf.Max(yStep, (renderElement is RenderText ? 2 * _ratioFactor * (720.0f / _guiSettings.ReferenceHeight) : 1) * (renderElement.RenderRect.height + margin.y));
             }
+
+            this._dirtyLayout = false;
+            this._dirtyRendering = true;
         }
 
         public override void Render() {
