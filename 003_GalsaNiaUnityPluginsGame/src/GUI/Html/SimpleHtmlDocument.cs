@@ -12,9 +12,9 @@ namespace GalsaNia.UnityPlugins.Game.GUI.Html
 
         public void load(string doc)
         {
-            // Splitting on both angle brackets and dropping empty entries yields an alternating
-            // list of tag bodies and text, e.g. "<p size=20>Hi</p>" gives "p size=20", "Hi", "/p".
-            string[] nodes = doc.Split(SPLIT_CHARS, StringSplitOptions.RemoveEmptyEntries);
+            // Splitting on both angle brackets and keeping empty entries yields an alternating
+            // list of text and tag bodies, e.g. "<p size=20>Hi</p>" gives "", "p size=20", "Hi", "/p", "".
+            string[] nodes = doc.Split(SPLIT_CHARS, StringSplitOptions.None);
 
             for (int i = 0; i < nodes.Length; i++)
             {
