@@ -28,7 +28,7 @@ namespace GalsaNia.UnityPlugins.Game.GUI
         /// </summary>
         private void UpdateAligment()
         {
-            float x = 0;
+            float x = X / (float)_renderer.RefWidth;
             float y = 0;
 
             if (HAnchor == HorizontalAlignment.Center) {
