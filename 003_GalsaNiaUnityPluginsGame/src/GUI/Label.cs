@@ -25,6 +25,11 @@ namespace GalsaNia.UnityPlugins.Game.GUI
         private float _maxFontHeight = 0;
 
         /// <summary>
+        /// Whether the current material is the label's own copy.
+        /// </summary>
+        private bool _ownsMaterial = true;
+
+        /// <summary>
         /// Text-Size.
         /// </summary>
         private int _fontSize = 12;
@@ -117,6 +122,7 @@ namespace GalsaNia.UnityPlugins.Game.GUI
 
             set
             {
+                _ownsMaterial = _ownsMaterial && value == _material;
                 _material = value;
                 UpdateProperties();
             }
@@ -257,13 +263,13 @@ namespace GalsaNia.UnityPlugins.Game.GUI
         /// </summary>
         protected override void DestroyResouces()
         {
-            // Mesh and material are destroyed immediately, and the fields are cleared so that
-            // nothing touches them afterwards.
+            // Mesh and the label's own material copy are destroyed immediately, and the fields are
+            // cleared so that nothing touches them afterwards.
             if (_glyphMesh != null && _glyphMesh.Mesh)
                 UnityEngine.Object.DestroyImmediate(_glyphMesh.Mesh);
             _glyphMesh = null;
 
-            if (_material != null)
+            if (_material != null && _ownsMaterial)
                 UnityEngine.Object.DestroyImmediate(_material);
             _material = null;
         }
