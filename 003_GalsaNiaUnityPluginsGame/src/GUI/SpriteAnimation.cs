@@ -16,6 +16,10 @@ namespace GalsaNia.UnityPlugins.Game.GUI
             {
                 _imageAtlas = value;
                 TextureAtlas = _imageAtlas.Atlas;
+                _dframe = 0;
+                _frame = 0;
+                if (_imageAtlas.Count > 0)
+                    SourceRegion = _imageAtlas.GetSourceRect(_frame);
             }
         }
 
