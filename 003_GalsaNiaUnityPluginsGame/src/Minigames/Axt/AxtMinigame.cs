@@ -43,6 +43,13 @@ namespace GalsaNia.UnityPlugins.Game.Minigames.Axt
             if(Application.InputManager.IsController())
                 Application.InputManager.UnRegisterActionActivated(InputProvider.InputAction.SelectAction, OnActionActivated, 50);
             Application.InputManager.UnRegisterActionActivated(InputProvider.InputAction.EscapeAction, OnActionActivated, 50);
+
+            if (_slider != null)
+                GameObject.Destroy(_slider.transform.parent.gameObject);
+            if (_connection != null)
+                GameObject.Destroy(_connection.gameObject);
+            _slider = null;
+            _connection = null;
         }
 
         private bool OnActionActivated(InputProvider.InputAction type, bool handled)
