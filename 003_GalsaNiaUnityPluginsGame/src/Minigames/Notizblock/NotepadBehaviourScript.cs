@@ -16,6 +16,8 @@ namespace GalsaNia.UnityPlugins.Game.Minigames.Notizblock
         private int _startLineX;
         private int _startLineY;
 
+        private bool _hasStartPoint;
+
         private NotizblockMinigame _myManager;
 
         /// <summary>
@@ -65,10 +67,14 @@ namespace GalsaNia.UnityPlugins.Game.Minigames.Notizblock
 
                         // Draws from the last point to the new one, so fast moves still leave an
                         // unbroken stroke.
-                        _myManager.DrawLine(_myTexture, _startLineX, _startLineY, (int)texCoords.x, (int)texCoords.y);
+                        if (_hasStartPoint)
+                        {
+                            _myManager.DrawLine(_myTexture, _startLineX, _startLineY, (int)texCoords.x, (int)texCoords.y);
+                        }
 
                         _startLineX = (int)texCoords.x;
                         _startLineY = (int)texCoords.y;
+                        _hasStartPoint = true;
                     }
                 }
             }
@@ -81,10 +87,11 @@ namespace GalsaNia.UnityPlugins.Game.Minigames.Notizblock
 
         /// <summary>
         /// Sets the stroke start under the pencil. Drawing is turned on even on a miss, and then
-        /// the first line starts from the old point.
+        /// the stroke starts where the pencil first reaches the draw area.
         /// </summary>
         public void StartDraw()
         {
+            _hasStartPoint = false;
             Ray ray = new Ray(_myManager.PencilPosition + Vector3.up, Vector3.down);
 
             RaycastHit hit;
@@ -99,6 +106,7 @@ namespace GalsaNia.UnityPlugins.Game.Minigames.Notizblock
 
                     _startLineX = (int)texCoords.x;
                     _startLineY = (int)texCoords.y;
+                    _hasStartPoint = true;
                 }
             }
 
