@@ -107,6 +107,9 @@ namespace GalsaNia.UnityPlugins.Game.Minigames.Notizblock
         {
             if (input == InputAction.SelectAction)
             {
+                if (_notepad == null)
+                    return false;
+
                 if (!_notepad.IsDrawing())
                     _notepad.StartDraw();
                 else
