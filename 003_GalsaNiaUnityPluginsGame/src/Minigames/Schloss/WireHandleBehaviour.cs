@@ -109,6 +109,7 @@ namespace GalsaNia.UnityPlugins.Game.Minigames.Schloss
         void OnMouseDown()
 		{
             _dragActive = true;
+            _mouse = true;
 			_lastXPosition = Input.mousePosition.x;
 		}
 	}
