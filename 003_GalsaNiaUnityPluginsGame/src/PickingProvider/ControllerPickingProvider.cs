@@ -155,7 +155,8 @@ namespace GalsaNia.UnityPlugins.Game.PickingProvider
         {
             bool changed = false;
             bool inRange;
-            foreach (LogicSceneObjectBase item in GetInteractableItems())
+            List<LogicSceneObjectBase> items = GetInteractableItems();
+            foreach (LogicSceneObjectBase item in items)
             {
                 inRange = IsItemInRange(item);
                 if (inRange && !_candidates.Contains(item))
@@ -168,6 +169,11 @@ namespace GalsaNia.UnityPlugins.Game.PickingProvider
                     RemoveCandidate(item);
                     changed = true;
                 }
+            }
+            foreach (LogicSceneObjectBase item in _candidates.Where(c => !items.Contains(c)).ToList())
+            {
+                RemoveCandidate(item);
+                changed = true;
             }
             return changed;
         }
