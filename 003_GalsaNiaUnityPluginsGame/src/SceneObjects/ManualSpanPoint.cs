@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Xml;
 using UnityEngine;
 using GalsaNia.UnityPlugins.Game.SceneObjects;
@@ -37,20 +38,20 @@ namespace GalsaNia.UnityPlugins.Game.SceneObjects
         protected void Parse(string position, string rotation)
         {
             // Expects space-separated floats, "x y z" here and "x y z w" below; fewer parts throw,
-            // and float.Parse uses the current culture.
+            // and float.Parse uses the invariant culture.
             string[] components = position.Split(' ');
             _position = new Vector3();
-            _position.x = float.Parse(components[0]);
-            _position.y = float.Parse(components[1]);
-            _position.z = float.Parse(components[2]);
+            _position.x = float.Parse(components[0], CultureInfo.InvariantCulture);
+            _position.y = float.Parse(components[1], CultureInfo.InvariantCulture);
+            _position.z = float.Parse(components[2], CultureInfo.InvariantCulture);
 
             components = rotation.Split(' ');
             // Components are assigned as written without normalizing.
             _rotation = new Quaternion();
-            _rotation.x = float.Parse(components[0]);
-            _rotation.y = float.Parse(components[1]);
-            _rotation.z = float.Parse(components[2]);
-            _rotation.w = float.Parse(components[3]);
+            _rotation.x = float.Parse(components[0], CultureInfo.InvariantCulture);
+            _rotation.y = float.Parse(components[1], CultureInfo.InvariantCulture);
+            _rotation.z = float.Parse(components[2], CultureInfo.InvariantCulture);
+            _rotation.w = float.Parse(components[3], CultureInfo.InvariantCulture);
         }
 
         /// <summary>
