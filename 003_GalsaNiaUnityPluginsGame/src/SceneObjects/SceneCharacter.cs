@@ -255,12 +255,12 @@ namespace GalsaNia.UnityPlugins.Game.SceneObjects
             ResetAnimationFrame();
 
             // Example: if the root sits at (0,1,0) in idle and at (0,1,2) on frame 0, the origin
-            // is shifted by (0,0,-2).
+            // is shifted by (0,0,2).
             pos = regularRootPos - GetRootPosObjSpace();
             rot = regularRootRot * Quaternion.Inverse(GetRootRotObjSpace());
             var regularUp = rot * Vector3.up;
             var flattenToZRot = Quaternion.FromToRotation(regularUp, Vector3.up);
-            rot = rot * flattenToZRot;
+            rot = flattenToZRot * rot;
         }
 
         private void MoveToAnimoComplete(MotionCompleteResult result)
@@ -337,11 +337,12 @@ namespace GalsaNia.UnityPlugins.Game.SceneObjects
         {
             if (FailWhenFrozen(onComplete))
                 return;
-            // An action that is already pending makes this call report Failed, but the direct
-            // motion is started anyway.
-            if (_pendingCallback != null)
+            // An action that is already pending makes a call with a callback report Failed, and the
+            // direct motion is not started.
+            if (_pendingCallback != null && onComplete != null)
             {
-                if (onComplete != null) onComplete(ApplicationActionResult.Failed);
+                onComplete(ApplicationActionResult.Failed);
+                return;
             }
             PrepareForMotion();
             _motionCtrl.Move(DirectMotion.Create(onComplete));
@@ -471,7 +472,7 @@ namespace GalsaNia.UnityPlugins.Game.SceneObjects
                 if (!_motionCtrl.IsIdle)
                 {
                     Debug.Log("TOTALLY RESETTING ANIMATOR CONTROLLER!");
-                    Animator an = GameObject.GetComponent<Animator>();
+                    Animator an = GameObject.GetComponentInChildren<Animator>();
                     an.runtimeAnimatorController = UnityEngine.Object.Instantiate(an.runtimeAnimatorController) as RuntimeAnimatorController;
                 }
                 else
