@@ -266,9 +266,9 @@ namespace GalsaNia.UnityPlugins.Game.View
                         _messageLongLine1.Text = message;
                         Application.StatusbarView.Statusbar.Y = _defaultYPosition;
                     }
-                    else if (message.Length < 2 * _maxTextLength)
+                    else
                     {
-                        // Between one and two line lengths, the text is split over both labels.
+                        // From one line length up, the text is split over both labels.
                         // Example: with a limit of 120, a 150-character message becomes two lines.
                         string[] messageParts = StringUtil.SplitHalf(message);
 
