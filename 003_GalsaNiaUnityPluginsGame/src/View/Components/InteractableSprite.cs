@@ -46,8 +46,8 @@ namespace GalsaNia.UnityPlugins.Game.View.Components
 			// Picking only raises NORMAL to PICKED; a selected sprite stays selected while hovered
 			// because SELECTED ranks above PICKED.
 			if(picked && _state < State.SELECTED) _state = State.PICKED;
-			// Un-picking drops any state, including SELECTED, back to NORMAL.
-			if(!picked && _state != State.NORMAL) _state = State.NORMAL;
+			// Un-picking drops only PICKED back to NORMAL; SELECTED is kept.
+			if(!picked && _state == State.PICKED) _state = State.NORMAL;
 			
 			OnStateChanged(_state);
 		}
