@@ -215,11 +215,13 @@ namespace GalsaNia.UnityPlugins.Game.View.Components
 
         protected override void DestroyResouces()
         {
-            // The buttons are destroyed here too, casting them to Drawable.
+            // The buttons are destroyed here too when they are Drawable.
             base.DestroyResouces();
-            ((Drawable)_buttonLeft).Destroy();
+            if (_buttonLeft is Drawable)
+                ((Drawable)_buttonLeft).Destroy();
             _buttonLeft = null;
-            ((Drawable)_buttonRight).Destroy();
+            if (_buttonRight is Drawable)
+                ((Drawable)_buttonRight).Destroy();
             _buttonRight = null;
         }
 
