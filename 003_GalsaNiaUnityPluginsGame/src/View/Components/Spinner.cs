@@ -227,6 +227,10 @@ namespace GalsaNia.UnityPlugins.Game.View.Components
 
         public float Alpha
         {
+            get
+            {
+                return _content.Color.a;
+            }
             set
             {
                 _content.Color = ColorUtil.ChangeAlpha(_content.Color, value);

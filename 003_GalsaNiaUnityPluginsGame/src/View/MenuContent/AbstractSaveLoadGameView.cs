@@ -84,6 +84,7 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent
 		{
 			InteractableSprite left = null;
 			InteractableSprite right = null;
+			Spinner previous = _tableSpinner;
 			if (_tableSpinner != null)
 			{
 				// The old spinner's icon atlases are unloaded before new ones are loaded, so
@@ -118,6 +119,12 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent
 			_tableSpinner.ZDepth = _mainLayer.ZDepth - 10;
 			_tableSpinner.ButtonLeft.ShowTooltip = false;
 			_tableSpinner.ButtonRight.ShowTooltip = false;
+			if (previous != null)
+			{
+				_tableSpinner.Parent = previous.Parent;
+				_tableSpinner.Visible = previous.Visible;
+				_tableSpinner.Alpha = previous.Alpha;
+			}
 			UpdateTableSpinnerGroup();
 		}
 		private void InitPreview()
@@ -474,7 +481,8 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent
 		
 		private void OnMainVectorChanged(Vector2 mainVector)
 		{
-			UpdatePreview(_group.Picked as OverlayedInteractableSprite);
+			OverlayedInteractableSprite sprite = _group.Picked as OverlayedInteractableSprite;
+			if (sprite != null) UpdatePreview(sprite);
 		}
 	}
 }
