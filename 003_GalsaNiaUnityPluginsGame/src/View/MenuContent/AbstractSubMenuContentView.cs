@@ -213,10 +213,14 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent
                 // 130. The right icon's X is the right button's X minus its width.
                 _BackIcon.X         = _back.X + _back.Width;
                 _BackIcon.ZDepth    = _back.ZDepth;
+                _BackIcon.Parent    = _labelLayer;
+                _BackIcon.Visible   = _visible;
                 if (RightButton != null)
                 {
                     _RightIcon.X        = RightButton.X - RightButton.Width;
                     _RightIcon.ZDepth   = RightButton.ZDepth;
+                    _RightIcon.Parent   = _labelLayer;
+                    _RightIcon.Visible  = _visible;
                 }
             }
         }
