@@ -80,8 +80,9 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent
 		{
 			if (_group.Picked != null)
 			{
+				bool result = Clicked(_group.Picked);
 				_group.Select(_group.Picked);
-				return Clicked(_group.Picked);
+				return result;
 			}
 			else
 				return false;
@@ -131,8 +132,7 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent
 			if (_group.Contains(clicked))
 			{
 				// This comparison relies on the base click handling not having selected the item
-				// yet. OnInputActionActivated calls Select before Clicked, so with a controller
-				// the picked item already equals Selected and the track stops.
+				// yet. OnInputActionActivated likewise calls Clicked before Select.
 				if (clicked != _group.Selected)
 				{
 					// _resouces is filled in step with the group, so the picked index is also the
