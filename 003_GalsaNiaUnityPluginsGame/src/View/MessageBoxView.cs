@@ -133,13 +133,15 @@ namespace GalsaNia.UnityPlugins.Game.View
             // Only the first clicked item is checked; items that are not option labels are
             // ignored.
             var clickedItem = clickedItems[0] as IInteractable;
-            if (_optionLabelIds.ContainsKey(clickedItem))
+            if (clickedItem != null && _optionLabelIds.ContainsKey(clickedItem))
             {
-                if (_callback != null)
-                    _callback(_optionLabelIds[clickedItem]);
+                var callback = _callback;
+                var optionId = _optionLabelIds[clickedItem];
                 // A click both reports the choice and closes the box, unlike the select action,
                 // which only reports it.
                 Hide();
+                if (callback != null)
+                    callback(optionId);
             }
         }
         #endregion
@@ -365,6 +367,8 @@ namespace GalsaNia.UnityPlugins.Game.View
         {
             UnityEngine.Debug.Log("thingy hide!");
             UnityEngine.Debug.Log(StackTraceUtility.ExtractStackTrace());
+            if (!_visible)
+                return;
             // Cleared first so a later Show rebuilds everything, even while the fade-out is still
             // running.
             _visible = false;
