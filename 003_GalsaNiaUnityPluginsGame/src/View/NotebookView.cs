@@ -395,7 +395,7 @@ namespace GalsaNia.UnityPlugins.Game.View
 
 		private void UnloadControlInfos()
 		{
-			if (Application.InputManager.IsController())
+			if (_controlInfoPage != null && _controlInfoCategory != null)
 			{
 				// The child lists are copied because clearing Parent removes each child from the
 				// collection being enumerated.
@@ -698,7 +698,7 @@ namespace GalsaNia.UnityPlugins.Game.View
 
 			// A native pointer of zero means the blur render texture was lost, for example after a
 			// device reset. The screenshot is then retaken and the page textures rebuilt.
-			if (isCreated.ToInt32() == 0)
+			if (isCreated == System.IntPtr.Zero)
 			{
 				MakeScreenShot();
 				ForcePagesUpdate();
