@@ -23,8 +23,13 @@ namespace GalsaNia.UnityPlugins.Game.View.Properties
 		/// <summary>
 		/// Defaults to the scene's ambient light at the moment the asset is created.
 		/// </summary>
-		public Color AmbientLight = RenderSettings.ambientLight;
+		public Color AmbientLight;
 		public int PageTextureDepth = 32;
 		public RenderTextureFormat PageTextureFormat = RenderTextureFormat.Default;
+
+		private void Reset()
+		{
+			AmbientLight = RenderSettings.ambientLight;
+		}
 	}
 }
