@@ -160,6 +160,8 @@ namespace GalsaNia.UnityPlugins.Game.View
                 {
                     Application.StatusbarView.Statusbar.Y = _defaultYPosition;
                     _line1.Text = localText;
+                    _line2.Text = "";
+                    _line3.Text = "";
                 }
                 else if (localText.Length < 2 * _maxTextLength)
                 {
@@ -167,6 +169,7 @@ namespace GalsaNia.UnityPlugins.Game.View
                     string[] splitString = StringUtil.SplitHalf(localText);
                     _line1.Text = splitString[0];
                     _line2.Text = splitString[1];
+                    _line3.Text = "";
                 }
                 else
                 {
