@@ -258,7 +258,7 @@ namespace GalsaNia.Game.Core.Assets
                     {
                         var ownerLogic = sequence.Owner.ReferencedAsset.GetLogic();
 
-                        if (!dataModel.EvaluateCondition(conditionedSequence.Condition, null))
+                        if (!dataModel.EvaluateCondition(conditionedSequence.Condition, ownerLogic))
                         {
                             continue;
                         }
@@ -301,7 +301,7 @@ namespace GalsaNia.Game.Core.Assets
                     {
                         var ownerLogic = sequence.Owner.ReferencedAsset.GetLogic();
 
-                        if (!dataModel.EvaluateCondition(conditionedSequence.Condition, null))
+                        if (!dataModel.EvaluateCondition(conditionedSequence.Condition, ownerLogic))
                         {
                             continue;
                         }
@@ -1011,6 +1011,8 @@ namespace GalsaNia.Game.Core.Assets
                         // matched again by time.
                         if (!action.Meta.Events.ContainsKey(trigger.Event))
                         {
+                            bool matched = false;
+
                             foreach (KeyValuePair<string, float> animationEvent in action.Meta.Events)
                             {
                                 // Fehlertoleranz
@@ -1022,14 +1024,18 @@ namespace GalsaNia.Game.Core.Assets
                                 {
                                     trigger.Event = animationEvent.Key;
 
-                                    return;
+                                    matched = true;
+                                    break;
                                 }
                             }
 
                             // With no event at that time, the trigger keeps its delay but fires by
                             // time instead of by event.
-                            trigger.Event = "";
-                            trigger.SetType(TriggerType.Delayed);
+                            if (!matched)
+                            {
+                                trigger.Event = "";
+                                trigger.SetType(TriggerType.Delayed);
+                            }
                         }
                         else if (action.Meta.Events[trigger.Event] != trigger.Delay)
                         {
