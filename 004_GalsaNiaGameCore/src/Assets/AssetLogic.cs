@@ -88,7 +88,8 @@ namespace GalsaNia.Game.Core.Assets
             }
             else
             {
-                statechartId = ControlledAsset.Id;
+                if (statechartId == null)
+                    statechartId = ControlledAsset.Id;
                 template = StateChartPool.GetTemplateByInstanceId(instanceId);
                 interpreter = StateChartPool.GetInterpreterByInstanceId(instanceId);
             }
@@ -303,7 +304,8 @@ namespace GalsaNia.Game.Core.Assets
         {
             if (interpreter != null && instanceId != null)
             {
-                context.GameState.Saving -= CurrentGameState_Saving;
+                if (context != null)
+                    context.GameState.Saving -= CurrentGameState_Saving;
                 context = null;
                 currentState = null;
                 StateChartPool.Stop(instanceId);
