@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml;
 
@@ -430,7 +431,7 @@ namespace GalsaNia.Game.Core.Assets
                 this.AssetPropertyChanged(this, key, value);
 
             if (currentState != null)
-                currentState.SetProperty(key, value.ToString());
+                currentState.SetProperty(key, Convert.ToString(value, CultureInfo.InvariantCulture));
 
             GalsaNia.Game.Core.Assets.Pools.PoolManager.Instance.AssetPropertyChanged(instanceId.ToString(), key, value);
         }

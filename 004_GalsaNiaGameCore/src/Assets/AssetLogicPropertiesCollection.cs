@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 using System.Xml;
@@ -278,9 +279,8 @@ namespace GalsaNia.Game.Core.Assets
                 XmlElement propertynode = logicnode.OwnerDocument.CreateElement("property");
                 propertynode.SetAttribute("datatype", AssetPropertyItem.DatatypeToString(prop.Datatype));
                 propertynode.SetAttribute("key", prop.Key);
-                // A null value throws here. Values round-trip only if Parse accepts the ToString
-                // form for that datatype.
-                propertynode.SetAttribute("value", prop.Value.ToString());
+                // Values round-trip only if Parse accepts the written form for that datatype.
+                propertynode.SetAttribute("value", Convert.ToString(prop.Value, CultureInfo.InvariantCulture));
                 logicnode.AppendChild(propertynode);
             }
         }

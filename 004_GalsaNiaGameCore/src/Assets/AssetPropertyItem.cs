@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace GalsaNia.Game.Core.Assets
 {    
@@ -73,9 +74,9 @@ namespace GalsaNia.Game.Core.Assets
             switch (datatype)
             {
                 case AssetPropertyDatatype.Boolean: return Boolean.Parse(value);
-                // Single.Parse uses the current culture, so the decimal separator in the text must
-                // match it.
-                case AssetPropertyDatatype.Number: return Single.Parse(value);
+                // Single.Parse uses the invariant culture, so the decimal separator in the text must
+                // be a dot.
+                case AssetPropertyDatatype.Number: return Single.Parse(value, CultureInfo.InvariantCulture);
                 default: return value;
             }
         }
