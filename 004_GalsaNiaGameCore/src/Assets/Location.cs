@@ -42,8 +42,8 @@ namespace GalsaNia.Game.Core.Assets
         public List<LocationInfo> Locations
         {
             get { return locations; }
-            // The assigned value is ignored; any set replaces the list with a new empty one.
-            set { locations = new List<LocationInfo>(); }
+            // The assigned list replaces the current one.
+            set { locations = value; }
         }
 
         /// <summary>
