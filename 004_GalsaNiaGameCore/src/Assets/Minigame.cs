@@ -32,9 +32,9 @@ namespace GalsaNia.Game.Core.Assets
         /// </summary>
         public int EventCount
         {
-            // Throws if Events has never been assigned, since the array is not created by the
+            // Returns 0 if Events has never been assigned, since the array is not created by the
             // constructor.
-            get { return events.Length; }
+            get { return events == null ? 0 : events.Length; }
         }
 
         public Visualisation Background
@@ -59,8 +59,8 @@ namespace GalsaNia.Game.Core.Assets
 
         public override bool UsesAsset(Asset a)
         {
-            // Throws when no background has been set, because vis2D is used without a null check.
-            return vis2D.UsesAsset(a) || base.UsesAsset(a);
+            // When no background has been set, only the base usage is considered.
+            return (vis2D != null && vis2D.UsesAsset(a)) || base.UsesAsset(a);
         }// UsesAsset()
     }
 }
