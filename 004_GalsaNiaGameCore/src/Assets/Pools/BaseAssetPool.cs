@@ -757,12 +757,11 @@ namespace GalsaNia.Game.Core.Assets.Pools {
 				if (actualId != id) {
 					// ...the xml filename has to be changed too
 					try {
-						loader.DeleteAsset(poolName, id, "xml");
-						// This throws if the node has no "id" attribute, since id then came from
-						// a.Id. The catch above absorbs that error, and the file is left
-						// unchanged.
-						node.Attributes["id"].Value = actualId;
+						// The new file is written before the old one is deleted, so a failing save
+						// leaves the old file in place.
+						((XmlElement)node).SetAttribute("id", actualId);
 						loader.SaveAsset(node.OwnerDocument, poolName, actualId, "xml");
+						loader.DeleteAsset(poolName, id, "xml");
 					} catch (Exception) { }
 					PoolManager.Instance.ReplaceId(id, actualId);
 					a.Id = actualId;
