@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml;
 using GalsaNia.Game.Core.Assets.Sequence.Actions;
@@ -245,17 +246,15 @@ namespace GalsaNia.Game.Core.Assets.Sequence
                     break;
                 case "Delayed":
                     SetType(TriggerType.Delayed);
-                    // Parsed with the current culture, matching ToString in ToXml. A file written
-                    // under one culture can fail to load under another that uses a different
-                    // decimal separator.
-                    this.Delay = float.Parse(node.Attributes["delay"].Value);
+                    // Parsed with the invariant culture, matching ToString in ToXml.
+                    this.Delay = float.Parse(node.Attributes["delay"].Value, CultureInfo.InvariantCulture);
                     break;
                 case "Event":
                     SetType(TriggerType.Event);
                     this.Event = node.Attributes["event"].Value;
                     // Event triggers store a delay too, yet Update ignores it because it returns
                     // early for every type other than Delayed.
-                    this.Delay = float.Parse(node.Attributes["delay"].Value);
+                    this.Delay = float.Parse(node.Attributes["delay"].Value, CultureInfo.InvariantCulture);
                     break;
                 default:
                     // An unknown type string leaves the type unchanged, so the trigger reacts only
@@ -292,11 +291,11 @@ namespace GalsaNia.Game.Core.Assets.Sequence
                 case TriggerType.Event:
                     triggernode.SetAttribute("type", "Event");
                     triggernode.SetAttribute("event", this.Event);
-                    triggernode.SetAttribute("delay", this.Delay.ToString());
+                    triggernode.SetAttribute("delay", this.Delay.ToString(CultureInfo.InvariantCulture));
                     break;
                 default:
                     triggernode.SetAttribute("type", "Delayed");
-                    triggernode.SetAttribute("delay", this.Delay.ToString());
+                    triggernode.SetAttribute("delay", this.Delay.ToString(CultureInfo.InvariantCulture));
                     break;
             }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using System.Globalization;
 
 namespace GalsaNia.Game.Core.Assets.Sequence.Actions
 {
@@ -46,18 +47,18 @@ namespace GalsaNia.Game.Core.Assets.Sequence.Actions
 
             // Both values are optional and keep their defaults of 0 when missing.
             if (node.Attributes["fov"] != null)
-                TargetFov = float.Parse(node.Attributes["fov"].Value);
+                TargetFov = float.Parse(node.Attributes["fov"].Value, CultureInfo.InvariantCulture);
             if (node.Attributes["time"] != null)
-                Time = float.Parse(node.Attributes["time"].Value);
+                Time = float.Parse(node.Attributes["time"].Value, CultureInfo.InvariantCulture);
         }
 
         public override void ToXml(XmlElement node)
         {
             base.ToXml(node);
 
-            // ToString also uses the current culture, matching the parse on the same machine.
-            node.SetAttribute("fov", TargetFov.ToString());
-            node.SetAttribute("time", Time.ToString());
+            // ToString also uses the invariant culture, matching the parse on any machine.
+            node.SetAttribute("fov", TargetFov.ToString(CultureInfo.InvariantCulture));
+            node.SetAttribute("time", Time.ToString(CultureInfo.InvariantCulture));
         }
     }
 }

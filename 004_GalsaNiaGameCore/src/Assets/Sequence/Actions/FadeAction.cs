@@ -1,4 +1,5 @@
 using System.Xml;
+using System.Globalization;
 using System.Xml.Serialization;
 
 using Pixelpracht.Drawing;
@@ -44,9 +45,9 @@ namespace GalsaNia.Game.Core.Assets.Sequence.Actions
             // Color is stored as a decimal unsigned integer of its RGBA value, e.g. "4278190335".
             if (node.Attributes["color"] != null)
                 _targetColor.RGBA = uint.Parse(node.Attributes["color"].Value);
-            // Time is optional and culture-dependent, as in the zoom action.
+            // Time is optional and culture-invariant, as in the zoom action.
             if (node.Attributes["time"] != null)
-                Time = float.Parse(node.Attributes["time"].Value);
+                Time = float.Parse(node.Attributes["time"].Value, CultureInfo.InvariantCulture);
         }
 
         public override void ToXml(XmlElement node)
@@ -55,7 +56,7 @@ namespace GalsaNia.Game.Core.Assets.Sequence.Actions
 
             // Written as decimal so uint.Parse can read it back.
             node.SetAttribute("color", TargetColor.RGBA.ToString());
-            node.SetAttribute("time", Time.ToString());
+            node.SetAttribute("time", Time.ToString(CultureInfo.InvariantCulture));
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using System.Globalization;
 using GalsaNia.Game.Core.Assets.Pools;
 
 namespace GalsaNia.Game.Core.Assets.Sequence.Actions
@@ -78,20 +79,20 @@ namespace GalsaNia.Game.Core.Assets.Sequence.Actions
             if (node.Attributes["textref"] != null)
                 text.AssetId = node.Attributes["textref"].Value;
             if (node.Attributes["x"] != null)
-                x = float.Parse(node.Attributes["x"].Value);
+                x = float.Parse(node.Attributes["x"].Value, CultureInfo.InvariantCulture);
             if (node.Attributes["y"] != null)
-                y = float.Parse(node.Attributes["y"].Value);
+                y = float.Parse(node.Attributes["y"].Value, CultureInfo.InvariantCulture);
             if (node.Attributes["duration"] != null)
-                duration = float.Parse(node.Attributes["duration"].Value);
+                duration = float.Parse(node.Attributes["duration"].Value, CultureInfo.InvariantCulture);
         }
 
         public override void ToXml(XmlElement node)
         {
             base.ToXml(node);
             node.SetAttribute("textref", text.AssetId);
-            node.SetAttribute("x", x.ToString());
-            node.SetAttribute("y", y.ToString());
-            node.SetAttribute("duration", duration.ToString());
+            node.SetAttribute("x", x.ToString(CultureInfo.InvariantCulture));
+            node.SetAttribute("y", y.ToString(CultureInfo.InvariantCulture));
+            node.SetAttribute("duration", duration.ToString(CultureInfo.InvariantCulture));
         }
 
         public override bool UsesAsset(Asset a)

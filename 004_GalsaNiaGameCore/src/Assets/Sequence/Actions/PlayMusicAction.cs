@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using System.Globalization;
 
 namespace GalsaNia.Game.Core.Assets.Sequence.Actions
 {
@@ -62,9 +63,9 @@ namespace GalsaNia.Game.Core.Assets.Sequence.Actions
             if (node.Attributes["priority"] != null)
                 this.Priority = int.Parse(node.Attributes["priority"].Value);
             if (node.Attributes["volume"] != null)
-                this.Volume = float.Parse(node.Attributes["volume"].Value);
+                this.Volume = float.Parse(node.Attributes["volume"].Value, CultureInfo.InvariantCulture);
             if (node.Attributes["fade"] != null)
-                this.Fade = float.Parse(node.Attributes["fade"].Value);
+                this.Fade = float.Parse(node.Attributes["fade"].Value, CultureInfo.InvariantCulture);
             if (node.Attributes["loop"] != null)
                 this.Loop = Boolean.Parse(node.Attributes["loop"].Value);
         }
@@ -74,8 +75,8 @@ namespace GalsaNia.Game.Core.Assets.Sequence.Actions
             base.ToXml(node);
             node.SetAttribute("musicId", this.MusicId);
             node.SetAttribute("priority", this.Priority.ToString());
-            node.SetAttribute("volume", this.Volume.ToString());
-            node.SetAttribute("fade", this.Fade.ToString());
+            node.SetAttribute("volume", this.Volume.ToString(CultureInfo.InvariantCulture));
+            node.SetAttribute("fade", this.Fade.ToString(CultureInfo.InvariantCulture));
             node.SetAttribute("loop", this.Loop.ToString());
         }
 

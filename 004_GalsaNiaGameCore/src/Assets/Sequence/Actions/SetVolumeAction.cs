@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using System.Globalization;
 
 namespace GalsaNia.Game.Core.Assets.Sequence.Actions
 {
@@ -55,17 +56,17 @@ namespace GalsaNia.Game.Core.Assets.Sequence.Actions
             if (node.Attributes["target"] != null)
                 this.Target = (SetVolumeTarget)Enum.Parse(typeof(SetVolumeTarget), node.Attributes["target"].Value);
             if (node.Attributes["volume"] != null)
-                this.Volume = float.Parse(node.Attributes["volume"].Value);
+                this.Volume = float.Parse(node.Attributes["volume"].Value, CultureInfo.InvariantCulture);
             if (node.Attributes["time"] != null)
-                this.Time = float.Parse(node.Attributes["time"].Value);
+                this.Time = float.Parse(node.Attributes["time"].Value, CultureInfo.InvariantCulture);
         }
 
         public override void ToXml(XmlElement node)
         {
             base.ToXml(node);
             node.SetAttribute("target", this.Target.ToString());
-            node.SetAttribute("volume", this.Volume.ToString());
-            node.SetAttribute("time", this.Time.ToString());
+            node.SetAttribute("volume", this.Volume.ToString(CultureInfo.InvariantCulture));
+            node.SetAttribute("time", this.Time.ToString(CultureInfo.InvariantCulture));
         }
     }
 }

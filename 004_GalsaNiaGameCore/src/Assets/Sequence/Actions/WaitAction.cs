@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using System.Globalization;
 
 namespace GalsaNia.Game.Core.Assets.Sequence.Actions
 {
@@ -55,7 +56,7 @@ namespace GalsaNia.Game.Core.Assets.Sequence.Actions
         {
             base.FromXml(node);
             if (node.Attributes["duration"] != null)
-                duration = float.Parse(node.Attributes["duration"].Value);
+                duration = float.Parse(node.Attributes["duration"].Value, CultureInfo.InvariantCulture);
             if (node.Attributes["skipable"] != null)
                 skipable = bool.Parse(node.Attributes["skipable"].Value);
 
@@ -69,7 +70,7 @@ namespace GalsaNia.Game.Core.Assets.Sequence.Actions
         {
             base.ToXml(node);
             // Duration is always written, even at zero.
-            node.SetAttribute("duration", duration.ToString());
+            node.SetAttribute("duration", duration.ToString(CultureInfo.InvariantCulture));
             if (skipable)
                 node.SetAttribute("skipable", skipable.ToString());
             if (!string.IsNullOrEmpty(condition))
