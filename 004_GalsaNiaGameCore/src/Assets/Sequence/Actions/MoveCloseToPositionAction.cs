@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using System.Globalization;
 
 using GalsaNia.Game.Core.Game;
 
@@ -22,16 +23,16 @@ namespace GalsaNia.Game.Core.Assets.Sequence.Actions
 		public override void FromXml(XmlNode node)
 		{
 			base.FromXml(node);
-			// Parsed with the current culture, like the other float attributes.
+			// Parsed with the invariant culture so saved files are locale independent.
 			if (node.Attributes["tolerance"] != null)
-				DistanceTolerance = float.Parse(node.Attributes["tolerance"].Value);
+				DistanceTolerance = float.Parse(node.Attributes["tolerance"].Value, CultureInfo.InvariantCulture);
 		}
 
 
 		public override void ToXml(XmlElement node)
 		{
 			base.ToXml(node);
-			node.SetAttribute("tolerance", DistanceTolerance.ToString());
+			node.SetAttribute("tolerance", DistanceTolerance.ToString(CultureInfo.InvariantCulture));
 		}
 	}
 }
