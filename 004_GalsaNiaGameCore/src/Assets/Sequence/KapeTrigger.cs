@@ -199,7 +199,7 @@ namespace GalsaNia.Game.Core.Assets.Sequence
         public void SetType(TriggerType type)
         {
             // unregister event from previously selected action, if any
-            if (this.type != TriggerType.Invalid && inputAction != null)
+            if (inputAction != null)
                 Unregister(inputAction, this.type);
             // Stored before registering, so Register switches on the new type.
             this.type = type;
