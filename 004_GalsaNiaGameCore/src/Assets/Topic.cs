@@ -412,10 +412,12 @@ namespace GalsaNia.Game.Core.Assets
         }
 
         /// <summary>
-        /// The owner reference is not remapped either.
+        /// The owner reference is remapped along with the others.
         /// </summary>
         public override void ReplaceId(string oldId, string newId)
         {
+            if (this.owner.AssetId == oldId)
+                this.owner.AssetId = newId;
             if (this.defaultTitle.AssetId == oldId)
                 this.defaultTitle.AssetId = newId;
             if (this.defaultSequence.AssetId == oldId)
