@@ -461,7 +461,7 @@ namespace GalsaNia.Game.Core.Game
         {
             // Abort only touches channel heads. Clear then drops all queued sequences without a
             // Stop report, and IsActive is left unchanged.
-            foreach (int channel in sequenceQueues.Keys)
+            foreach (int channel in sequenceQueues.Keys.ToArray())
                 this.AbortSequence(channel);
             this.sequenceQueues.Clear();
         }
