@@ -120,11 +120,12 @@ namespace GalsaNia.Game.Core.Game
 		/// <param name="dataBinding">The data binding.</param>
 		private GameState(GameState obj, IDataBinding dataBinding)
 		{
-			// Clones the whole owner document and takes its first child as root. This relies on
-			// the gamestate element being the document's first child, as Create(XmlNode) arranges.
+			// Imports a deep copy of the source root as the only child of a fresh document, so the
+			// copy owns its data wherever the source root sat in its document.
 			// The cached scene id and shot are not carried over, so the copy reads them from the
 			// xml on first access.
-			root = obj.root.OwnerDocument.Clone().FirstChild;
+			XmlDocument copyDocument = new XmlDocument();
+			root = copyDocument.AppendChild(copyDocument.ImportNode(obj.root, true));
 			this.dataBinding = dataBinding;
 		}
 
