@@ -242,7 +242,7 @@ namespace GalsaNia.Game.Core.Game
 			// so the event fires. Due events are appended to eventsToFire in document order, which
 			// is the order they were added. The list is not cleared here.
 			XmlNodeList nodes = root.SelectNodes("delayedevent");
-			foreach(XmlNode eventNode in nodes)
+			foreach(XmlNode eventNode in nodes.Cast<XmlNode>().ToList())
 			{
 				float delay = float.Parse(eventNode.Attributes["delay"].Value);
 

@@ -186,8 +186,11 @@ namespace GalsaNia.Game.Core.Game
         internal void CleatInteractionList()
         {
             XmlNodeList interactions = dataNode.SelectNodes("interactionitem");
-            foreach (XmlNode n in interactions)
-                dataNode.RemoveChild(n);
+            while (interactions.Count > 0)
+            {
+                dataNode.RemoveChild(interactions[0]);
+                interactions = dataNode.SelectNodes("interactionitem");
+            }
         }
 
         /// <summary>
