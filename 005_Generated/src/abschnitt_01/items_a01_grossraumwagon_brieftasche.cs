@@ -77,10 +77,12 @@ namespace Generated.abschnitt_01 {
 				PlaySequence("items_a01_grossraumwagon_brieftasche", "seq01");
 			}
 			else if (GetCurrentScene() != "scenes_a01_uebergang") {
-				// Unlike transition_undefined1 this branch does not refresh position and rotation,
-				// so the exit respawn uses whatever values were stored last.
+				// Like transition_undefined1 this branch refreshes position and rotation,
+				// so the exit respawn uses the values from this visit.
 				SetProperty("items_a01_grossraumwagon_brieftasche", "scene", GetCurrentScene());
 				SetProperty("items_a01_grossraumwagon_brieftasche", "shot", GetCurrentShot());
+				SetProperty("items_a01_grossraumwagon_brieftasche", "position", GetAvatarPosition());
+				SetProperty("items_a01_grossraumwagon_brieftasche", "rotation", GetAvatarRotation());
 				GoToScene("scenes_a01_brieftasche");
 			}
 		}
