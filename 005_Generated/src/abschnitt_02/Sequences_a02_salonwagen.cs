@@ -675,7 +675,7 @@ namespace Generated.abschnitt_02
 		
 		private void seqaction_15_action (object eventdata) 
 		{
-			SendToAsset("items_a02_salonwagen_streichhoelzer","streicholz_aus", null);
+			SendToAsset("items_a02_salonwagen_streichhoelzer","streichholz_aus", null);
 		}
 		
 		private bool seqaction_4_cond (object eventdata) 
