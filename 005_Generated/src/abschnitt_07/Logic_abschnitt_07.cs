@@ -69,8 +69,8 @@ namespace Generated.abschnitt_07
 		SetUsedByInteractionSequence ("items_a07_kabine_ermittler_forensikkoffer", "usedByItem01", "usedBySequence01_01");
 		SetUsedByInteractionSequence ("items_a07_kabine_ermittler_forensikkoffer", "usedByItem02", "usedBySequence01_01");
 		// A null condition sets the default mouse-over text for this used-by item.
-		SetCurrentMouseOverTextConditioned ("items_a07_kabine_ermittler_forensikkoffer", "usedByItem01", "usedByMo01_01", null); 
-		SetCurrentMouseOverTextConditioned ("items_a07_kabine_ermittler_forensikkoffer", "usedByItem02", "usedByMo01_01", null); 
+		SetCurrentMouseOverTextConditioned ("items_a07_kabine_ermittler_forensikkoffer", "usedByMo01_01", "usedByItem01", null); 
+		SetCurrentMouseOverTextConditioned ("items_a07_kabine_ermittler_forensikkoffer", "usedByMo01_01", "usedByItem02", null); 
 	}
 
 	void entry_ex3_action(object eventdata) {
@@ -339,8 +339,6 @@ namespace Generated.abschnitt_07
 	void entry_wasserstoff_luminol_action(object eventdata) {
 		AddItemToInteractionList ("items_a07_kabine_ermittler_glasschale", "usedByItem01");
 		SetUsedByInteractionSequence ("items_a07_kabine_ermittler_glasschale", "usedByItem01", "usedBySequence01_01");
-		// The argument order here is (text, item), while entry_beide_fluessigkeiten_action and the
-		// forensic kit use (item, text). Keep each call as it stands.
 		SetCurrentMouseOverTextConditioned ("items_a07_kabine_ermittler_glasschale", "usedByMo01_01", "usedByItem01", null); 
 	}
 
@@ -355,10 +353,10 @@ namespace Generated.abschnitt_07
 	/// changes to usedByMo02_02 under the "mit_blut" condition and is otherwise usedByMo02_01.
 	/// </summary>
 	void entry_beide_fluessigkeiten_action(object eventdata) {
-		SetCurrentMouseOverTextConditioned ("items_a07_kabine_ermittler_glasschale", "usedByItem02", "usedByMo02_01", null);
+		SetCurrentMouseOverTextConditioned ("items_a07_kabine_ermittler_glasschale", "usedByMo02_01", "usedByItem02", null);
 		// This is set after the unconditioned text, so that when "mit_blut" holds, the
 		// blood-specific text is the one in place.
-		SetCurrentMouseOverTextConditioned ("items_a07_kabine_ermittler_glasschale", "usedByItem02", "usedByMo02_02", "mit_blut"); 
+		SetCurrentMouseOverTextConditioned ("items_a07_kabine_ermittler_glasschale", "usedByMo02_02", "usedByItem02", "mit_blut"); 
 		SetUsedByInteractionSequence("items_a07_kabine_ermittler_glasschale", "usedByItem01","usedBySequence01_02");
 		SetUsedByInteractionSequence("items_a07_kabine_ermittler_glasschale", "usedByItem02","none");
 	}
