@@ -19,8 +19,9 @@ namespace Generated.abschnitt_07
 		private void transition_transition1_action(object eventdata)
 		{
 			{
-				// Records the found note without StopMinigame or the notepad messages; transition2
+				// Records the found note without the notepad messages; transition2
 				// is the full exit from the minigame.
+				base.StopMinigame();
 				base.GoToScene("scenes_a07_kabine_baronin");
 				base.PlaySequence("tasks_mg_notizblock", "seq01");
 				base.SendToAsset("tasks_persistent_07", "notiz_gefunden", null);
