@@ -485,7 +485,7 @@ namespace Generated.abschnitt_13
 		}
 		private bool seqaction_16_cond(object eventdata )
 		{
-            return base.GetCurrentShot() == "shot_hinter_bar";
+            return base.GetCurrentShot() == "shot_hinter_der_bar";
 		}
 		private bool seqaction_18_cond(object eventdata )
 		{
