@@ -3,7 +3,7 @@ using GalsaNia.CSharpDataBinding;
 
 namespace Generated.abschnitt_16 {
     /// <summary>
-    /// A writer-group topic that checks the count under a different character key from its sibling
+    /// A writer-group topic that checks the count under the same character key as its sibling
     /// topics.
     /// </summary>
     [Serializable]
@@ -19,7 +19,7 @@ namespace Generated.abschnitt_16 {
             SetTopicActive("topics_kapitaen_top_a16_kapitaen_schriftstellerin_schriftstellerei", false);
             // The talk goes back to the default group only when the count equals exactly 1, so any
             // other count leaves the group unchanged.
-            if (GetActiveGroupTopicCount("characters_schriftstellerin", "schriftstellerin") == 1) {
+            if (GetActiveGroupTopicCount("characters_kapitaen", "schriftstellerin") == 1) {
                 SetDialogGroup("default");
             }
         }
