@@ -51,7 +51,7 @@ namespace Generated.abschnitt_16 {
         /// Passes when this count is at most 2.
         /// </summary>
         bool transition_transition3_cond(object eventdata) {
-            return GetActiveGroupTopicCount("characters_kapitaen", "schritstellerin") <= 2;
+            return GetActiveGroupTopicCount("characters_kapitaen", "schriftstellerin") <= 2;
         }
 
 
