@@ -992,10 +992,9 @@ namespace Generated.abschnitt_19
 
 		private void transition_undefined7_action(object eventdata)
 		{
-			              // The geheimtuer flag is set to false here, unlike the other flags in
-			              // this class, which are all set to true. Setting it back to true
-			              // requires another transition.
-			              SetProperty("tasks_process", "geheimtuer", false);
+			              // The geheimtuer flag is set to true here, like the other flags in
+			              // this class, which are all set to true.
+			              SetProperty("tasks_process", "geheimtuer", true);
 		}
 
 		private void transition_undefined9_action(object eventdata)
