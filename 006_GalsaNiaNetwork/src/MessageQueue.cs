@@ -87,6 +87,8 @@ namespace GalsaNia.Network {
     /// </summary>
     public bool AutoRelisten = false;
 
+    bool listenFailed = false;
+
     #region Initialization
 
     /// <summary>
@@ -106,7 +108,9 @@ namespace GalsaNia.Network {
           listener.BeginAccept(new AsyncCallback(AcceptCallback), this);
       } catch ( Exception x ) {
           Log(x.ToString());
+          listenFailed = true;
           Reset();
+          listenFailed = false;
       }
     }
 
@@ -335,11 +339,11 @@ namespace GalsaNia.Network {
       if ( listener != null ) { lock(listener) { if ( listener != null ) { listener.Close(); listener = null; } } }
 
       if( stream != null ) { lock( stream ) { if( stream != null ) { 
-        // Reset is normally reached from one of these threads' own finally blocks, so aborting the
-        // current thread ends it here. The catches ignore a missing thread when no connection was
-        // made.
-        try { writeThread.Abort(); } catch( Exception ) {}
-        try { readThread.Abort(); } catch( Exception ) {}
+        // Reset is normally reached from one of these threads' own finally blocks, so the current
+        // thread is not aborted and ends on its own after Reset returns. The catches ignore a missing
+        // thread when no connection was made.
+        try { if (writeThread != Thread.CurrentThread) writeThread.Abort(); } catch( Exception ) {}
+        try { if (readThread != Thread.CurrentThread) readThread.Abort(); } catch( Exception ) {}
 
         stream.Close(); stream = null; writeThread = null; readThread = null; } } }
             
@@ -348,9 +352,9 @@ namespace GalsaNia.Network {
       } } }
 
       resetting = false;
-      // Re-listens even when Reset came from Listen's own failure, so a port that cannot be bound
-      // is retried over and over.
-      if (AutoRelisten)
+      // Does not re-listen when Reset came from Listen's own failure, so a port that cannot be bound
+      // is not retried over and over.
+      if (AutoRelisten && !listenFailed)
         Listen ();
     }
 

@@ -34,8 +34,7 @@ namespace GalsaNia.UnityPlugins.Game.Network
         {
             _queue.IP = IPAddress.Parse( Address );
             _queue.Listen();
-            // Listens again once a tool has gone; set after the first Listen, whose failure would
-            // otherwise retry it over and over.
+            // Listens again once a tool has gone.
             _queue.AutoRelisten = true;
         }
 
