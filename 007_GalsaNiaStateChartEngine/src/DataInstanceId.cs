@@ -31,6 +31,14 @@ namespace GalsaNia.StateChart.Engine
             return data.ToString();
         }
 
+        public override bool Equals(object obj)
+        {
+            DataInstanceId<T> other = obj as DataInstanceId<T>;
+            if (ReferenceEquals(other, null))
+                return false;
+            return object.Equals(data, other.data);
+        }
+
         public override int GetHashCode()
         {
             return data.GetHashCode();
