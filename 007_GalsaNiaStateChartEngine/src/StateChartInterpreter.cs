@@ -623,6 +623,8 @@ namespace GalsaNia.StateChart.Engine
 
                 if (eventqueues.Count == 1)
                 {
+                    try
+                    {
                     do
                     {
                         evt = eventqueues.Peek();
@@ -643,6 +645,12 @@ namespace GalsaNia.StateChart.Engine
 
                         eventqueues.Dequeue();
                     } while (eventqueues.Count > 0);
+                    }
+                    catch
+                    {
+                        eventqueues.Clear();
+                        throw;
+                    }
                 }
             }
         }
@@ -707,6 +715,17 @@ namespace GalsaNia.StateChart.Engine
                 Activate(e);
                 ActivateInitial(e);
 				CheckTransitions(e, null, null);
+			}
+
+			// Regions of active parallel ancestors that were entered without a target follow their
+			// initial transitions.
+			foreach (BasicState e in targets)
+			{
+				for (BasicState p = e.Parent; p != null; p = p.Parent)
+				{
+					if (p.StateType == StateType.PARALLEL && IsActive(p))
+						ActivateInitial(p);
+				}
 			}
         }
 
