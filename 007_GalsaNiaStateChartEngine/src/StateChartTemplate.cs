@@ -76,8 +76,10 @@ namespace GalsaNia.StateChart.Engine
         {
             // Parent is added before children, so each child gets its id checked against a chart
             // that already holds its ancestors.
+            List<BasicState> children = new List<BasicState>(subtree.SubStates);
+            subtree.SubStates.Clear();
             AddState(subtree, parent);
-            foreach (BasicState child in subtree.SubStates)
+            foreach (BasicState child in children)
             {
                 AddSubtree(child, subtree);
             }
