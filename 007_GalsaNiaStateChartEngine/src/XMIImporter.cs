@@ -152,7 +152,7 @@ namespace GalsaNia.StateChart.Engine
                         {
                             state.StateType = StateType.SHALLOW_HISTORY;
                         }
-                        else
+                        else if (kind == "initial")
                             state.StateType = StateType.INITIAL;
                     }
                     else
