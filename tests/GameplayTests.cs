@@ -137,6 +137,19 @@ namespace GalsaNia.Tests
             Assert.False(context.SequencePlayer.IsActive);
         }
 
+        [Fact]
+        public void ALineWhoseSpeakerIsNotInTheSceneFailsAndIsSkippedAfterwards()
+        {
+            AbstractGameApplication app = NewGame();
+            SpokenTextAsset line = (SpokenTextAsset)PoolManager.Instance.GetPool<SpokenTextPool>().GetTypedAssetById("spokentexts_a00_junge_wer_bist_du");
+            ApplicationActionResult result = ApplicationActionResult.Success;
+            app.SoundManager.PlaySpokenText(line, r => result = r);
+            Assert.Equal(ApplicationActionResult.Failed, result);
+            // What the line's action does when its sequence is skipped.
+            app.SoundManager.CancelSpokenText(line);
+            Assert.Equal(ApplicationActionResult.Canceled, result);
+        }
+
         /// <summary>The text of the subtitle lines on the status bar (its labels are internal to 003).</summary>
         static string Subtitle(AbstractGameApplication app)
         {

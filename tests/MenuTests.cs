@@ -80,6 +80,16 @@ namespace GalsaNia.Tests
         }
 
         [Fact]
+        public void AfterAnAutosaveInGameThePlayTimeRunsOn()
+        {
+            AbstractGameApplication app = NewGame();
+            app.SavegameManager.SaveAutosave();
+            Run(30);
+            Assert.True(app.SavegameManager.HasAutosave());
+            Assert.False(app.SavegameManager.IsJustSave());
+        }
+
+        [Fact]
         public void DialogOptionClickedWithTheMouseIsSpoken()
         {
             AbstractGameApplication app = NewGame();

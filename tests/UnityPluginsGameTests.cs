@@ -121,6 +121,8 @@ namespace GalsaNia.Tests
             EpisodeInfo episode = new EpisodeInfo();
             episode.FromXml(episodes.DocumentElement);
             app.Achievements.ChapterComplete(850, episode);
+            // The episode end rates 850 of 1000 with three hints of 100 at one half.
+            Assert.Equal(0.5, episode.GetRating(850));
             Assert.DoesNotContain("master", UnlockedAchievements());
             app.Achievements.ChapterComplete(950, episode);
             Assert.Contains("master", UnlockedAchievements());
