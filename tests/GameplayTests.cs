@@ -150,6 +150,15 @@ namespace GalsaNia.Tests
             Assert.Equal(ApplicationActionResult.Canceled, result);
         }
 
+        [Fact]
+        public void ABusyMessageWithTwoSpacesInARowShowsAllItsWords()
+        {
+            AbstractGameApplication app = StartGame();
+            app.BusyView.Show("Loading  the train ");
+            Assert.Equal(new[] { "Loading", "", "the", "train", "" }, app.StatusbarView.Statusbar.Children.Where(word => word.Name == "RenderText")
+                .Select(word => word.GetType().GetProperty("Text").GetValue(word) as string));
+        }
+
         /// <summary>The text of the subtitle lines on the status bar (its labels are internal to 003).</summary>
         static string Subtitle(AbstractGameApplication app)
         {

@@ -9,6 +9,7 @@ using GalsaNia.Game.Core.Assets.Sequence.Actions;
 using GalsaNia.Game.Core.Game;
 using GalsaNia.UnityPlugins.Game;
 using GalsaNia.UnityPlugins.Game.ApplicationComponents;
+using GalsaNia.UnityPlugins.Game.Behaviours.AutoAnimation;
 using GalsaNia.UnityPlugins.Game.GameApplications;
 using GalsaNia.UnityPlugins.Game.Sequence;
 using UnityEngine;
@@ -204,6 +205,19 @@ namespace GalsaNia.Tests
             {
                 app.ChapterLoader.UnloadChapter();
             }
+        }
+
+        [Fact]
+        public void AnimationStatesAreReachedByTheirCheapestChainOfTransitions()
+        {
+            AutoAnimationConfig config = ScriptableObject.CreateInstance<AutoAnimationConfig>();
+            foreach (string name in new[] { "stand", "sit", "lie" })
+                config.states.Add(new AutoAnimationState { name = name });
+            config.GetState("stand").Transitions.Add(new AutoAnimationTransitionItem { name = "fall_down", targetState = "lie", cost = 10 });
+            config.GetState("stand").Transitions.Add(new AutoAnimationTransitionItem { name = "sit_down", targetState = "sit", cost = 1 });
+            config.GetState("sit").Transitions.Add(new AutoAnimationTransitionItem { name = "lie_down", targetState = "lie", cost = 2 });
+
+            Assert.Equal(new[] { "sit_down", "lie_down" }, Array.ConvertAll(config.FindTransition("stand", "lie"), item => item.Name));
         }
 
         [Fact]
