@@ -58,6 +58,19 @@ namespace GalsaNia.Tests
         }
 
         [Fact]
+        public void SoundtrackEntryUnderTheCursorPlaysWithTheSelectKey()
+        {
+            Bonus();
+            Click(35, 350);
+            Run(30);
+            EngineHost.SetMousePosition(new Vector3(10, 409, 0));
+            Run(1);
+            Press(KeyCode.Return);
+            Run(30);
+            Assert.Contains("play main_theme", log.ToString());
+        }
+
+        [Fact]
         public void GalleryAndInConcertVideoOpen()
         {
             AbstractGameApplication app = Bonus();
