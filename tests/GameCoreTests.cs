@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.IO;
 using System.Xml;
@@ -46,7 +47,7 @@ namespace GalsaNia.Tests
     <tags><tag>tool</tag></tags>
     <view2D picklayer='1' sizeX='32' sizeY='16' offsetX='4' offsetY='5'/>
     <visualisations><visualisation id='default'/><visualisation id='broken'/></visualisations>
-    <logic/>
+    <logic><property datatype='Number' key='weight' value='2.5'/></logic>
   </asset>
 </assetpool>";
 
@@ -327,6 +328,39 @@ namespace GalsaNia.Tests
             context.QuestSystem.Start(context);
             Assert.Equal(new[] { "<h1>Escape</h1>", "<p id=door>A hammer</p>" }, context.QuestSystem.GetQuestSlots(0));
             Assert.Equal(saved.OuterXml, loaded.SaveToXml().OuterXml);
+        }
+
+        [Fact]
+        public void NumbersOfTheDataReadAlikeUnderACultureWithDecimalComma()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo comma = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            comma.NumberFormat.NumberDecimalSeparator = ",";
+            comma.NumberFormat.NumberGroupSeparator = ".";
+            CultureInfo.CurrentCulture = comma;
+            try
+            {
+                PoolManager pools = LoadChapter();
+                Assert.Equal(2.5f, pools.GetCharacterOrItem("items_hammer").Logic.GetProperty("weight"));
+                ActionSequence intro = pools.GetPool<ActionSequencePool>().GetTypedAssetById("sequences_intro");
+                Assert.Equal(0.05f, ((WaitAction)intro.GetActionById("1")).Duration);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void GameStateOfADocumentWithAnXmlDeclarationIsCopiedForANewGame()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<?xml version='1.0' encoding='utf-8'?>" + GameStateXml);
+            GameState copy = GameState.Create(GameState.Create(doc, null));
+
+            Assert.Equal("scenes_hall", copy.GetCurrentSceneId());
+            copy.SetCurrentScore(7);
+            Assert.Equal(7, copy.GetCurrentScore());
         }
 
         [Fact]
