@@ -78,5 +78,23 @@ namespace GalsaNia.Tests
                 server.Kill();
             }
         }
+
+        [Fact]
+        public void AQueueThatCannotBindItsPortGivesUpInsteadOfListeningAgain()
+        {
+            TcpListener taken = new TcpListener(IPAddress.Loopback, 0);
+            taken.Start();
+            MessageQueue server = new MessageQueue { IP = IPAddress.Loopback, Port = ((IPEndPoint)taken.LocalEndpoint).Port, AutoRelisten = true };
+            try
+            {
+                server.Listen();
+                Assert.False(server.IsServer);
+            }
+            finally
+            {
+                server.Kill();
+                taken.Stop();
+            }
+        }
     }
 }

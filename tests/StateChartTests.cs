@@ -37,7 +37,12 @@ namespace GalsaNia.Tests
         {
             public HashSet<string> TrueConditions = new HashSet<string>();
             public List<string> Executed = new List<string>();
-            public bool EvaluateCondition(ICondition condition, object eventdata) { return TrueConditions.Contains(condition.ExportToString()); }
+            public bool EvaluateCondition(ICondition condition, object eventdata)
+            {
+                if (condition.ExportToString() == "boom")
+                    throw new InvalidOperationException("boom");
+                return TrueConditions.Contains(condition.ExportToString());
+            }
             public void ExecuteAction(IAction action, object eventdata) { Executed.Add(action.ExportToString()); }
             public void FromXml(XmlNode databinding) { }
             public void ToXml(XmlElement databinding) { }
@@ -60,12 +65,22 @@ namespace GalsaNia.Tests
             "<state id='away'><transition event='back' target='door_hist'/></state>" +
             "</scxml>";
 
-        static StateChartInterpreter Start(Binding binding, string id)
+        // A lamp whose light and fan run side by side once it is on.
+        const string Lamp =
+            "<scxml initialstate='off'>" +
+            "<state id='off'><transition event='kick' cond='boom' target='on'/><transition event='dim' target='dimmed'/></state>" +
+            "<parallel id='on'>" +
+            "  <state id='light'><initial id='light_init'><transition target='bright'/></initial><state id='bright'/><state id='dimmed'/></state>" +
+            "  <state id='fan'><initial id='fan_init'><transition target='fan_slow'/></initial><state id='fan_slow'/></state>" +
+            "</parallel>" +
+            "</scxml>";
+
+        static StateChartInterpreter Start(Binding binding, string id, string xml = Door)
         {
             StateChartPool.SetDefaultDataModel(binding);
             StateChartPool.DataBindingFactory = new Factory();
             XmlDocument doc = new XmlDocument();
-            doc.LoadXml(Door);
+            doc.LoadXml(xml);
             StateChartTemplate sc = StateChartPool.CreateStateChartFromDoc(id, doc);
             InstanceId instance = new DataInstanceId<string>(id);
             StateChartPool.AddInstance(instance, sc);
@@ -95,6 +110,30 @@ namespace GalsaNia.Tests
             chart.SendEvent("back", null);
             Assert.True(chart.IsInState("opened"));
             Assert.False(chart.IsInState("closed"));
+        }
+
+        [Fact]
+        public void AfterAGuardThrowsTheNextEventEntersATargetOfOneRegionAndTheInitialStateOfTheOther()
+        {
+            StateChartInterpreter chart = Start(new Binding(), "lamp_a", Lamp);
+            Assert.Throws<InvalidOperationException>(() => chart.SendEvent("kick", null));
+
+            chart.SendEvent("dim", null);
+            Assert.True(chart.IsInState("dimmed"));
+            Assert.True(chart.IsInState("fan_slow"));
+        }
+
+        [Fact]
+        public void AChartOfAPoolDocumentIsReachedByAnIdOfTheSameName()
+        {
+            StateChartPool.SetDefaultDataModel(new Binding());
+            StateChartPool.DataBindingFactory = new Factory();
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<statecharts>" + Door.Replace("<scxml ", "<scxml id='door_g' ") + "</statecharts>");
+            StateChartPool.CreatePoolFromDoc(doc);
+
+            StateChartPool.StartInstance(new DataInstanceId<string>("door_g"));
+            Assert.True(StateChartPool.IsInState("closed", new DataInstanceId<string>("door_g")));
         }
 
         [Fact]
