@@ -1,5 +1,4 @@
 using System;
-using Lang = System.Object;
 namespace Generated
 {
 namespace abschnitt_07
