@@ -54,13 +54,13 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours.Cameras.FX
             // both blits.
             Passes passes = ((kernelSize <= 0f) ? Passes.OneTap : Passes.MultiTap);
             Graphics.Blit(source, renderTexture, materialBloom, (int)passes);
-            float num = filter.grayscale;
+            float grayscale = filter.grayscale;
             // Intensity is divided by (0.5*(1-grey))^(2*alpha). Example: grey 0.5 and alpha 0.5
             // give 0.25, so the intensity is multiplied by 4.
-            float num2 = intensity / (float)System.Math.Pow(0.5 * (1.0 - num), filter.a * 2f);
+            float adjustedIntensity = intensity / (float)System.Math.Pow(0.5 * (1.0 - grayscale), filter.a * 2f);
             materialBloomAdd.SetColor("_ScreenScale", (!debug) ? Color.white : Color.black);
             materialBloomAdd.SetTexture("_ColorBuffer", source);
-            materialBloomAdd.SetFloat("_Intensity", num2);
+            materialBloomAdd.SetFloat("_Intensity", adjustedIntensity);
             materialBloomAdd.SetFloat("_Exponent", filter.a * 2f);
             // The add pass uses half the kernel size of the first pass.
             materialBloomAdd.SetFloat("_KernelSize", kernelSize * 0.5f);

@@ -50,14 +50,14 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours.Cameras.FX
                 // as grey, e.g. 0.5 goes to column 127. Rows: 0 red, 1 green, 2 blue, 3 luminance.
                 for (float num = 0f; num <= 1f; num += 1f / 255f)
                 {
-                    float b = Mathf.Clamp(lumChannel.Evaluate(num), 0f, 1f);
+                    float lum = Mathf.Clamp(lumChannel.Evaluate(num), 0f, 1f);
                     float r = Mathf.Clamp(redChannel.Evaluate(num), 0f, 1f);
                     float g = Mathf.Clamp(greenChannel.Evaluate(num), 0f, 1f);
-                    float b2 = Mathf.Clamp(blueChannel.Evaluate(num), 0f, 1f);
+                    float b = Mathf.Clamp(blueChannel.Evaluate(num), 0f, 1f);
                     rgbChannelTex.SetPixel((int)Mathf.Floor(num * 255f), 0, new Color(r, r, r));
                     rgbChannelTex.SetPixel((int)Mathf.Floor(num * 255f), 1, new Color(g, g, g));
-                    rgbChannelTex.SetPixel((int)Mathf.Floor(num * 255f), 2, new Color(b2, b2, b2));
-                    rgbChannelTex.SetPixel((int)Mathf.Floor(num * 255f), 3, new Color(b, b, b));
+                    rgbChannelTex.SetPixel((int)Mathf.Floor(num * 255f), 2, new Color(b, b, b));
+                    rgbChannelTex.SetPixel((int)Mathf.Floor(num * 255f), 3, new Color(lum, lum, lum));
                 }
                 rgbChannelTex.Apply();
             }
