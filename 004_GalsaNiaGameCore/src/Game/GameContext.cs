@@ -206,7 +206,7 @@ namespace GalsaNia.Game.Core.Game
 			{
 				// Throws a NullReferenceException when the current scene id does not resolve or
 				// the scene has no parent reference.
-				Scene s = PoolManager.Instance.GetPool<ScenePool>().GetTypedAssetById(_currentState.GetCurrentSceneId()) as Scene;
+				Scene s = PoolManager.Instance.GetPool<ScenePool>().GetTypedAssetById(_currentState.GetCurrentSceneId());
 				return s.ParentScene.ReferencedAsset as Scene;
 			}
 		}
@@ -215,7 +215,7 @@ namespace GalsaNia.Game.Core.Game
 		{
 			get
 			{
-				Scene s = PoolManager.Instance.GetPool<ScenePool>().GetTypedAssetById(_currentState.GetCurrentSceneId()) as Scene;
+				Scene s = PoolManager.Instance.GetPool<ScenePool>().GetTypedAssetById(_currentState.GetCurrentSceneId());
 				return s;
 			}
 		}
@@ -224,7 +224,7 @@ namespace GalsaNia.Game.Core.Game
 		{
 			get
 			{
-				Character c = PoolManager.Instance.GetPool<CharacterPool>().GetTypedAssetById(_currentState.GetCurrentCharacterId()) as Character;
+				Character c = PoolManager.Instance.GetPool<CharacterPool>().GetTypedAssetById(_currentState.GetCurrentCharacterId());
 				return c;
 			}
 		}
