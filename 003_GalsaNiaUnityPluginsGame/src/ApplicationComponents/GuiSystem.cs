@@ -158,8 +158,7 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
         public T LoadGlobalSettings<T>(string path)
             where T : ScriptableObject
         {
-            T data = Resources.Load("GUI/" + path) as T;
-            return data;
+            return Resources.Load("GUI/" + path) as T;
         }
 
         private GlobalGuiSettings _data;

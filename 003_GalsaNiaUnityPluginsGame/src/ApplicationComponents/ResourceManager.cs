@@ -496,8 +496,7 @@ namespace GalsaNia.UnityPlugins.Game.ApplicationComponents
             // null.
             if (atlas == null || content == null)
                 return null;
-            NotebookImageAtlas result = new NotebookImageAtlas(atlas, content.bytes);
-            return result;
+            return new NotebookImageAtlas(atlas, content.bytes);
         }
 
         internal virtual Texture GetInputIcon(string id)

@@ -120,8 +120,7 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours
                 // none.
                 var posMask = TargetPositionTolerance == 0 ? Vector3.one : Vector3.zero;
                 var rotMask = TargetRotationTolerance == 0 ? 1 : 0;
-                var r = new MatchTargetWeightMask(posMask, rotMask);
-                return r;
+                return new MatchTargetWeightMask(posMask, rotMask);
             }
         }
 

@@ -165,8 +165,7 @@ namespace GalsaNia.UnityPlugins.Game.GUI
 
         public virtual bool Contains(Vector2 screenPos)
         {
-            bool result = ScreenRect.Contains(screenPos);
-            return result;
+            return ScreenRect.Contains(screenPos);
         }
 
         /// <summary>

@@ -326,8 +326,7 @@ namespace GalsaNia.Game.Core.Assets
         public ActionSequence GetNotAllowedInteractionSequence()
         {
             string id = state.GetInteractionSequenceId("forbiddeninteract");
-            ActionSequence seq = PoolManager.Instance.GetPool<ActionSequencePool>().GetTypedAssetById(id);
-            return seq;
+            return PoolManager.Instance.GetPool<ActionSequencePool>().GetTypedAssetById(id);
         }
         /// <summary>
         /// The Asset is removed from the pool
@@ -451,8 +450,7 @@ namespace GalsaNia.Game.Core.Assets
 
         public TextAsset GetCurrentName()
         {
-            TextAsset txt = PoolManager.Instance.GetPool<TextPool>().GetTypedAssetById(CurrentState.Name);
-            return txt;
+            return PoolManager.Instance.GetPool<TextPool>().GetTypedAssetById(CurrentState.Name);
         }
 
         public override void ReplaceId(string oldId, string newId)

@@ -215,8 +215,7 @@ namespace GalsaNia.Game.Core.Game
 		{
 			get
 			{
-				Scene s = PoolManager.Instance.GetPool<ScenePool>().GetTypedAssetById(_currentState.GetCurrentSceneId());
-				return s;
+				return PoolManager.Instance.GetPool<ScenePool>().GetTypedAssetById(_currentState.GetCurrentSceneId());
 			}
 		}
 
@@ -224,8 +223,7 @@ namespace GalsaNia.Game.Core.Game
 		{
 			get
 			{
-				Character c = PoolManager.Instance.GetPool<CharacterPool>().GetTypedAssetById(_currentState.GetCurrentCharacterId());
-				return c;
+				return PoolManager.Instance.GetPool<CharacterPool>().GetTypedAssetById(_currentState.GetCurrentCharacterId());
 			}
 		}
 

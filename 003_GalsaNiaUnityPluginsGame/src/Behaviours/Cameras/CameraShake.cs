@@ -156,8 +156,7 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours.Cameras
         {
             // Example: startPosition (0,0,0), horizontalSpace 2, verticalSpace 1, weight 0.5 gives
             // a max of (1, 0.5, 0).
-            Vector3 maxVector = startPosition + (Vector3.up * verticalSpace + Vector3.right * horizontalSpace) * weight;
-            return maxVector;
+            return startPosition + (Vector3.up * verticalSpace + Vector3.right * horizontalSpace) * weight;
         }
 
         /// <summary>
@@ -168,8 +167,7 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours.Cameras
         {
             // Mirror of GetMaxVector; the box is symmetric around startPosition, e.g. (-1, -0.5,
             // 0) for the same values.
-            Vector3 minVector = startPosition + (Vector3.down * verticalSpace + Vector3.left * horizontalSpace) * weight;
-            return minVector;
+            return startPosition + (Vector3.down * verticalSpace + Vector3.left * horizontalSpace) * weight;
         }
     }
 }

@@ -313,8 +313,7 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours.Motion {
 		}
 
 		private float GetDistanceToNavProbe() {
-			float d = (transform.position - NavProbe.transform.position).magnitude;
-			return d;
+			return (transform.position - NavProbe.transform.position).magnitude;
 		}
 
 		private float GetAngleToTargetRotation() {
