@@ -125,8 +125,8 @@ namespace GalsaNia.UnityPlugins.Game.Minigames.Schloss
 		/// </summary>
 		private Matrix4x4 GetRotationMatrixX(float angle)
 		{
-			float _sin = (float)Mathf.Sin(angle);
-			float _cos = (float)Mathf.Cos(angle);
+			float _sin = Mathf.Sin(angle);
+			float _cos = Mathf.Cos(angle);
 			
 			Matrix4x4 _rotationMatrix;
 			
