@@ -175,8 +175,7 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours.AutoAnimation
     /// <param name="name">Name.</param>
     public override bool CanPlayAnimation(string name)
     {
-      // This lookup runs before the state checks, so an unknown name can leave item null. That is
-      // harmless only if a check below returns first.
+      // This lookup runs before the state checks, so an unknown name throws here.
       AutoAnimationItem item = _config.GetAnimation(name);
       //can not play anything while in non-looping animation state
       if (CurrentState != null && !CurrentState.HasAnimation(name))
