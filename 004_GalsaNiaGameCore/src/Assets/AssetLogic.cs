@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml;
 
@@ -88,7 +89,8 @@ namespace GalsaNia.Game.Core.Assets
             }
             else
             {
-                statechartId = ControlledAsset.Id;
+                if (statechartId == null)
+                    statechartId = ControlledAsset.Id;
                 template = StateChartPool.GetTemplateByInstanceId(instanceId);
                 interpreter = StateChartPool.GetInterpreterByInstanceId(instanceId);
             }
@@ -303,7 +305,8 @@ namespace GalsaNia.Game.Core.Assets
         {
             if (interpreter != null && instanceId != null)
             {
-                context.GameState.Saving -= CurrentGameState_Saving;
+                if (context != null)
+                    context.GameState.Saving -= CurrentGameState_Saving;
                 context = null;
                 currentState = null;
                 StateChartPool.Stop(instanceId);
@@ -428,7 +431,7 @@ namespace GalsaNia.Game.Core.Assets
                 this.AssetPropertyChanged(this, key, value);
 
             if (currentState != null)
-                currentState.SetProperty(key, value.ToString());
+                currentState.SetProperty(key, Convert.ToString(value, CultureInfo.InvariantCulture));
 
             GalsaNia.Game.Core.Assets.Pools.PoolManager.Instance.AssetPropertyChanged(instanceId.ToString(), key, value);
         }
