@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Collections.Generic;
 using System.Xml;
 using GalsaNia.Game.Core.Assets.Pools;
@@ -186,11 +187,8 @@ namespace GalsaNia.Game.Core.Game
         internal void CleatInteractionList()
         {
             XmlNodeList interactions = dataNode.SelectNodes("interactionitem");
-            while (interactions.Count > 0)
-            {
-                dataNode.RemoveChild(interactions[0]);
-                interactions = dataNode.SelectNodes("interactionitem");
-            }
+            foreach (XmlNode n in interactions.Cast<XmlNode>().ToList())
+                dataNode.RemoveChild(n);
         }
 
         /// <summary>
