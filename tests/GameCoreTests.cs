@@ -274,6 +274,23 @@ namespace GalsaNia.Tests
         }
 
         [Fact]
+        public void ASequenceIsOwnedByTheAssetNearestUpItsPathOrByNone()
+        {
+            PoolManager pools = LoadChapter();
+            ActionSequencePool sequences = pools.GetPool<ActionSequencePool>();
+            ActionSequence old = sequences.GetTypedAssetById("sequences_old");
+
+            old.Path = @"items\tools\hammer";
+            sequences.SetSequenceOwner(old);
+            Assert.Equal("items_hammer", old.Owner.ReferencedAsset.Id);
+
+            old.Owner.ReferencedAsset = null;
+            old.Path = @"sequences\old";
+            sequences.SetSequenceOwner(old);
+            Assert.Null(old.Owner.ReferencedAsset);
+        }
+
+        [Fact]
         public void SequencePoolWritesActionsAndTriggersThatLoadAgain()
         {
             PoolManager pools = LoadChapter();

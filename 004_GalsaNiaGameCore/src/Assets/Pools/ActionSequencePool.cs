@@ -474,11 +474,11 @@ namespace GalsaNia.Game.Core.Assets.Pools
         }
 
         /// <summary>
-        /// LastIndexOf returns -1 for a path without a backslash, and Remove then throws.
+        /// A path without a backslash becomes empty, which ends the search.
         /// </summary>
         private String MoveBack(String path)
         {
-            int i = path.LastIndexOf('\\');
+            int i = Math.Max(path.LastIndexOf('\\'), 0);
             return path.Remove(i, path.Length - i);
         }
     }
