@@ -169,9 +169,12 @@ namespace GalsaNia.Tests
             string file = Path.Combine(folder, "door_f.xml");
             Directory.CreateDirectory(folder);
             File.WriteAllText(file, xml);
+            // The extension is matched in any letter case.
+            string upperCase = Path.Combine(folder, "door_h.XML");
+            File.WriteAllText(upperCase, xml);
             try
             {
-                foreach (StateChartTemplate sc in new[] { StateChartPool.CreateStateChartFromString("door_e", xml), StateChartPool.CreateStateChartFromFile(file) })
+                foreach (StateChartTemplate sc in new[] { StateChartPool.CreateStateChartFromString("door_e", xml), StateChartPool.CreateStateChartFromFile(file), StateChartPool.CreateStateChartFromFile(upperCase) })
                 {
                     InstanceId id = new DataInstanceId<string>(sc.StateChartRoot.Id);
                     StateChartPool.AddInstance(id, sc);

@@ -87,11 +87,10 @@ namespace GalsaNia.StateChart.Engine
             // would have no interpreter without it.
             StateChartInterpreter sm = new StateChartInterpreter(StateChartPool.defaultDataModel, sc); // makes sure to set .StateChart of sc, to create a coupling between sc and sm		   
             IStateChartImporter importer = null;
-            // The importer is chosen by extension alone and the match is case-sensitive, so a name
-            // ending in ".XML" selects neither importer.
-            if (filename.EndsWith(".xml"))
+            // The importer is chosen by extension alone, in any letter case.
+            if (filename.EndsWith(".xml", StringComparison.OrdinalIgnoreCase))
                 importer = new SCXMLImporter();
-            else if (filename.EndsWith(".xmi"))
+            else if (filename.EndsWith(".xmi", StringComparison.OrdinalIgnoreCase))
                 importer = new XMIImporter();
             // Any extension other than ".xml" or ".xmi" leaves importer null, and this call then
             // throws a NullReferenceException.
@@ -210,18 +209,19 @@ namespace GalsaNia.StateChart.Engine
             XmlElement root = doc.CreateElement("statecharts");
             doc.AppendChild(root);
             SCXMLImporter importer = new SCXMLImporter();
-            // The dictionary is enumerated without taking the pool lock, so an AddInstance or
-            // RemoveInstance on another thread during this loop can make the enumeration throw.
-            foreach (KeyValuePair<InstanceId, StateChartInterpreter> kvp in statechartinstances)
+            lock (statechartinstances)
             {
-                XmlElement node = doc.CreateElement("scxml");
-                // The id attribute comes from the key's ToString, which CreatePoolFromDoc reads
-                // back as a string id, so a round trip only keeps the key if that text reproduces
-                // it.
-                node.SetAttribute("id", kvp.Key.ToString());
-                // A template shared by several instances is written once per instance.
-                importer.StateChartToXml(node, kvp.Value.StateChartTemplate);
-                root.AppendChild(node);
+                foreach (KeyValuePair<InstanceId, StateChartInterpreter> kvp in statechartinstances)
+                {
+                    XmlElement node = doc.CreateElement("scxml");
+                    // The id attribute comes from the key's ToString, which CreatePoolFromDoc reads
+                    // back as a string id, so a round trip only keeps the key if that text reproduces
+                    // it.
+                    node.SetAttribute("id", kvp.Key.ToString());
+                    // A template shared by several instances is written once per instance.
+                    importer.StateChartToXml(node, kvp.Value.StateChartTemplate);
+                    root.AppendChild(node);
+                }
             }
             return doc;
         }
