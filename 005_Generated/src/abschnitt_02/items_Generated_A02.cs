@@ -733,7 +733,7 @@ namespace Generated.abschnitt_02
         void transition_transition9_action(Object eventdata)
         {
             if (GetProperty<bool>("items_a02_salonwagen_vorhang", "mit_oel"))
-                EnqueueSequence("items_a02_salonwagen_vorhang","usedBySequence02_01");
+                EnqueueSequence("items_a02_salonwagen_vorhang","usedBySequence02_02");
             else
                 EnqueueSequence("items_a02_salonwagen_vorhang","usedBySequence02_01");
         }
