@@ -9,6 +9,7 @@ using GalsaNia.Game.Core.Assets.Pools;
 using GalsaNia.Game.Core.Game;
 using GalsaNia.UnityPlugins.Game;
 using GalsaNia.UnityPlugins.Game.Behaviours;
+using GalsaNia.UnityPlugins.Game.Behaviours.Audio;
 using GalsaNia.UnityPlugins.Game.GameApplications;
 using GalsaNia.UnityPlugins.Game.Media;
 using GalsaNia.UnityPlugins.Game.ResourceData;
@@ -129,6 +130,25 @@ namespace GalsaNia.Tests
             Assert.False(handleRenderer.enabled);
             Assert.False(creak.enabled);
         }
+
+        [Fact]
+        public void TheMecanimStepSoundControllerPlaysTheStepOfAFootThatIsDown()
+        {
+            GameObject anna = new GameObject("anna");
+            foreach (string tag in new[] { "LeftFootSource", "RightFootSource" })
+                new GameObject(tag) { tag = tag }.transform.parent = anna.transform;
+            MechanimStepSoundController steps = anna.AddComponent<MechanimStepSoundController>();
+            StepSoundSet sounds = ScriptableObject.CreateInstance<StepSoundSet>();
+            AudioClip step = new AudioClip();
+            sounds.leftSounds = new List<AudioClip> { step };
+            steps.groundTypes = new List<StepSoundController.GroundTypeSet> { new StepSoundController.GroundTypeSet { groundType = "default#default", sounds = sounds } };
+            steps.SetComponent(new SteamGameApplication().SoundManager);
+
+            // Its Update reports a Mecanim foot that is down as the "default" movement.
+            steps.LeftDown("default");
+            Assert.Same(step, GameObject.FindGameObjectsWithTag("LeftFootSource")[0].audio.clip);
+        }
+
         [Fact]
         public void ATextPackFolderServesItsTranslationsAndAMissingOneNone()
         {

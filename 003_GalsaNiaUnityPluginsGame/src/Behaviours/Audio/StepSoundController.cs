@@ -17,7 +17,8 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours.Audio
         {
             /// <summary>
             /// EventDriven waits for LeftDown and RightDown calls, AutoDriven raycasts from the
-            /// feet each frame, and MechanimDriven is used by the subclass.
+            /// feet each frame and ignores those calls, and MechanimDriven is used by the subclass,
+            /// which makes those calls from the Mecanim foot state.
             /// </summary>
             EventDriven,
             AutoDriven,
@@ -151,7 +152,7 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours.Audio
 
         public void LeftDown(string movementType)
         {
-            if (this.type != StepsoundType.EventDriven || this._leftFoot == null) return;
+            if (this.type == StepsoundType.AutoDriven || this._leftFoot == null) return;
 
             string type = GetGroundType(this._leftFoot.transform.position);
             // The movement type is appended as a variant, for example "stone#run"; a blank one
@@ -162,7 +163,7 @@ namespace GalsaNia.UnityPlugins.Game.Behaviours.Audio
 
         public void RightDown(string movementType)
         {
-            if (this.type != StepsoundType.EventDriven || this._rightFoot == null) return;
+            if (this.type == StepsoundType.AutoDriven || this._rightFoot == null) return;
 
             string type = GetGroundType(this._rightFoot.transform.position);
             if (!string.IsNullOrEmpty(movementType.Trim())) type += "#" + movementType;
