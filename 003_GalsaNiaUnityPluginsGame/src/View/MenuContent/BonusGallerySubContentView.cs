@@ -159,13 +159,12 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent {
 				if (_canves.Visible) HideContent();
 				else return false;
 			} else if (action == InputAction.PreviousAction) {
-				// With the viewer closed, Previous and Next page the table in the directions
-				// written here.
+				// With the viewer closed, Previous and Next page the table back and forth.
 				if (_canves.Visible) PrevImage();
-				else _gallery.NextPage();
+				else _gallery.PreviousPage();
 			} else if (action == InputAction.NextAction) {
 				if (_canves.Visible) NextImage();
-				else _gallery.PreviousPage();
+				else _gallery.NextPage();
 			} else if (action == InputAction.SelectAction) Clicked(_group.Picked);
 			return true;
 		}
@@ -199,7 +198,7 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent {
 			_enabledButtons = false;
 			_overlay_frame = Application.ResourceManager.GetGuiTexture("menu/bonus/frame_na");
 			_overlay_locked = Application.ResourceManager.GetGuiTexture("menu/bonus/frame_locked");
-			// This group holds the thumbnails. Its IndexOfPicked is later used as the image index.
+			// This group holds the thumbnails, locked ones included.
 			_group = Application.MenuView.CreateInteractionGroup(AbstractMenuView.MenuStates.BonusGallery);
 			_group.selectable = false;
 			_gallery = new Table(Name + "/Gallery");
@@ -333,9 +332,9 @@ namespace GalsaNia.UnityPlugins.Game.View.MenuContent {
 			if (clicked == _labelPrev) _gallery.PreviousPage();
 			if (clicked == _labelBack) Application.MenuView.Back();
 			if (_group.Contains(clicked) && _group.Picked == clicked) {
-				// Assumes thumbnail order matches _imageList. That holds only while every item is
-				// unlocked, since locked items are in the group but not in the list.
-				_current = _group.IndexOfPicked;
+				// A thumbnail is named Name + "/" + its resource. Its place in _imageList (unlocked
+				// items only) is the image index, as locked items are in the group but not the list.
+				_current = Array.IndexOf(_imageList, clicked.Name.Substring(Name.Length + 1));
 				SetContent(CurrentImage);
 				ShowContent();
 			}
