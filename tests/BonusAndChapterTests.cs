@@ -91,6 +91,33 @@ namespace GalsaNia.Tests
         }
 
         [Fact]
+        public void GalleryPagesWithTheArrowKeysAndOpensTheClickedThumbnailPastALockedOne()
+        {
+            // Seventeen concept items make three pages of the gallery's 2 x 4 table; the first is locked.
+            string items = "<item category=\"concept\" resource=\"concept_0\" flag=\"brieftasche_gefunden\"/>";
+            for (int i = 1; i < 17; i++) items += "<item category=\"concept\" resource=\"concept_" + i + "\"/>";
+            File.WriteAllText(Path.Combine(dataFolder, "Resources", "bonusmaterial.xml"), "<bonusmaterial>" + items + "</bonusmaterial>");
+            AbstractGameApplication app = Bonus();
+            Click(35, 400);
+            Run(30);
+            object gallery = typeof(MenuView).GetField("_bonusGalleryContentView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.MenuView);
+            object table = gallery.GetType().GetField("_gallery", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(gallery);
+            PropertyInfo page = table.GetType().GetProperty("CurrentPage");
+            Press(KeyCode.RightArrow);
+            Run(30);
+            Assert.Equal(1, page.GetValue(table));
+            Press(KeyCode.LeftArrow);
+            Run(30);
+            Assert.Equal(0, page.GetValue(table));
+
+            // The second cell of the first row, just right of the locked one.
+            Click(60, 409);
+            Run(30);
+            Assert.Equal("bonus/gallery/concept_1", gallery.GetType().GetProperty("CurrentImageString").GetValue(gallery));
+            Assert.DoesNotContain("Exception", log.ToString());
+        }
+
+        [Fact]
         public void CreditsShowTheirNamesAndEndByThemselvesOrWithEscape()
         {
             AbstractGameApplication app = Bonus();
